@@ -1,0 +1,6 @@
+namespace Zalnetra.CommandLine {
+    abstract class CommandLineOption {
+        public abstract string getName();
+        public abstract void setName(string value);
+    }
+}

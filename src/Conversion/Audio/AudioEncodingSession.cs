@@ -1,0 +1,268 @@
+using System.IO;
+using Zalnetra.Conversion.Audio.EncoderFlows;
+using Zalnetra.Core;
+using Zalnetra.ShellProcess;
+
+namespace Zalnetra.Conversion.Audio
+{
+    /// <summary>
+    /// Holds one queued audio job and routes between its encoder flow, the shell runner and the
+    /// display; one instance per job.
+    /// </summary>
+    class AudioEncodingSession
+    {
+        //GUI Referances
+        private ConversionBridge _zalnetraGUI;
+        private MainController _zalnetraSettings;
+        //Model Referances
+        private AudioConversionJob _queueItem;
+        private AudioProfile _conversionProfile;
+
+        private ConversionRunner _jobprocess;
+        private Encoder _encodingFlow;
+        //Set Once The Encoding Is Canceled
+        bool encodingCanceled;
+
+        /// <summary>
+        /// Each missing piece stops construction early and leaves the later fields null, so a null
+        /// job, an unknown device or profile pair, or an unrecognised encoder flow name yields a
+        /// session whose pass, parse and cancel calls will throw.
+        /// </summary>
+        public AudioEncodingSession(ConversionBridge zalnetraGUI, MainController zalnetra, AudioConversionJob queueItem)
+        {
+            //Referances
+            _zalnetraGUI = zalnetraGUI;
+            _zalnetraSettings = zalnetra;
+            _queueItem = queueItem;
+
+            encodingCanceled = false;
+
+            if (_queueItem == null)
+                return;
+
+            _conversionProfile = zalnetra.GetAudioProfile(_queueItem.GetDevice(), _queueItem.GetProfile());
+            if (_conversionProfile == null)
+                return;
+
+            // The flow is created from the profile's encoder name and given this session, so it
+            // must exist before the runner that reads passes from it.
+            _encodingFlow = EncoderFlowFactory.Create(_conversionProfile.EncoderFlow(), this);
+            if (_encodingFlow == null)
+                return;
+            // Built last because the runner calls back into this session and needs the flow
+            // already set.
+            _jobprocess = new ConversionRunner(this);
+        }
+
+        //***********************************     PROPERTIES
+        public ConversionBridge GetMainWindow()
+        {
+            return _zalnetraGUI;
+        }
+        //***********************************     GUI SHORTCUTS
+        public void LogInfo(string text)
+        {
+            _zalnetraGUI.SetDownloadFolder(text);
+        }
+
+        public void ShowError(string text)
+        {
+            _zalnetraGUI.SetDownloadStatus(text);
+        }
+
+        public void LogWarning(string text)
+        {
+            _zalnetraGUI.SetDownloadUrl(text);
+        }
+
+        public void LogStatus(string text)
+        {
+            _zalnetraGUI.SetDownloadUrl(text);
+        }
+        
+        public void AddHistoryEntry(string exec, string text, string command, string console)
+        {
+            _zalnetraGUI.SetItemDetails(exec, text, command, console);
+        }
+        //***********************************     NEW PASS SANITY 
+        public string GetExecutable(int pass)
+        {
+            return _encodingFlow.getExecutable(pass);
+        }
+
+        public string GetExecutableArgs(int pass)
+        {
+            return _encodingFlow.getExecutableArguements(pass);
+        }
+
+        //***********************************     SESSION PASS STARTUP
+        public void Release()
+        {
+            _zalnetraSettings.StartNextEncode();
+        }
+
+        public bool IsConfigured()
+        {
+            return _zalnetraSettings.HasPendingEncode();
+        }
+
+        public string GetOutputPath()
+        {
+            return _zalnetraSettings.GetRingtoneFolder();
+        }
+
+        public string GetTempPath()
+        {
+            return _zalnetraSettings.GetRingtoneTitle();
+        }
+
+        public AudioProfile GetAudioProfile()
+        {
+            return _conversionProfile;
+        }
+
+        public AudioConversionJob GetQueueItem()
+        {
+            return _queueItem;
+        }
+        //***********************************     PARSING CONSOLE LINES INTO PROGRESS
+        public void ParseOutput(int pass, string exec, string console)
+        {
+            _encodingFlow.ParseConsoleLine(pass, exec, console);
+        }
+
+        public bool IsSourceValid()
+        {
+            return _zalnetraSettings.IsRingtoneModeEnabled();
+        }
+
+        public double GetProgress()
+        {
+            return _zalnetraSettings.GetSavedNumber();
+        }
+        //***********************************     STATE CHANGE
+        public int ChangeState(int pass)
+        {
+            return _encodingFlow.ChangeState(pass);
+        }
+        //***********************************     SHELL EVENT INTERCEPTORS
+        public void RunShellCommand(int startingPass)
+        {
+            _jobprocess.HandleStateChange(startingPass);
+        }
+
+        /// <summary>
+        /// The flag is set before stopping the runner so that detail text arriving during shutdown
+        /// is dropped by SetDetail.
+        /// </summary>
+        public void Cancel()
+        {
+            encodingCanceled = true;
+            _jobprocess.Stop();
+        }
+
+        public void OnEncodingCanceled()
+        {
+            _encodingFlow.CanceledEncoding();
+        }
+
+        public void OnEncodingFinished()
+        {
+            _encodingFlow.FinishedEncoding();
+        }
+        //***********************************     CONTROLS
+        public void SendInput(string console)
+        {
+            _jobprocess.WriteInput(console);
+        }
+
+        //***********************************     GUI CONTROL METHODS
+        public string GetCurrentFile()
+        {
+            return _zalnetraGUI.GetSelectedFolder();
+        }
+
+        public string GetDestinationPath()
+        {
+            return _zalnetraGUI.GetSelectedItem();
+        }
+
+        public string GetFileName()
+        {
+            return _zalnetraGUI.GetSelectedPath();
+        }
+
+        public void ResetProgress()
+        {
+            _zalnetraGUI.ResetDisplay();
+        }
+
+        public void FinishProgress()
+        {
+            _zalnetraGUI.ShowNoActiveConversion();
+        }     
+
+        public void SetTitle(string value)
+        {
+            _zalnetraGUI.SetCurrentStatus(value);
+        }
+
+        public void SetPercent(int value)
+        {
+            _zalnetraGUI.SetProgress(value);
+        }
+
+        public void SetStatusText(string value)
+        {
+            _zalnetraGUI.SetSourcePath(value);
+        }
+
+        public void SetDuration(string value)
+        {
+            _zalnetraGUI.SetDuration(value);
+        }
+
+        /// <summary>
+        /// Ignored once Cancel has run, so late console output cannot overwrite the display after
+        /// cancelling.
+        /// </summary>
+        public void SetDetail(string value)
+        {
+            if (encodingCanceled)
+                return;
+
+            _zalnetraGUI.SetCodecName(value);
+        }
+
+        public void SetInfoText(string value)
+        {
+            _zalnetraGUI.SetBitrateText(value);
+        }
+
+        public void SetFooter(string value)
+        {
+            _zalnetraGUI.SetChannelText(value);
+        }
+
+        public void SetHeader(string value)
+        {
+            _zalnetraGUI.SetTitle(value);
+        }
+
+        public void SetCaption(string value)
+        {
+            _zalnetraGUI.DisplayStatus(value);
+        }
+
+        public void AppendLog(string value)
+        {
+            _zalnetraGUI.SetLogText(value);
+        }
+
+        public void AppendError(string value)
+        {
+            _zalnetraGUI.AppendLogText(value);
+        }
+        //End Of Class
+    }
+}

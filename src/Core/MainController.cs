@@ -1,0 +1,1266 @@
+using System;
+using System.Collections;
+using Zalnetra.ShellProcess;
+using Zalnetra.CommandLine;
+using Zalnetra.CommandLine.ToolItems.Tools;
+using Zalnetra.Conversion.Audio;
+using Zalnetra.Conversion.Audio.EncoderFlows;
+using Zalnetra.Download;
+using Zalnetra.Download.Web;
+using Zalnetra.XML;
+using Zalnetra.XML.RootTypes;
+using Zalnetra.Settings;
+using Zalnetra.Library.Audio;
+
+namespace Zalnetra.Core
+{
+    /// <summary>
+    /// Coordinates device and profile loading, the encode queue, downloads and both audio libraries
+    /// for one window. Device and profile tables must be loaded through LoadDevice before any queue
+    /// or device lookup is used, because those methods read loadedDevices without a null check.
+    /// </summary>
+    class MainController
+    {
+        /// <summary>
+        /// Main Form (window)
+        /// </summary>
+        private ConversionBridge zalnetraGUI;
+        
+        /// <summary>
+        /// User Settings
+        /// </summary>
+        private AppSettings settings;
+        
+        /// <summary>
+        /// Hashtable:  Key:  string - "Device Name|Profile Name"  Value:  AudioProfile
+        /// </summary>
+        private Hashtable loadedProfiles;
+        
+        /// <summary>
+        /// Hashtable:  Key:  string - "Device Name"  Value:  DeviceEntry
+        /// </summary>
+        private Hashtable loadedDevices;
+        
+        /// <summary>
+        /// Queue of the Encodings ( Conversions ) waiting to run
+        /// </summary>
+        private AudioJobList encoderManager;
+        
+        /// <summary>
+        /// The encoding session that is currently running.
+        /// </summary>
+        private AudioEncodingSession encoderViewController;
+
+        /// <summary>
+        /// Class to manage the Downloading
+        /// </summary>
+        private DownloadQueue downloadManager;
+
+        /// <summary>
+        /// Class to manage of the Ringtones in the Library
+        /// </summary>
+        private AudioLibrary libraryManager;
+
+        /// <summary>
+        /// Class to manage of the Ringtones on the Devices or Computer
+        /// </summary>
+        private AudioLibrary deviceLibraryManager;
+        
+        /// <summary>
+        /// Name of the device we are current transfering to.
+        /// </summary>
+        private string currentDevice;
+
+        public MainController(ConversionBridge zalnetraGUI)
+        {
+            this.zalnetraGUI = zalnetraGUI;
+
+            // loadedDevices and settings stay null until LoadDevice runs; only the profile table,
+            // queues and current device start out populated here.
+            this.loadedProfiles = new Hashtable();
+            
+            this.encoderManager = new AudioJobList();
+            this.downloadManager = new DownloadQueue();
+
+            // An empty current device means "no saved device", and loadUserSettings then falls
+            // back to the first entry in the device list.
+            this.currentDevice = "";
+        }
+
+        /// <summary>
+        /// Order matters: icons first, then devices, profiles and finally user settings, since
+        /// loadUserSettings reads loadedDevices filled by loadDevices.
+        /// </summary>
+        public void LoadDevice( string currentDevice )
+        {
+            this.currentDevice = currentDevice;
+
+            // Show those Devices that have Icons
+            loadIcons();
+
+            loadConfiguration();
+            
+            this.zalnetraGUI.ShowNoActiveConversion();
+        }
+
+        private void loadConfiguration()
+        {
+            loadDevices();
+
+            // Show Devices that have Profiles ( and all the Profiles )
+            showDevicesWithProfiles();
+
+            loadUserSettings();
+        }
+
+        /// <summary>
+        /// Display only the devices that are on the Device list and have Icons
+        /// </summary>
+        private void loadIcons()
+        {
+            // Load Devices with Icons
+            foreach (string deviceName in DeviceCatalog.GetModelIds())
+            {
+                // A device counts as available only if an icon file with its model id exists under
+                // the application's Icons folder.
+                if (ShellRunner.isReadFile(this.zalnetraGUI.GetSelectedFolder() + "\\Icons\\" + deviceName + ".ico"))
+                {
+                    this.zalnetraGUI.ShowError( DeviceCatalog.DisplayNameFromModel( deviceName ) );
+                }
+            }
+        }
+
+        /// <summary>
+        /// Loads the device list and runs the first time install if the last device has no profile
+        /// </summary>
+        private void loadDevices()
+        {
+            // Load all the device seetings from 'devices.xml' if not a first time run
+            this.loadedDevices = DeviceList.loadDeviceList(getSettingsFilePath("Settings\\Device.xml"), "Settings\\Device.xml");
+            
+            // if the file is readable
+            if (this.loadedDevices != null)
+            {
+                // The Hashtable values are copied to an array so the entries can be walked in a
+                // plain loop; the order follows the Hashtable and is not sorted.
+                DeviceEntry[] tmp_devices = new DeviceEntry[this.loadedDevices.Count];
+                this.loadedDevices.Values.CopyTo(tmp_devices, 0);
+                
+                // look for our last used device
+                bool foundDevice = false;
+                foreach (DeviceEntry device in tmp_devices)
+                {
+                    if (device.GetArgument() == currentDevice)
+                    {
+                        foundDevice = true;
+                        
+                        // A matching device entry with an empty name is treated as an unconfigured
+                        // install, so the per-user files are created and the view is reset.
+                        if (device.GetName() == "")
+                        {
+                            this.startFirstTimeInstall();
+                            
+                            this.zalnetraGUI.ResetView();
+                            // Only the first matching entry is checked; further entries with the
+                            // same argument are ignored.
+                            break;
+                        }
+                    }
+                    
+                }
+                
+                // if any of this is true then we loaded empty user
+                // configuration files and need to set up a new set
+                if ((!foundDevice) && (currentDevice != ""))
+                {
+                    this.startFirstTimeInstall();
+                    this.zalnetraGUI.ResetView();
+                }
+            }
+        }
+
+        private void showDevicesWithProfiles()
+        {
+            string[] devices = DeviceCatalog.GetModelIds();
+            
+            Hashtable loadedProfs;
+            AudioProfile[] objects;
+            foreach (string device in devices)
+            {
+                // Profiles are loaded only for devices that have an icon, the same filter
+                // loadIcons uses, so the list of devices and the list of profiles agree.
+                if (!ShellRunner.isReadFile( zalnetraGUI.GetSelectedFolder() + "\\Icons\\" + device + ".ico" ))
+                {
+                    continue;
+                }
+                
+                loadedProfs = ProfileList.loadProfileList(getSettingsFilePath("Profiles\\" + device + ".xml"), "Profiles\\" + device + ".xml");
+
+                if (loadedProfs != null)
+                {
+                    objects = new AudioProfile[loadedProfs.Count];
+                    loadedProfs.Values.CopyTo( objects, 0 );
+
+                    foreach (AudioProfile prof in objects)
+                    {
+                        // Hashtable.Add throws on a duplicate key, so a profile name repeated
+                        // within one device file, or a second call to this method, raises an
+                        // exception. Key example: device "X" with profile "Low" gives "X|Low".
+                        loadedProfiles.Add( device + "|" + prof.Name(), prof );
+                    }
+                }
+            }
+        }
+
+        private void loadUserSettings()
+        {
+            // load the user settings
+            Zalnetra.XML.RootTypes.Settings xmlSettingsFile = Zalnetra.XML.RootTypes.Settings.loadSettings(getSettingsFilePath("Settings\\Program.xml"), "Settings\\Program.xml");
+            this.settings = xmlSettingsFile.getSettings();
+            
+
+            // Add in User Home Directory for new Download Path - Used when installing with
+            // a existing Program Settings file.
+            if (this.settings.GetAdvancedSettings().getDownloadSettings().getDownloadFolder() == "")
+            {
+                string homeFolder = Environment.GetFolderPath( Environment.SpecialFolder.Personal );
+                
+                this.settings.GetAdvancedSettings().getDownloadSettings().setDownloadFolder( homeFolder + "\\EvteNor\\Downloads" );
+                this.settings.GetAdvancedSettings().getSoundLibrarySettings().setFolder( homeFolder + "\\EvteNor\\Ringtones" );
+
+                SaveAppSettings();
+            }
+
+
+            // Setup the correct starting device/profile
+            DeviceEntry[] tmp_devices = new DeviceEntry[loadedDevices.Count];
+            loadedDevices.Values.CopyTo(tmp_devices, 0);
+
+            // The display name falls back to the device argument and the profile falls back to
+            // "VideoWizard" whenever the stored value is empty.
+            string currentDeviceProfile = currentDevice;
+            string currentProfile = "VideoWizard";
+            
+            if (currentDevice != "")
+            {
+                // If no entry matches, the raw current device and "VideoWizard" are used
+                // unchanged.
+                foreach (DeviceEntry device in tmp_devices)
+                {
+                    if (device.GetArgument() == currentDevice)
+                    {
+                        currentDeviceProfile = device.GetName();
+                        currentProfile = device.GetProfile();
+                        
+                        if (currentDeviceProfile == "")
+                        {
+                             currentDeviceProfile = device.GetArgument();
+                        }
+                        
+                        if (currentProfile == "")
+                        {
+                            currentProfile = "VideoWizard";
+                        }
+                        
+                        // we are done
+                        break;
+                    }
+                }
+            }
+            else //Start from a new default state
+            {
+                // With no saved device, the first Hashtable entry is used, which is not
+                // necessarily the first entry in the file. An empty list throws here.
+                currentDeviceProfile = tmp_devices[0].GetName();
+                currentProfile = tmp_devices[0].GetProfile();
+
+                if (currentDeviceProfile == "")
+                {
+                    currentDeviceProfile = tmp_devices[0].GetArgument();
+                }
+
+                if (currentProfile == "")
+                {
+                    currentProfile = "VideoWizard";
+                }
+            }
+
+            this.zalnetraGUI.ApplyProfile(currentDeviceProfile, currentProfile, this.settings);
+        }
+
+        /// <summary>
+        /// Creates the per-user folders and copies the default Program.xml, Device.xml and every
+        /// profile file into them. Existing files are never overwritten, so user edits survive a
+        /// rerun.
+        /// </summary>
+        private void startFirstTimeInstall()
+        {
+            // now we need to install all the basic configuration settings to
+            // the user computer
+            
+            // get a user path
+            string userFilePathHome = Environment.GetFolderPath( Environment.SpecialFolder.Personal );
+            string userAppdataPath = Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData );
+            
+            string subFolder = "\\EvteNor\\RingtoneMakerApp2";
+            string applicationPath = this.zalnetraGUI.GetSelectedFolder();
+            
+            // Parent folders come before their children in this list, so each one exists before
+            // the next is created.
+            string[] folders = {
+                                   userFilePathHome + "\\EvteNor",
+                                   userFilePathHome + "\\EvteNor\\Downloads",
+                                   userFilePathHome + "\\EvteNor\\Ringtones",
+                                   userAppdataPath + "\\EvteNor",
+                                   userAppdataPath + subFolder,
+                                   userAppdataPath + subFolder + "\\Profiles",
+                                   userAppdataPath + subFolder + "\\Settings"
+                               };
+            
+            
+            // create the user folders
+            foreach (string folder in folders)
+            {
+                if (!ShellRunner.isDirectory(folder))
+                {
+                    ShellRunner.createDirectory( folder );
+                }
+            }
+            
+            // install the settings
+            string file;
+            
+            // Program.xml
+            file = userAppdataPath + subFolder + "\\Settings\\Program.xml";
+            if (!ShellRunner.isReadFile(file))
+            {
+                ShellRunner.copyFile( applicationPath + "\\Settings\\Program.xml", file );
+            }
+            
+            
+            // Device.xml
+            file = userAppdataPath + subFolder + "\\Settings\\Device.xml";
+            if (!ShellRunner.isReadFile(file))
+            {
+                ShellRunner.copyFile( applicationPath + "\\Settings\\Device.xml", file );
+            }
+            
+            
+            // install the device profiles
+            string[] profiles = ShellRunner.getFolderFiles( applicationPath + "\\Profiles\\" );
+            string f_name;
+            foreach (string prof in profiles)
+            {
+                f_name = ShellRunner.getFileName( prof );
+                
+                file = userAppdataPath + subFolder + "\\Profiles\\" + f_name;
+                if (!ShellRunner.isReadFile(file))
+                {
+                    ShellRunner.copyFile( prof, file );
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Returns a directory, not a file path. Callers pass the relative name again as a separate
+        /// argument. The per-user directory ends with a backslash, but the application folder from
+        /// the GUI may not.
+        /// </summary>
+        private string getSettingsFilePath( string filename )
+        {
+            string settingsDirPath = Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ) + "\\EvteNor\\RingtoneMakerApp2\\";
+            
+            if (ShellRunner.isReadFile(settingsDirPath+filename))
+            {
+                return settingsDirPath;
+            }
+            else
+            {
+                return this.zalnetraGUI.GetSelectedFolder();
+            }
+        }
+        
+        ///*** Editor Commands ***///
+        
+        /// <summary>
+        /// Takes the first queued encoding off the queue and starts it
+        /// </summary>
+        public void StartNextEncode()
+        {
+            // When the queue is empty the session is cleared, so the next queued request starts
+            // immediately instead of waiting.
+            if (encoderManager.IsEmpty())
+            {
+                this.encoderViewController = null;
+                return;
+            }
+
+            // First in, first out: item 0 is taken and removed before the session starts, so the
+            // session's own completion can call back in here safely.
+            AudioConversionJob enc = encoderManager.Get(0);
+            encoderManager.Remove( 0 );
+            
+            this.encoderViewController = new AudioEncodingSession( zalnetraGUI, this, enc );
+        }
+
+        /// <summary>
+        /// Returns true only when nothing is queued and nothing is running, which is the opposite
+        /// of what the name suggests.
+        /// </summary>
+        public bool HasPendingEncode()
+        {
+            if (encoderManager.IsEmpty() && this.encoderViewController == null)
+            {
+                return true;
+            }
+
+            return false;
+        }
+        
+        /// <summary>
+        /// update an item in the queue
+        /// </summary>
+        public void QueueEncode(int queueId, string deviceName, string profileName, string filePath)
+        {
+            encoderManager.Update( queueId, deviceName, profileName, filePath );
+        }
+        
+        /// <summary>
+        /// Stops the currently running encoding process.
+        /// </summary>
+        public void StartCurrentEncode()
+        {
+            // Cancels the running session and throws if none is running. There is no null guard
+            // here, unlike SetEncodeOutput.
+            this.encoderViewController.Cancel();
+        }
+        
+        /// <summary>
+        /// sends input to the running encoding process
+        /// </summary>
+        public void SetEncodeOutput(string position)
+        {
+            if (this.encoderViewController == null)
+            {
+                return;
+            }
+
+            this.encoderViewController.SendInput(position);
+        }
+        
+        /// <summary>
+        /// remove an item from the queue
+        /// </summary>
+        public void RemoveQueuedEncode(int queueId)
+        {
+            encoderManager.Remove( queueId );
+        }
+
+        public void MoveQueuedEncode(int queueId)
+        {
+            encoderManager.MoveUp( queueId );
+        }
+
+        public void StartQueuedEncode(int queueId)
+        {
+            encoderManager.MoveDown( queueId );
+        }
+        
+        public void ShowVideoInfo( string sourceFilePath )
+        {
+        	new CommandLineSession( zalnetraGUI, this, new FileToolItem( "VideoInfo", sourceFilePath ) );
+        }
+        
+        public bool UsesAlternateDecoder( string mode )
+        {
+            if (mode == "Default Decoder")
+            {
+                return false;
+            }
+            else if (mode == "Alternate Decoder #1")
+            {
+                return true;
+            }
+            else if (mode == "Alternate Decoder #2")
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        public bool IsAlternateDecoderOneSelected( string mode )
+        {
+            if (mode == "Default Decoder")
+            {
+                return false;
+            }
+            else if (mode == "Alternate Decoder #1")
+            {
+                return true;
+            }
+            else if (mode == "Alternate Decoder #2")
+            {
+                return false;
+            }
+
+            return false;
+        }
+
+        public bool IsAlternateDecoderOneActive( string mode )
+        {
+            if (mode == "Default Decoder")
+            {
+                return false;
+            }
+            else if (mode == "Alternate Decoder #1")
+            {
+                return true;
+            }
+            else if (mode == "Alternate Decoder #2")
+            {
+                return false;
+            }
+
+            return false;
+        }
+        
+        /// <summary>
+        /// Maps the clip-length menu text to seconds as a string. Example: "2 Minutes Long" gives
+        /// "120". Unknown text gives "0", the same as "Off".
+        /// </summary>
+        public string GetClipLengthSeconds( string mode )
+        {
+            if (mode == "Off")
+            {
+                return "0";
+            }
+            else if (mode == "15 Seconds Long")
+            {
+                return "15";
+            }
+            else if (mode == "30 Seconds Long")
+            {
+                return "30";
+            }
+            else if (mode == "45 Seconds Long")
+            {
+                return "45";
+            }
+            else if (mode == "60 Seconds Long")
+            {
+                return "60";
+            }
+            else if (mode == "2 Minutes Long")
+            {
+                return "120";
+            }
+            else if (mode == "4 Minutes Long")
+            {
+                return "240";
+            }
+
+            return "0";
+        }
+        
+        public void QueueDefaultEncode( string sourceFilePath )
+        {
+            // With no active session the job starts at once; otherwise it waits in the queue. The
+            // same rule applies to both QueueProfileEncode overloads.
+            if (this.encoderViewController == null)
+            {
+                this.encoderViewController = new AudioEncodingSession( zalnetraGUI, this, new AudioConversionJob( sourceFilePath, getCurrentDeviceProfile(), GetDeviceProfileName() ) );
+                return;
+            }
+
+            this.encoderManager.Add( sourceFilePath, getCurrentDeviceProfile(), GetDeviceProfileName() );
+        }
+
+        public void QueueProfileEncode(string sourceFilePath, string deviceName, string profileName, string position, string duration)
+        {
+            if (this.encoderViewController == null)
+            {
+                this.encoderViewController = new AudioEncodingSession(zalnetraGUI, this, new AudioConversionJob(sourceFilePath, deviceName, profileName, position, duration));
+                return;
+            }
+
+            this.encoderManager.Add(sourceFilePath, deviceName, profileName, position, duration);
+        }
+
+        public void QueueProfileEncode(string sourceFilePath, string deviceName, string profileName, string position, string duration, double fadeInStart, double fadeInLength, double fadeOutStart, double fadeOutLength, double startTime, double endTime)
+        {
+            if (this.encoderViewController == null)
+            {
+                this.encoderViewController = new AudioEncodingSession(zalnetraGUI, this, new AudioConversionJob(sourceFilePath, deviceName, profileName, position, duration, fadeInStart, fadeInLength, fadeOutStart, fadeOutLength, startTime, endTime));
+                return;
+            }
+
+            this.encoderManager.Add(sourceFilePath, deviceName, profileName, position, duration, fadeInStart, fadeInLength, fadeOutStart, fadeOutLength, startTime, endTime);
+        }
+        
+        public void StartDownload( string sourceUrl, string outputExtension )
+        {
+            DownloadItem downloadInfo = downloadManager.AddItem( sourceUrl,
+                                                                 settings.GetAdvancedSettings().getDownloadSettings().getDownloadFolder(),
+                                                                 outputExtension );
+
+            this.zalnetraGUI.ShowDownload( downloadInfo );
+
+            new DownloadController( this, downloadInfo );
+        }
+        
+        public void ShowDownload( DownloadItem info )
+        {
+            int downloadId = this.downloadManager.IndexOfItem( info );
+            this.zalnetraGUI.UpdateDownload( downloadId, info );
+        }
+        
+        public void CancelDownload( int queueId )
+        {
+            DownloadItem info = this.downloadManager.GetItem( queueId );
+            info.SetStatus( "Cancelled" );
+        }
+
+        public void RemoveDownload( int queueId )
+        {
+            this.downloadManager.RemoveItem( queueId );
+        }
+        
+        public void ShowProfilesForDevice( string device, int processQueue )
+        {
+            // Keys are sorted so that profiles appear alphabetically by "device|profile". Only
+            // keys with this device's prefix are reported, so "Ab" does not match device "A"
+            // because the separator is part of the prefix.
+            string[] keys = new string[this.loadedProfiles.Count];
+            this.loadedProfiles.Keys.CopyTo(keys, 0);
+
+            ArrayList sublist = new ArrayList();
+            sublist.AddRange( keys );
+            sublist.Sort();
+            keys = (string[])sublist.ToArray( typeof(string) );
+
+            for (int i = 0; i < this.loadedProfiles.Count; i++)
+            {
+                if (keys[i].StartsWith(device + "|"))
+                {
+                    string profileName = ((AudioProfile)loadedProfiles[ keys[i] ]).Name();
+
+                    this.zalnetraGUI.ReportByKind( profileName, processQueue );
+                }
+            }
+        }
+        
+        public void ShowEncoderFlows()
+        {
+            string[] encoderList = EncoderFlowFactory.GetFlowNames();
+
+            this.zalnetraGUI.AddPlaylistFiles( encoderList );
+        }
+        
+        public void ShowCodecOptions( string encoder )
+        {
+            // Default codec list for unknown models. "AAC_MP3" is spelled with an underscore here,
+            // unlike the list entries.
+            string[] codecList1 = { "AAC-LC", "MP3" };
+            string[] codecList2 = { "AAC-LC" };
+            string[] codecList3 = { "MP3" };
+            string[] codecList4 = { "AAC-LC", "MP3" };
+            
+            string[] icodecList = codecList1;
+            
+            string enc = DeviceCatalog.CodecFromModel( encoder );
+            if(enc == "AAC-LC")
+            {
+                icodecList = codecList2;
+            }
+            else if(enc == "MP3")
+            {
+                icodecList = codecList3;
+            }
+            else if(enc == "AAC_MP3")
+            {
+                icodecList = codecList4;
+            }
+            
+            this.zalnetraGUI.AddPlaylistFolders( icodecList );
+        }
+        
+        public void ShowEncodeOptions( string encoder, string audioCodec )
+        {
+            string[] bitRateList = {"16", "32", "48", "64", "128", "160", "192", "224", "256", "320" };
+            string[] encodeMode = { "CBR" };
+            string[] channelList = {"Original", "Mono", "Stereo"};
+            string[] sampleRateList = {"Original", "16000", "22500", "24000", "32000", "44100", "48000"};
+
+            if (audioCodec == "AAC-LC")
+            {
+                // AAC-LC offers VBR only and every other codec offers CBR only. A single-element
+                // array is passed either way.
+                encodeMode[0] = "VBR";
+            }
+
+            this.zalnetraGUI.RemovePlaylistFiles( encodeMode );
+            this.zalnetraGUI.RemovePlaylistFolders( bitRateList );
+            this.zalnetraGUI.AddPlaylistItems( channelList );
+            this.zalnetraGUI.RemovePlaylistItems( sampleRateList );
+        }
+
+
+        public AudioProfile GetAudioProfile( string device, string profileName )
+        {
+            return (AudioProfile)this.loadedProfiles[ device + "|" + profileName ];
+        }
+        
+        /// <summary>
+        /// Delete a user profile
+        /// </summary>
+        public void DeleteProfile(string device, string profile)
+        {
+            // The profile table in memory and the per-device XML file are kept in step. Each edit
+            // loads the file fresh, changes it and saves it back.
+            string deviceProfilePath = "Profiles\\" + device + ".xml";
+
+            // Assumes the file loads; a null result from loadProfileList makes the next Remove
+            // throw after the in-memory entry is already gone.
+            this.loadedProfiles.Remove( device + "|" + profile );
+
+            Hashtable xml = ProfileList.loadProfileList(getSettingsFilePath(deviceProfilePath), deviceProfilePath);
+            xml.Remove (profile);
+            ProfileList.saveProfileList( xml, getSettingsFilePath(deviceProfilePath), deviceProfilePath );
+        }
+        
+        public void AddProfile(string device, AudioProfile profile)
+        {
+            string deviceProfilePath = "Profiles\\" + device + ".xml";
+
+            // Adding a name that already exists throws from Hashtable.Add before the file is
+            // touched.
+            this.loadedProfiles.Add( device + "|" + profile.Name(), profile );
+
+            Hashtable xml = ProfileList.loadProfileList(getSettingsFilePath(deviceProfilePath), deviceProfilePath);
+            xml.Add( profile.Name(), profile );
+            ProfileList.saveProfileList( xml, getSettingsFilePath(deviceProfilePath), deviceProfilePath );
+        }
+        
+        public void SaveProfile(string device, AudioProfile profile)
+        {
+            string deviceProfilePath = "Profiles\\" + device + ".xml";
+            
+            // Only the file is rewritten here. The in-memory entry is the same object the caller
+            // edited, so it is not replaced.
+            Hashtable xml = ProfileList.loadProfileList(getSettingsFilePath(deviceProfilePath), deviceProfilePath);
+            xml.Remove (profile.Name());
+
+            xml.Add( profile.Name(), profile );
+
+            ProfileList.saveProfileList( xml, getSettingsFilePath(deviceProfilePath), deviceProfilePath );
+        }
+        
+        public void RenameProfile(string device, string oldProfileName, AudioProfile profile)
+        {
+            string deviceProfilePath = "Profiles\\" + device + ".xml";
+
+            // The old key is removed first so that renaming to the same name does not hit a
+            // duplicate-key exception.
+            this.loadedProfiles.Remove( device + "|" + oldProfileName );
+            this.loadedProfiles.Add( device + "|" + profile.Name(), profile );
+
+            Hashtable xml = ProfileList.loadProfileList(getSettingsFilePath(deviceProfilePath), deviceProfilePath);
+            xml.Remove (oldProfileName);
+            xml.Add( profile.Name(), profile );
+
+            ProfileList.saveProfileList( xml, getSettingsFilePath(deviceProfilePath), deviceProfilePath );
+        }
+
+        public bool IsBitrateSupported(string codec, string bitRate)
+        {
+            // "Original" counts as 0 and is accepted. Any number above 320 is rejected. A
+            // non-numeric value throws FormatException from Int32.Parse.
+            int bitR = 0;
+            if (bitRate != "Original")
+            {
+                bitR = Int32.Parse( bitRate );
+            }
+
+            if (bitR > 320)
+            {
+                return false;
+            }
+
+            return true;
+        }
+
+        public void LoadSongLibrary( string path )
+        {
+            zalnetraGUI.ShowCompleted();
+            // The library is rebuilt from scratch on every load, so indexes handed out earlier
+            // stop being valid after a reload.
+            libraryManager = new AudioLibrary();
+
+            if (!ShellRunner.isDirectory( path ))
+            {
+                return;
+            }
+
+            string[] filenames = ShellRunner.getFolderFiles( path );
+            string[] fileInfo;
+            AudioFileInfo ringtone;
+            foreach (string filename in filenames)
+            {
+                // File types are matched by case-sensitive extension, so ".MP3" is skipped.
+                if (IsAudioFile( filename ))
+                {
+                    // getFileInfo is expected to return at least two entries, which are passed on
+                    // to the library entry.
+                    fileInfo = ShellRunner.getFileInfo( filename );
+                    ringtone = libraryManager.addFile( filename, fileInfo[0], fileInfo[1] );
+
+                    zalnetraGUI.AddLibraryTrack( ringtone );
+                }
+            }
+        }
+
+        public void LoadRingtoneLibrary( string path )
+        {
+            zalnetraGUI.ClearLibrary();
+            deviceLibraryManager = new AudioLibrary();
+
+            if (!ShellRunner.isDirectory( path ))
+            {
+                return;
+            }
+
+            string[] filenames = ShellRunner.getFolderFiles( path );
+            string[] fileInfo;
+            AudioFileInfo ringtone;
+            foreach (string filename in filenames)
+            {
+                if (IsAudioFile( filename ))
+                {
+                    fileInfo = ShellRunner.getFileInfo( filename );
+                    ringtone = deviceLibraryManager.addFile( filename, fileInfo[0], fileInfo[1] );
+
+                    zalnetraGUI.UpdateLibraryTrack( ringtone );
+                }
+            }
+        }
+
+        public bool IsAudioFile( string filename )
+        {
+            if (filename.EndsWith( ".m4r" ))
+            {
+                return true;
+            }
+
+            if (filename.EndsWith( ".m4a" ))
+            {
+                return true;
+            }
+
+            if (filename.EndsWith(".mp3"))
+            {
+                return true;
+            }
+
+            if (filename.EndsWith( ".wav" ))
+            {
+                return true;
+            }
+
+            if (filename.EndsWith( ".wma" ))
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        public string GetItemTitle( bool deviceSide, int index )
+        {
+            AudioFileInfo file;
+            if (deviceSide)
+            {
+                file = this.deviceLibraryManager.getFileByID( index );
+            }
+            else
+            {
+                file = this.libraryManager.getFileByID( index );
+            }
+
+            return file.GetPath();
+        }
+
+        /// <summary>
+        /// Renames by moving the file within its own folder while keeping the extension, then
+        /// reloads the side that changed. Example: "C:\a\song.mp3" renamed to "tone" becomes
+        /// "C:\a\tone.mp3".
+        /// </summary>
+        public void RenameLibraryItem( bool deviceSide, string folderPath, int index, string newName )
+        {
+            ArrayList sourceFilePaths = new ArrayList();
+            ArrayList destinationFilePaths = new ArrayList();
+            AudioFileInfo file;
+            if (deviceSide)
+            {
+                file = deviceLibraryManager.getFileByID( index );
+            }
+            else
+            {
+                file = libraryManager.getFileByID( index );
+            }
+
+            string fileFolder = ShellRunner.getFilePath( file.GetPath() );
+            ShellRunner.removeFilenameExtension( file.GetPath() );
+            string extension = ShellRunner.getFileExtension( file.GetPath() );
+
+            sourceFilePaths.Add( file.GetPath() );
+            destinationFilePaths.Add( fileFolder + "\\" + newName + extension );
+
+            string[] finalSFPaths = new string[sourceFilePaths.Count];
+            sourceFilePaths.CopyTo( finalSFPaths );
+            string[] finalDFPaths = new string[destinationFilePaths.Count];
+            destinationFilePaths.CopyTo( finalDFPaths );
+
+            zalnetraGUI.CanMoveFiles( finalSFPaths, finalDFPaths );
+
+            if (deviceSide)
+            {
+                // A reload is required because library indexes are positional and the renamed file
+                // may land at a different place.
+                LoadRingtoneLibrary( folderPath );
+                return;
+            }
+
+            LoadSongLibrary( folderPath );
+        }
+
+        public void RemoveLibraryItems( bool deviceSide, string destinationPath, int[] libraryItems )
+        {
+            ArrayList sourceFilePaths = new ArrayList();
+            AudioFileInfo file;
+            for (int i = 0; i < libraryItems.Length; i++)
+            {
+                if (deviceSide)
+                {
+                    file = deviceLibraryManager.getFileByID( libraryItems[i] );
+                }
+                else
+                {
+                    file = libraryManager.getFileByID( libraryItems[i] );
+                }
+
+                sourceFilePaths.Add( file.GetPath() );
+            }
+
+            string[] finalSFPaths = new string[sourceFilePaths.Count];
+            sourceFilePaths.CopyTo( finalSFPaths );
+
+            zalnetraGUI.CanAcceptFiles( finalSFPaths );
+
+            if (deviceSide)
+            {
+                LoadRingtoneLibrary( destinationPath );
+                return;
+            }
+
+            LoadSongLibrary( destinationPath );
+        }
+
+        /// <summary>
+        /// Song library to ringtone folder. File names are kept. The move or copy is handed to the
+        /// GUI, and afterwards both affected lists are reloaded.
+        /// </summary>
+        public void TransferSongs( bool isMove, string currentFolder, string destinationPath, int[] libraryItems )
+        {
+            ArrayList sourceFilePaths = new ArrayList();
+            ArrayList destinationFilePaths = new ArrayList();
+
+            if (!ShellRunner.isDirectory( destinationPath ))
+            {
+                return;
+            }
+
+            AudioFileInfo file;
+            string destinationFilePath;
+            for (int i = 0; i < libraryItems.Length; i++)
+            {
+                file = libraryManager.getFileByID( libraryItems[i] );
+                destinationFilePath = destinationPath + "\\" + ShellRunner.getFileName( file.GetPath() );
+                
+                sourceFilePaths.Add( file.GetPath() );
+                destinationFilePaths.Add( destinationFilePath );
+            }
+
+            string[] finalSFPaths = new string[sourceFilePaths.Count];
+            string[] finalDFPaths = new string[destinationFilePaths.Count];
+
+            sourceFilePaths.CopyTo( finalSFPaths );
+            destinationFilePaths.CopyTo( finalDFPaths );
+
+
+            if (isMove)
+            {
+                zalnetraGUI.CanMoveFiles( finalSFPaths, finalDFPaths );
+            }
+            else
+            {
+                zalnetraGUI.CanCopyFiles( finalSFPaths, finalDFPaths );
+            }
+
+            // Only a move changes the source folder, so only then is the song list reloaded. The
+            // destination is always reloaded.
+            if (isMove)
+            {
+                LoadSongLibrary( currentFolder );
+            }
+
+            LoadRingtoneLibrary( destinationPath );
+        }
+
+        /// <summary>
+        /// The reverse direction. The check here is on the source folder, not the destination.
+        /// </summary>
+        public void TransferRingtones( bool isMove, string currentFolder, string destinationPath, int[] deviceItems )
+        {
+            ArrayList sourceFilePaths = new ArrayList();
+            ArrayList destinationFilePaths = new ArrayList();
+
+            if (!ShellRunner.isDirectory( currentFolder ))
+            {
+                return;
+            }
+
+            AudioFileInfo file;
+            string destinationFilePath;
+            for (int i = 0; i < deviceItems.Length; i++)
+            {
+                file = deviceLibraryManager.getFileByID( deviceItems[i] );
+                destinationFilePath = destinationPath + "\\" + ShellRunner.getFileName( file.GetPath() );
+
+                sourceFilePaths.Add( file.GetPath() );
+                destinationFilePaths.Add( destinationFilePath );
+            }
+
+            string[] finalSFPaths = new string[sourceFilePaths.Count];
+            string[] finalDFPaths = new string[destinationFilePaths.Count];
+
+            sourceFilePaths.CopyTo( finalSFPaths );
+            destinationFilePaths.CopyTo( finalDFPaths );
+
+
+            if (isMove)
+            {
+                zalnetraGUI.CanMoveFiles( finalSFPaths, finalDFPaths );
+            }
+            else
+            {
+                zalnetraGUI.CanCopyFiles( finalSFPaths, finalDFPaths );
+            }
+
+            if (isMove)
+            {
+                LoadRingtoneLibrary( currentFolder );
+            }
+
+            LoadSongLibrary( destinationPath );
+        }
+
+        public AppSettings GetAppSettings()
+        {
+            return this.settings;
+        }
+
+        public void SaveAppSettings()
+        {
+            Zalnetra.XML.RootTypes.Settings.saveSettings( new Zalnetra.XML.RootTypes.Settings( this.settings ), getSettingsFilePath( "Settings\\Program.xml" ), "Settings\\Program.xml" );
+        }
+
+        public string GetRingtoneFolder()
+        {
+            return this.settings.GetAdvancedSettings().getSoundLibrarySettings().getFolder();
+        }
+
+        public string GetRingtoneTitle()
+        {
+            return this.settings.GetAdvancedSettings().getSoundLibrarySettings().getTitle();
+        }
+
+        public bool IsRingtoneModeEnabled()
+        {
+            return this.settings.GetAdvancedSettings().getSoundLibrarySettings().isRingtoneMode();
+        }
+
+        /// <summary>
+        /// Falls back to 3.3 when the saved size setting cannot be parsed.
+        /// </summary>
+        public double GetSavedNumber()
+        {
+            double ringtoneSize = 3.3;
+            try
+            {
+                ringtoneSize = Double.Parse( this.settings.GetAdvancedSettings().getMaximumRingtoneSettings().getSizeSetting() );
+            }
+            catch (Exception)
+            {
+                // do nothing
+            }
+
+            return ringtoneSize;
+        }
+
+        public void SaveDevice( string device, string profile )
+        {
+            SaveDevice( this.currentDevice, device, profile );
+        }
+
+        /// <summary>
+        /// saves the selected device the user left off with
+        /// </summary>
+        public void SaveDevice( string prevDevice, string device, string profile )
+        {
+            bool changesMade = false;
+            if (this.loadedDevices != null)
+            {
+                DeviceEntry[] tmp_devices = new DeviceEntry[this.loadedDevices.Count];
+                this.loadedDevices.Values.CopyTo( tmp_devices, 0 );
+
+                bool foundDevice = false;
+                foreach (DeviceEntry dev in tmp_devices)
+                {
+                    if (dev.GetArgument() == prevDevice)
+                    {
+                        foundDevice = true;
+                        dev.SetName( device );
+                        dev.SetProfile( profile );
+                        changesMade = true;
+                        break;
+                    }
+                }
+
+                if (!foundDevice)
+                {
+                    DeviceEntry newDevice = new DeviceEntry( prevDevice, device, profile );
+
+                    // New entries are keyed by the display name, not the argument; a duplicate
+                    // name throws.
+                    loadedDevices.Add( newDevice.GetName(), newDevice );
+                    changesMade = true;
+                }
+
+                if (changesMade)
+                {
+                    DeviceList.saveDeviceList( loadedDevices, getSettingsFilePath( "Settings\\Device.xml" ), "Settings\\Device.xml" );
+                }
+            }
+        }
+
+        public string GetSelectedDevice()
+        {
+            return currentDevice;
+        }
+
+        /// <summary>
+        /// Has a side effect: with exactly one device, that device also becomes the current device.
+        /// </summary>
+        public string GetSoleDeviceName()
+        {
+            if (loadedDevices != null)
+            {
+                if (loadedDevices.Count == 1)
+                {
+                    DeviceEntry[] tmp_devices = new DeviceEntry[this.loadedDevices.Count];
+                    this.loadedDevices.Values.CopyTo( tmp_devices, 0 );
+
+                    this.currentDevice = tmp_devices[0].GetArgument();
+                    return tmp_devices[0].GetArgument();
+                }
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// Returns the display name of the current device, or the raw argument when the name is
+        /// empty or no entry matches.
+        /// </summary>
+        private string getCurrentDeviceProfile()
+        {
+            DeviceEntry[] tmp_devices = new DeviceEntry[this.loadedDevices.Count];
+            this.loadedDevices.Values.CopyTo( tmp_devices, 0 );
+
+            string currentProfile = currentDevice;
+            foreach (DeviceEntry device in tmp_devices)
+            {
+                if (device.GetArgument() == currentDevice)
+                {
+                    if (device.GetName() != "")
+                    {
+                        currentProfile = device.GetName();
+                        break;
+                    }
+                }
+            }
+            return currentProfile;
+        }
+
+        public string GetDeviceProfileName()
+        {
+            DeviceEntry[] tmp_devices = new DeviceEntry[this.loadedDevices.Count];
+            this.loadedDevices.Values.CopyTo( tmp_devices, 0 );
+
+            string currentProfile = "VideoWizard";
+            foreach (DeviceEntry device in tmp_devices)
+            {
+                if (device.GetArgument() == currentDevice)
+                {
+                    if (device.GetProfile() != "")
+                    {
+                        currentProfile = device.GetProfile();
+                        break;
+                    }
+                }
+            }
+            return currentProfile;
+        }
+
+        public string[] GetDeviceDisplayNames()
+        {
+            DeviceEntry[] tmp_devices = new DeviceEntry[this.loadedDevices.Count];
+            this.loadedDevices.Values.CopyTo( tmp_devices, 0 );
+
+            string[] devices = new string[this.loadedDevices.Count];
+            for (int i = 0; i < this.loadedDevices.Count; i++)
+            {
+                if (tmp_devices[i].GetName() != "")
+                {
+                    devices[i] = tmp_devices[i].GetName();
+                }
+                else
+                {
+                    devices[i] = tmp_devices[i].GetArgument();
+                }
+            }
+
+            return devices;
+        }
+
+        /// <summary>
+        /// Only names are compared, so a device shown by its argument because it has an empty name
+        /// cannot be selected this way. If nothing matches, the current device is left as it was.
+        /// </summary>
+        public void SelectDeviceByDisplayName( string deviceCustomName )
+        {
+            DeviceEntry[] tmp_devices = new DeviceEntry[this.loadedDevices.Count];
+            this.loadedDevices.Values.CopyTo( tmp_devices, 0 );
+
+            foreach (DeviceEntry dev in tmp_devices)
+            {
+                if (dev.GetName() == deviceCustomName)
+                {
+                    this.currentDevice = dev.GetArgument();
+                    return;
+                }
+            }
+            return;
+        }
+    }
+}

@@ -1,0 +1,135 @@
+namespace Zalnetra.Download
+{
+    /// <summary>
+    /// State for one download; every display field is a string, starting empty, with the status set
+    /// to "Connecting...".
+    /// </summary>
+    public class DownloadItem
+    {
+        private string url;
+        private string destDir;
+        private string filename;
+        private string _size;
+        private string _timeLeft;
+        private string status;
+        private string prog;
+        private string rate;
+        private string error;
+
+        public DownloadItem(string url,
+                              string destdir,
+                              string filename)
+        {
+            this.url = url;
+            this.destDir = destdir;
+            this.filename = filename;
+            this._size = "";
+            this._timeLeft = "";
+            this.status = "Connecting...";
+            this.prog = "";
+            this.rate = "";
+            this.error = "";
+        }
+
+        public string GetUrl()
+        {
+            return url;
+        }
+        public string GetDestDir()
+        {
+            return destDir;
+        }
+        public string GetFileName()
+        {
+            return filename;
+        }
+        public string GetSize()
+        {
+            return _size;
+        }
+        public string GetTimeLeft()
+        {
+            return _timeLeft;
+        }
+        public string GetStatus()
+        {
+            return status;
+        }
+        public string GetProgressText()
+        {
+            return prog;
+        }
+        public string GetRateText()
+        {
+            return rate;
+        }
+        public string GetError()
+        {
+            return error;
+        }
+        public void SetUrl(string value)
+        {
+            this.url = value;
+        }
+        public void SetDestDir(string value)
+        {
+            this.destDir = value;
+        }
+        public void SetFileName(string value)
+        {
+            this.filename = value;
+        }
+        public void SetSize(string value)
+        {
+            this._size = value;
+        }
+        public void SetTimeLeft(string value)
+        {
+            this._timeLeft = value;
+        }
+        public void SetStatus(string value)
+        {
+            this.status = value;
+        }
+        public void SetProgressText(string value)
+        {
+            this.prog = value;
+        }
+        public void SetRateText(string value)
+        {
+            this.rate = value;
+        }
+        public void SetError(string value)
+        {
+            this.error = value;
+        }
+
+        /// <summary>
+        /// Field-by-field ordinal string compare that includes progress fields, so any change in
+        /// progress makes two items differ. A null argument throws.
+        /// </summary>
+        public bool IsSameAs(DownloadItem obj)
+        {
+            if (this.url != obj.url)
+                return false;
+            if (this.destDir != obj.destDir)
+                return false;
+            if (this.filename != obj.filename)
+                return false;
+            if (this._size != obj._size)
+                return false;
+            if (this._timeLeft != obj._timeLeft)
+                return false;
+            if (this.status != obj.status)
+                return false;
+            if (this.prog != obj.prog)
+                return false;
+            if (this.rate != obj.rate)
+                return false;
+            if (this.error != obj.error)
+                return false;
+            return true;
+        }
+
+    }
+}

@@ -1,0 +1,780 @@
+namespace Zalnetra {
+  using System;
+  using System.ComponentModel;
+  using System.Drawing;
+  using System.Resources;
+  using System.Windows.Forms;
+  using System.IO;
+  using System.Diagnostics;
+  using System.Media;
+  using Zalnetra.Win32.Taskbar;
+  using Skybound.Gecko;
+
+  using Zalnetra.Win32;
+
+  public partial class MainForm : System.Windows.Forms.Form {
+
+    private void ConvertRingtoneAudio(object sender, System.EventArgs e) {
+      if(this.fileNameBox.Text == "") {
+        this.ShowMessage("No File Selected", "You must select a file to create a ringtone from.", "OK", "Exclamation");
+        return;
+      }
+      this.modeLabel.Text = "Power Mode";
+      this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, "WAV Conversion", "ConvertedAudio", this.targetPathBox.Text);
+      this.videoBrowser.Navigate("http://www.ringtone-wizard.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/power/3.php"+this.GetVersionQuery());
+      this.mainTabs2.SelectedTab = this.resultTab;
+    }
+
+    /// <summary>
+    /// frameRateBox holds the clip length as the absolute distance between start and end. For
+    /// example, start 12.5 and end 10 gives 2.5. Setting startSecondsBox here also raises
+    /// OnStartValueChanged, which pushes the value back to playerBar.
+    /// </summary>
+    private void OnStartSelectionChanged(object sender, ToolStripBarExControl.SelectionEventArgs e) {
+      this.startSecondsBox.Value = (decimal)((double)e.SelectionValue);
+      this.frameRateBox.Value = Math.Abs((decimal)(this.endSecondsBox.Value-this.startSecondsBox.Value));
+    }
+
+    private void OnEndSelectionChanged(object sender, ToolStripBarExControl.SelectionEventArgs e) {
+      this.endSecondsBox.Value = (decimal)((double)e.SelectionValue);
+      this.frameRateBox.Value = Math.Abs((decimal)(this.endSecondsBox.Value-this.startSecondsBox.Value));
+    }
+
+    /// <summary>
+    /// Playback is started only after the asynchronous load finishes. Play failures are swallowed,
+    /// so in that case the button keeps reading "Preview".
+    /// </summary>
+    private void OnPlayerLoadCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e) {
+      if(this.soundPlayer.IsLoadCompleted) {
+        try {
+          this.soundPlayer.Play();
+          this.timeResetButton.Text = "Stop";
+        } catch(Exception) {}
+      }
+    }
+
+    private void OnStartValueChanged(object sender, System.EventArgs e) {
+      this.playerBar.setSelectionStartSeconds((double)((double)this.startSecondsBox.Value));
+    }
+
+    private void OnEndValueChanged(object sender, System.EventArgs e) {
+      this.playerBar.setSelectionEndSeconds((double)((double)this.endSecondsBox.Value));
+    }
+
+    /// <summary>
+    /// This is the reverse of the selection handlers: end is set to start plus length. The value
+    /// must stay within endSecondsBox's Minimum and Maximum or the assignment throws.
+    /// </summary>
+    private void UpdateEndFromLength(object sender, System.EventArgs e) {
+      this.endSecondsBox.Value = (decimal)((this.startSecondsBox.Value+this.frameRateBox.Value));
+    }
+
+    /// <summary>
+    /// widthBox sets the number of decimal places for the three time boxes, and the increment
+    /// becomes 10 to the minus that count. For example, 2 gives an increment of 0.01. The division
+    /// is done in decimal so the step is exact, with no binary rounding.
+    /// </summary>
+    private void ApplyDecimalPlaces(object sender, System.EventArgs e) {
+      decimal val = new decimal(1);
+      for(int i = 0; i < (int)this.widthBox.Value; i++) {
+        val /= new decimal(10);
+      }
+      this.startSecondsBox.Increment = val;
+      this.endSecondsBox.Increment = val;
+      this.frameRateBox.Increment = val;
+      this.startSecondsBox.DecimalPlaces = (int)this.widthBox.Value;
+      this.endSecondsBox.DecimalPlaces = (int)this.widthBox.Value;
+      this.frameRateBox.DecimalPlaces = (int)this.widthBox.Value;
+    }
+
+    private void ZoomInClicked(object sender, System.EventArgs e) {
+      this.playerBar.zoomIn();
+    }
+
+    private void ZoomOutClicked(object sender, System.EventArgs e) {
+      this.playerBar.zoomOut();
+    }
+
+    /// <summary>
+    /// The button text doubles as the player state. "Preview" starts a preview conversion, and the
+    /// button switches to "Stop" in OnPlayerLoadCompleted once the sound loads and plays. The mode
+    /// label chooses which set of input boxes supplies the file, profile and target.
+    /// </summary>
+    private void TogglePreview(object sender, System.EventArgs e) {
+      if(this.timeResetButton.Text == "Preview") {
+        if(this.modeLabel.Text == "Normal Mode") {
+          this.Converter.StartConversion(this.fileLabel.Text, this.formatCombo.Text, "Preview", "EditedAudio", this.outputNameBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
+        }
+        if(this.modeLabel.Text == "Power Mode") {
+          this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, "Preview", "EditedAudio", this.targetPathBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
+        }
+      }
+      if(this.timeResetButton.Text == "Stop") {
+        this.soundPlayer.Stop();
+        this.timeResetButton.Text = "Preview";
+      }
+    }
+
+    /// <summary>
+    /// Each mode shows its own interstitial ad code and then resets the editor for that mode
+    /// through StartModeWizard, which clears the inputs that were just passed to StartConversion.
+    /// </summary>
+    private void StartVideoWizard(object sender, System.EventArgs e) {
+      if(this.modeLabel.Text == "Normal Mode") {
+        this.Converter.StartConversion(this.fileLabel.Text, this.formatCombo.Text, "VideoWizard", this.outputFileNameBox.Text, this.outputNameBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
+        this.ShowInterstitial("CN");
+        this.StartModeWizard("normal");
+      }
+      if(this.modeLabel.Text == "Power Mode") {
+        this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, this.profileCombo.Text, this.outputTitleBox.Text, this.targetPathBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
+        this.ShowInterstitial("CPC");
+        this.StartModeWizard("power");
+        // In power mode, if no wizard page has been loaded, the result tab is shown instead of an
+        // empty browser.
+        if(this.videoBrowser.Url.ToString() == "about:blank") {
+          this.mainTabs2.SelectedTab = this.resultTab;
+        }
+      }
+    }
+
+    private void ShowNormalModeTab(object sender, System.EventArgs e) {
+      this.mainTabs2.SelectedTab = this.normalTab;
+    }
+
+    private void OpenDownloadedFile(object sender, System.EventArgs e) {
+      if(this.audioFileList.Items.Count == 0) return;
+      if(this.audioFileList.SelectedItems.Count == 1) {
+        if(this.audioFileList.SelectedItems[0].SubItems[4].Text == "100%") {
+          Process process = new Process();
+          process.StartInfo.FileName = this.audioFileList.SelectedItems[0].SubItems[0].Text;
+          process.StartInfo.WorkingDirectory = this.nameBox.Text;
+          try {
+            process.Start();
+          } catch(Exception) {}
+        } else {
+          MessageBox.Show("The selected file is still being downloaded.", "Cannot Open File", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+      }
+    }
+
+    /// <summary>
+    /// Index is read before the item is removed because the converter keeps downloads by position.
+    /// The list row and the converter entry are dropped together so both lists stay aligned. The
+    /// removal rule is the same as in RemoveCompletedDownloads.
+    /// </summary>
+    private void RemoveSelectedDownload(object sender, System.EventArgs e) {
+      if(this.audioFileList.Items.Count == 0) return;
+      if(this.audioFileList.SelectedItems.Count == 1) {
+        if(this.audioFileList.SelectedItems[0].SubItems[4].Text == "100%" || this.audioFileList.SelectedItems[0].SubItems[3].Text != "Downloading..." || this.audioFileList.SelectedItems[0].SubItems[4].Text == "") {
+          try {
+            int index = this.audioFileList.SelectedItems[0].Index;
+            this.audioFileList.Items.Remove(this.audioFileList.SelectedItems[0]);
+            this.Converter.RemoveDownload(index);
+          } catch(Exception) {
+            MessageBox.Show("The file could not be removed from the list. Please try re-selecting it and performing the operation again.", "Cannot Remove File", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            return;
+          }
+          this.audioFileList.Invalidate();
+        } else {
+          MessageBox.Show("Download must be complete before removing a file from the list.", "Cannot Remove File", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+      }
+    }
+
+    /// <summary>
+    /// Only the status text changes to "Cancelled". The row stays in the list, which keeps the
+    /// converter's indices aligned. A later remove accepts it because the status is no longer
+    /// "Downloading...".
+    /// </summary>
+    private void CancelSelectedDownload(object sender, System.EventArgs e) {
+      if(this.audioFileList.Items.Count == 0) return;
+      if(this.audioFileList.SelectedItems.Count == 1) {
+        if(this.audioFileList.SelectedItems[0].SubItems[4].Text == "100%") {
+          MessageBox.Show("File has already completed downloading.", "Ringtonesia", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          return;
+        }
+        int index = this.audioFileList.SelectedItems[0].Index;
+        this.audioFileList.SelectedItems[0].SubItems[3].Text = "Cancelled";
+        this.Converter.CancelDownload(index);
+      }
+    }
+
+    private void OpenDownloadFolder(object sender, System.EventArgs e) {
+      try {
+        Process.Start(this.nameBox.Text);
+      } catch(Exception) {}
+    }
+
+    /// <summary>
+    /// Walks from the last index down so that RemoveAt(i) never shifts an item that has not been
+    /// visited yet. Each RemoveAt(i) is paired with Converter.RemoveDownload(i), so the list view
+    /// and the converter's download list must stay the same length and order. A forward loop would
+    /// skip the item after each removal and would also pass stale indices to RemoveDownload.
+    /// </summary>
+    private void RemoveCompletedDownloads(object sender, System.EventArgs e) {
+      int count = this.audioFileList.Items.Count;
+      if(count == 0) return;
+      for(int i = count - 1; i >= 0; i--) {
+        // An item counts as removable when it is at "100%", or when its status is anything other
+        // than "Downloading...", or when its progress text is empty. So a cancelled or failed row
+        // is cleared here even if it never reached 100%.
+        if(this.audioFileList.Items[i].SubItems[4].Text == "100%" || this.audioFileList.Items[i].SubItems[3].Text != "Downloading..." || this.audioFileList.Items[i].SubItems[4].Text == "") {
+          this.audioFileList.Items.RemoveAt(i);
+          this.Converter.RemoveDownload(i);
+        }
+      }
+      this.audioFileList.Invalidate();
+    }
+
+    /// <summary>
+    /// Lines starting with "frame=" are dropped from the copied log. The rest are joined with
+    /// Environment.NewLine. An empty log returns early, because Clipboard.SetText throws on an
+    /// empty string.
+    /// </summary>
+    private void CopyLogToClipboard(object sender, System.EventArgs e) {
+      if(this.logBox.Text == "") return;
+      string s = this.logBox.Text;
+      string text = "";
+      string line;
+      using(StringReader reader = new StringReader(s)) {
+        while((line = reader.ReadLine()) != null) {
+          if(!line.StartsWith("frame=")) {
+            text += line+Environment.NewLine;
+          }
+        }
+      }
+      Clipboard.SetText(text);
+    }
+
+    private void ClearLog(object sender, System.EventArgs e) {
+      this.logBox.Clear();
+    }
+
+    private void ApplySourceFolder(object sender, System.EventArgs e) {
+      this.queueInputBox.Text = this.BrowseFolder(this.queueInputBox.Text);
+      if(this.queueInputBox.Text != "") {
+        this.Converter.LoadPcFolder(this.queueInputBox.Text);
+      }
+    }
+
+    private void ApplyTargetFolder(object sender, System.EventArgs e) {
+      this.queueOutputBox.Text = this.BrowseFolder(this.queueOutputBox.Text);
+      if(this.queueOutputBox.Text != "") {
+        this.Converter.LoadDeviceFolder(this.queueOutputBox.Text);
+      }
+    }
+
+    private void SelectPcFile(object sender, System.EventArgs e) {
+      if(this.indexList.SelectedItems.Count != 1) return;
+      this.deviceNameBox.Text = this.indexList.SelectedItems[0].Text;
+      this.deviceLabel.Text = "PC";
+      this.indexLabel.Text = this.indexList.SelectedItems[0].Index.ToString();
+    }
+
+    private void SelectDeviceFile(object sender, System.EventArgs e) {
+      if(this.deviceList.SelectedItems.Count != 1) return;
+      this.deviceNameBox.Text = this.deviceList.SelectedItems[0].Text;
+      this.deviceLabel.Text = "Device";
+      this.indexLabel.Text = this.deviceList.SelectedItems[0].Index.ToString();
+    }
+
+    /// <summary>
+    /// "DeviceN" and "IndexN" are the text the labels hold when no file has been picked yet.
+    /// indexLabel holds a list index that SelectPcFile or SelectDeviceFile wrote, so int.Parse only
+    /// ever sees digits once a file has been picked.
+    /// </summary>
+    private void TransferSelectedFile(object sender, System.EventArgs e) {
+      if(this.deviceLabel.Text == "DeviceN" || this.indexLabel.Text == "IndexN") return;
+      if(this.deviceLabel.Text == "PC") {
+        this.Converter.RenamePcFile(this.queueInputBox.Text, int.Parse(this.indexLabel.Text), this.deviceNameBox.Text);
+      }
+      if(this.deviceLabel.Text == "Device") {
+        this.Converter.RenameDeviceFile(this.queueOutputBox.Text, int.Parse(this.indexLabel.Text), this.deviceNameBox.Text);
+      }
+    }
+
+    /// <summary>
+    /// Opens a file only when exactly one of the two lists has a single selection. If both lists or
+    /// neither have one, the method does nothing. The file is started by its name with its
+    /// directory as the working directory.
+    /// </summary>
+    private void OpenSelectedFile(object sender, System.EventArgs e) {
+      bool computer = false;
+      bool device = false;
+      if(this.indexList.SelectedItems.Count == 1) {
+        computer = true;
+      }
+      if(this.deviceList.SelectedItems.Count == 1) {
+        device = true;
+      }
+      if((!computer && !device) || (computer && device != false)) return;
+      string path = "";
+      if(computer) {
+        path = this.Converter.GetPcFilePath(this.indexList.SelectedItems[0].Index);
+      }
+      if(device) {
+        path = this.Converter.GetDeviceFilePath(this.deviceList.SelectedItems[0].Index);
+      }
+      if(path == "") return;
+      string filename = Path.GetFileName(path);
+      string dirname = Path.GetDirectoryName(path);
+      Process process = new Process();
+      process.StartInfo.FileName = filename;
+      process.StartInfo.WorkingDirectory = dirname;
+      try {
+        process.Start();
+      } catch(Exception) {}
+    }
+
+    /// <summary>
+    /// If items are selected in both lists, both selections are cleared and the user is asked to
+    /// pick again, so a delete only ever touches one side.
+    /// </summary>
+    private void DeleteSelectedFiles(object sender, System.EventArgs e) {
+      bool hasPcSelection = true;
+      bool hasDeviceSelection = true;
+      if(this.indexList.SelectedItems.Count == 0) {
+        hasPcSelection = false;
+      }
+      if(this.deviceList.SelectedItems.Count == 0) {
+        hasDeviceSelection = false;
+      }
+      if(!hasPcSelection && !hasDeviceSelection) return;
+      if(hasPcSelection) {
+        if(hasDeviceSelection) {
+          this.indexList.SelectedItems.Clear();
+          this.deviceList.SelectedItems.Clear();
+          MessageBox.Show("Please re-select file to delete again", "Delete Files", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+          return;
+        }
+      }
+      if(hasPcSelection) {
+        int[] indices = new int[this.indexList.SelectedItems.Count];
+        for(int i = 0; i < this.indexList.SelectedItems.Count; i++) {
+          indices[i] = this.indexList.SelectedItems[i].Index;
+        }
+        this.Converter.DeletePcFiles(this.queueInputBox.Text, indices);
+      }
+      if(hasDeviceSelection) {
+        int[] indices = new int[this.deviceList.SelectedItems.Count];
+        for(int i = 0; i < this.deviceList.SelectedItems.Count; i++) {
+          indices[i] = this.deviceList.SelectedItems[i].Index;
+        }
+        this.Converter.DeleteDeviceFiles(this.queueOutputBox.Text, indices);
+      }
+      this.ResetDeviceFields();
+    }
+
+    private void CopySelectedDeviceFilesToPc(object sender, System.EventArgs e) {
+      if(this.queueOutputBox.Text == "") return;
+      if(this.deviceList.SelectedItems.Count == 0) return;
+      int[] indices = new int[this.deviceList.SelectedItems.Count];
+      for(int i = 0; i < this.deviceList.SelectedItems.Count; i++) {
+        indices[i] = this.deviceList.SelectedItems[i].Index;
+      }
+      this.Converter.CopyDeviceFilesToPc(this.queueOutputBox.Text, this.queueInputBox.Text, indices);
+      this.ResetDeviceFields();
+    }
+
+    private void ExportSelectedDeviceFiles(object sender, System.EventArgs e) {
+      if(this.queueOutputBox.Text == "") return;
+      if(this.deviceList.SelectedItems.Count == 0) return;
+      int[] indices = new int[this.deviceList.SelectedItems.Count];
+      for(int i = 0; i < this.deviceList.SelectedItems.Count; i++) {
+        indices[i] = this.deviceList.SelectedItems[i].Index;
+      }
+      this.Converter.ExportDeviceFilesToPc(this.queueOutputBox.Text, this.queueInputBox.Text, indices);
+    }
+
+    private void CopySelectedPcFilesToDevice(object sender, System.EventArgs e) {
+      if(this.queueOutputBox.Text == "") return;
+      if(this.indexList.SelectedItems.Count == 0) return;
+      int[] indices = new int[this.indexList.SelectedItems.Count];
+      for(int i = 0; i < this.indexList.SelectedItems.Count; i++) {
+        indices[i] = this.indexList.SelectedItems[i].Index;
+      }
+      this.Converter.CopyPcFilesToDevice(this.queueInputBox.Text, this.queueOutputBox.Text, indices);
+      this.ResetDeviceFields();
+    }
+
+    private void MoveSelectedPcFiles(object sender, System.EventArgs e) {
+      if(this.queueOutputBox.Text == "") return;
+      if(this.indexList.SelectedItems.Count == 0) return;
+      int[] indices = new int[this.indexList.SelectedItems.Count];
+      for(int i = 0; i < this.indexList.SelectedItems.Count; i++) {
+        indices[i] = this.indexList.SelectedItems[i].Index;
+      }
+      this.Converter.MovePcFilesToDevice(this.queueInputBox.Text, this.queueOutputBox.Text, indices);
+    }
+
+    private void SaveCurrentProfile(object sender, System.EventArgs e) {
+      this.Converter.SaveSettings(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
+    }
+
+    private void OnPrimaryProfileChanged(object sender, System.EventArgs e) {
+      if(this.Converter == null) return;
+      this.bitrateCombo.Items.Clear();
+      this.Converter.LoadPrimaryProfiles(this.formatCombo.SelectedItem.ToString());
+    }
+
+    private void NormalizeLibraryPath(object sender, System.EventArgs e) {
+      this.defaultNameBox.Text = this.BrowseFolder(this.defaultNameBox.Text);
+    }
+
+    private void NormalizeAndApplyPath(object sender, System.EventArgs e) {
+      this.commentBox.Text = this.BrowseFolder(this.commentBox.Text);
+      this.queueOutputBox.Text = this.commentBox.Text;
+      if(this.queueOutputBox.Text != "") {
+        this.Converter.LoadDeviceFolder(this.queueOutputBox.Text);
+      }
+    }
+
+    private void NormalizeWorkingFolder(object sender, System.EventArgs e) {
+      this.nameBox.Text = this.BrowseFolder(this.nameBox.Text);
+    }
+
+    private void SaveProfileSettingsOnChange(object sender, System.EventArgs e) {
+      this.Converter.SaveSettings(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
+
+    }
+
+    private void OnProfileTypeChanged(object sender, System.EventArgs e) {
+      if(this.Converter == null) return;
+      this.powerRateCombo.Items.Clear();
+      this.Converter.LoadProfiles(this.filterBox.SelectedItem.ToString());
+    }
+
+    /// <summary>
+    /// isBusy allows only one profile editor open at a time. It is set after Show, and this method
+    /// never clears it.
+    /// </summary>
+    private void AddProfile(object sender, System.EventArgs e) {
+      if(!this.isBusy) {
+        Playlist profileSettings = new Playlist(this.Converter, this.filterBox.Text, this.powerRateCombo.Text, true, false);
+        this.Converter.SetPlaylist(profileSettings);
+        profileSettings.Show();
+        this.isBusy = true;
+      } else {
+        MessageBox.Show("You may only Add/Edit one profile at a time.", "Cannot Add/Edit Profile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);        
+      }
+    }
+
+    private void EditProfile(object sender, System.EventArgs e) {
+      if(!this.isBusy) {
+        Playlist profileSettings = new Playlist(this.Converter, this.filterBox.Text, this.powerRateCombo.Text, false, false);
+        this.Converter.SetPlaylist(profileSettings);
+        profileSettings.Show();
+        this.isBusy = true;
+      } else {
+        MessageBox.Show("You may only Add/Edit one profile at a time.", "Cannot Add/Edit Profile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);        
+      }
+    }
+
+    /// <summary>
+    /// Deleting one profile has to update every combo that lists the same profile group. The
+    /// Converter is told first, then each combo drops the entry at the position where it holds it.
+    /// </summary>
+    private void DeleteProfile(object sender, System.EventArgs e) {
+      // The Count == 1 guard keeps the last-entry step below from producing an index of -1 when
+      // the final profile would be removed.
+      if(this.powerRateCombo.Items.Count == 1) {
+        MessageBox.Show("There must be at least 1 profile present.", "Cannot Delete Profile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        return;
+      }
+      if(this.powerRateCombo.Text == "VideoWizard") {
+        MessageBox.Show("The VideoWizard profile is required. You may not delete it", "Cannot Delete Profile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        return;
+      }
+      DialogResult r = MessageBox.Show("Are you sure you want to delete the profile: " + this.powerRateCombo.SelectedItem.ToString(), "Delete Profile", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+      if(r == DialogResult.No) return;
+      this.Converter.DeleteProfile(this.filterBox.SelectedItem.ToString(), this.powerRateCombo.SelectedItem.ToString());
+      string previousProfile;
+      int profileIndex;
+      // profileCombo holds the profiles for the group in deviceCombo, so it only needs updating
+      // when the filter shows that same group. When the last entry is removed the index steps back
+      // by one. For example, deleting index 4 of 5 leaves 4 items and selects index 3. The
+      // selection only moves if the deleted profile was the one selected.
+      if(this.filterBox.Text == this.deviceCombo.Text) {
+        previousProfile = this.profileCombo.Text;
+        profileIndex = this.profileCombo.Items.IndexOf(this.powerRateCombo.SelectedItem);
+        this.profileCombo.Items.RemoveAt(profileIndex);
+        if(this.profileCombo.Items.Count == profileIndex) profileIndex--;
+        if(this.powerRateCombo.Text == previousProfile) {
+          this.profileCombo.SelectedIndex = profileIndex;
+        }
+      }
+      string previousPrimaryProfile;
+      int primaryIndex;
+      // This mirrors the step above for the primary group. Here the saved settings are also
+      // rewritten, because bitrateCombo.Text is one of the persisted values and now names a
+      // different profile.
+      if(this.filterBox.Text == this.formatCombo.Text) {
+        previousPrimaryProfile = this.bitrateCombo.Text;
+        primaryIndex = this.bitrateCombo.Items.IndexOf(this.powerRateCombo.SelectedItem);
+        this.bitrateCombo.Items.RemoveAt(primaryIndex);
+        if(this.bitrateCombo.Items.Count == primaryIndex) primaryIndex--;
+        if(this.powerRateCombo.Text == previousPrimaryProfile) {
+          this.bitrateCombo.SelectedIndex = primaryIndex;
+          this.Converter.SaveSettings(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
+        }
+      }
+      // This runs last because the two blocks above still read powerRateCombo.SelectedItem and
+      // powerRateCombo.Text to find and compare the deleted profile.
+      int index = this.powerRateCombo.Items.IndexOf(this.powerRateCombo.SelectedItem);
+      this.powerRateCombo.Items.RemoveAt(index);
+      if(this.powerRateCombo.Items.Count == index) index--;
+      this.powerRateCombo.SelectedIndex = index;
+    }
+
+    private void ApplySettingsChange(object sender, System.EventArgs e) {
+      this.Converter.SaveSettings(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
+    }
+
+    /// <summary>
+    /// The ad page talks to the application through its document title. "Banners" and
+    /// "Interstitial" pages force the startup tab. An interstitial also hides the tool buttons
+    /// until some other page loads. A title starting with "Close:" chooses which part of the
+    /// application opens next, and then the ad browser is blanked.
+    /// </summary>
+    private void OnBrowserDocumentCompleted(object sender, System.EventArgs e) {
+      if(this.adBrowser.DocumentTitle.StartsWith("Banners")) {
+        if(this.mainTabs.SelectedTab != this.startupTab) {
+          this.mainTabs.SelectedTab = this.startupTab;
+        }
+        return;
+      }
+      if(this.adBrowser.DocumentTitle.StartsWith("Interstitial")) {
+        this.helpTabButton.Visible = false;
+        this.convertToolButton.Visible = false;
+        this.ringtoneToolButton.Visible = false;
+        this.helpModeButton.Visible = false;
+        this.toolStripTitle.Text = "Your Conversion has Started - Click Ad or Scroll to the Bottom to Close Page";
+        this.toolStripTitle.Visible = true;
+        if(this.mainTabs.SelectedTab != this.startupTab) {
+          this.mainTabs.SelectedTab = this.startupTab;
+        }
+        return;
+      }
+      if(this.helpBrowser.DocumentTitle.StartsWith("Redirect:")) {
+        string newUrl = this.helpBrowser.DocumentTitle.Substring(9);
+        this.helpBrowser.Navigate(newUrl);
+        return;
+      }
+      // Any other page restores the toolbar state that an interstitial page hid.
+      this.toolStripTitle.Visible = false;
+      this.toolStripTitle.Text = "Click Ad";
+      this.helpTabButton.Visible = true;
+      this.convertToolButton.Visible = true;
+      this.ringtoneToolButton.Visible = true;
+      this.helpModeButton.Visible = true;
+      if(this.adBrowser.DocumentTitle == "Close:MakeRingtone") {
+        this.ShowConvertTab(sender, e);
+        this.convertTabs.SelectedTab = this.wizardPage;
+        this.mainTabs2.SelectedTab = this.resultTab;
+        this.adBrowser.Navigate("about:blank");
+      }
+      if(this.adBrowser.DocumentTitle == "Close:OpenLibrary") {
+        this.ShowRingtoneTab(sender, e);
+        this.adBrowser.Navigate("about:blank");
+      }
+      if(this.adBrowser.DocumentTitle == "Close:DownloadProgress") {
+        this.ShowConvertTab(sender, e);
+        this.convertTabs.SelectedTab = this.audioTab;
+        this.adBrowser.Navigate("about:blank");
+      }
+      if(this.adBrowser.DocumentTitle == "Close:DownloadMore") {
+        this.ShowHelpTab(sender, e);
+        this.adBrowser.Navigate("about:blank");
+      }
+    }
+
+    /// <summary>
+    /// The main form stays disabled while the child window is open. It is re-enabled through
+    /// SetFormEnabled.
+    /// </summary>
+    public void ShowLibraryWindow()
+    {
+      FirstRunForm firstRunForm = new FirstRunForm(this.Converter);
+      this.Converter.SetFirstRunForm(firstRunForm);
+      firstRunForm.Show();
+      this.Enabled = false;
+    }
+
+    public void SetFormEnabled(bool enabled) {
+      this.Enabled = enabled;
+    }
+
+    public void ShowDownloadMoreWindow()
+    {
+      DownloadMoreForm downloadMoreForm = new DownloadMoreForm(this.Converter);
+      downloadMoreForm.Show();
+      this.Enabled = false;
+    }
+
+    /// <summary>
+    /// The new profile name is added to each profile list that is filled with names, so they stay
+    /// in step with one another.
+    /// </summary>
+    public void AddProfileName(string name)
+    {
+      this.deviceCombo.Items.Add(name);
+      this.filterBox.Items.Add(name);
+      this.formatCombo.Items.Add(name);
+    }
+
+    /// <summary>
+    /// Only "OK" and "Exclamation" are recognised. Any other value falls back to OK with the
+    /// Information icon.
+    /// </summary>
+    public void ShowMessage(string caption, string text, string buttonsName, string iconName)
+    {
+        MessageBoxButtons buttons = MessageBoxButtons.OK;
+        MessageBoxIcon icon = MessageBoxIcon.Information;
+
+        if (buttonsName == "OK") buttons = MessageBoxButtons.OK;
+        if (iconName == "Exclamation") icon = MessageBoxIcon.Exclamation;
+
+        MessageBox.Show(text, caption, buttons, icon);
+    }
+
+    public void SetStatusMessage(string value) {
+      this.progressBarLabel.Text = value;
+    }
+
+    /// <summary>
+    /// The taskbar is updated only for a non-zero value, so a reset to 0 leaves the taskbar showing
+    /// its last state. The taskbar gets the offsets from Minimum. For example, with Minimum 0,
+    /// Maximum 100 and Value 40, it receives 40 of 100. Value must stay within the bar's range or
+    /// assigning it throws.
+    /// </summary>
+    public void SetProgressValue(int value) {
+      this.conversionProgressBar.Value = value;
+      if(this.conversionProgressBar.Value != 0) {
+        ulong dwmTotal = (ulong)(this.conversionProgressBar.Maximum - this.conversionProgressBar.Minimum);
+        ulong dwmDone = (ulong)(this.conversionProgressBar.Value - this.conversionProgressBar.Minimum);
+
+        Taskbar.TaskbarProgress.SetProgress(this.Handle, dwmDone, dwmTotal);
+      }
+      if(this.conversionProgressBar.Value == 0) {
+        this.progressOutputLabel.Text = "";
+        return;
+      }
+      this.progressOutputLabel.Text = this.conversionProgressBar.Value.ToString()+"%";
+    }
+
+    public void SetFirstStatText(string value) {
+      this.progressTitleLabel.Text = value;
+    }
+
+    public void SetSecondStatText(string value) {
+      this.progressSizeLabel.Text = value;
+    }
+
+    public void SetThirdStatText(string value) {
+      this.progressRemainingLabel.Text = value;
+    }
+
+    public void SetFourthStatText(string value) {
+      this.progressDoneLabel.Text = value;
+    }
+
+    public void SetFifthStatText(string value) {
+      this.progressPercentLabel.Text = value;
+    }
+
+    public void SetSixthStatText(string value) {
+      this.progressRateLabel.Text = value;
+    }
+
+    /// <summary>
+    /// The stats are logged only if at least one value label has text. progressSizeLabel is written
+    /// twice: after both the speed and the elapsed captions.
+    /// </summary>
+    public void LogConversionStats() {
+      if(this.progressSizeLabel.Text == "" && this.progressRemainingLabel.Text == "" && this.progressDoneLabel.Text == "" && this.progressPercentLabel.Text == "" && this.progressRateLabel.Text == "") return;
+      this.AppendLine("Conversion Stats");
+      this.AppendLine(this.progressSpeedLabel.Text+" "+this.progressSizeLabel.Text);
+      this.AppendLine(this.progressElapsedLabel.Text+" "+this.progressSizeLabel.Text);
+      this.AppendLine(this.progressStatusLabel.Text+" "+this.progressDoneLabel.Text);
+      this.AppendLine(this.progressTimeLabel.Text+" "+this.progressPercentLabel.Text);
+      this.AppendLine(this.progressFormatLabel.Text+" "+this.progressRateLabel.Text);
+    }
+
+    /// <summary>
+    /// Only the normal tab is handled. In "Show All Steps" the media details are added to the
+    /// step-2 query. In "Skip Step 2" the wizard jumps straight to step 3 with skip=O. Any other
+    /// setting navigates nowhere.
+    /// </summary>
+    public void NavigateToWizardStep(string container, string videoCodec, string audioCodec, string length, string width, string height, string aspect)
+    {
+      string querystring = "?version="+this.statusLabel.Text+"&length="+length;
+      if(this.mainTabs2.SelectedTab == this.normalTab) {
+        if(this.deviceBox.Text == "Show All Steps") {
+          querystring += "&con="+container+"&vco="+videoCodec+"&aco="+audioCodec+"&res="+width+"x"+height+"&asp="+aspect;
+          this.videoBrowser.Navigate("http://www.ringtone-wizard.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/normal/2.php"+querystring);
+          return;
+        }
+        if(this.deviceBox.Text == "Skip Step 2") {
+          querystring += "&skip=O";
+          this.videoBrowser.Navigate("http://www.ringtone-wizard.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/normal/3.php"+querystring);
+          this.normalPanel.BackColor = System.Drawing.Color.Transparent;
+          this.powerPanel.Visible = true;
+        }
+      }
+    }
+
+    /// <summary>
+    /// The normal and power tabs are chosen between the two groups of resets. A mode other than
+    /// "normal" or "power" clears everything but leaves the current tab unchanged. widthBox set to
+    /// 1 raises ApplyDecimalPlaces, which gives an increment of 0.1. bitrateBox is reset to 0.5,
+    /// built as 5 with a scale of 1.
+    /// </summary>
+    private void ResetEditorForMode(string mode) {
+      this.normalPanel.Visible = false;
+      this.powerPanel.Visible = false;
+      this.normalThreePanel.Visible = false;
+      this.inputFileNameBox.Text = "";
+      this.fileLabel.Text = "";
+      this.outputNameBox.Text = "";
+      this.outputFileNameBox.Text = "";
+      this.normalPanel.BackColor = System.Drawing.Color.Transparent;
+      this.powerPanel.BackColor = System.Drawing.Color.Transparent;
+      this.normalThreePanel.BackColor = System.Drawing.Color.Transparent;
+      if(mode == "normal") {
+        this.mainTabs2.SelectedTab = this.normalTab;
+      }
+      this.fileNameBox.Text = "";
+      this.targetPathBox.Text = "";
+      this.outputTitleBox.Text = "";
+      if(mode == "power") {
+        this.mainTabs2.SelectedTab = this.powerWizardTab;
+      }
+      this.startSecondsBox.Value = new decimal(0);
+      this.endSecondsBox.Value = new decimal(0);
+      this.frameRateBox.Value = new decimal(0);
+      this.widthBox.Value = new decimal(1);
+      this.heightBox.Value = new decimal(0);
+      this.volumeBox.Value = new decimal(0);
+      this.bitrateBox.Value = new decimal(5, 0, 0, false, (byte)1);
+      this.playerBar.Width = 150;
+      this.playerBar.setNoFile();
+    }
+
+    /// <summary>
+    /// formatBox chooses the first wizard page: "Prompt", "Normal" or "Power". Any other value
+    /// resets the editor without navigating.
+    /// </summary>
+    private void StartModeWizard(string mode) {
+      this.ResetEditorForMode(mode);
+      if(this.formatBox.Text == "Prompt") {
+        this.videoBrowser.Navigate("http://www.ringtone-wizard.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/index.php"+this.GetVersionQuery());
+      }
+      if(this.formatBox.Text == "Normal") {
+        this.videoBrowser.Navigate("http://www.ringtone-wizard.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/normal/1.php"+this.GetVersionQuery());
+      }
+      if(this.formatBox.Text == "Power") {
+        this.videoBrowser.Navigate("http://www.ringtone-wizard.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/power/1.php"+this.GetVersionQuery());
+      }
+    }
+  }
+}

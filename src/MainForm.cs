@@ -1,0 +1,811 @@
+using System;
+using System.IO;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Media;
+using Skybound.Gecko;
+using System.Diagnostics;
+using Microsoft.Win32;
+using Shell32;
+
+namespace Zalnetra
+{
+	public partial class MainForm : System.Windows.Forms.Form
+	{
+		private Core.ConversionBridge Converter;
+		private bool isBusy;
+		private string inputPath;
+		private System.Media.SoundPlayer soundPlayer;
+		private MainForm.ListRowUpdater listUpdater;
+
+		//Controls
+		private System.ComponentModel.IContainer components;
+		private System.Windows.Forms.TabControl mainTabs;
+		private System.Windows.Forms.TabPage convertTab;
+		private System.Windows.Forms.TabControl convertTabs;
+		private System.Windows.Forms.TabPage convertPage;
+		private System.Windows.Forms.CheckBox autoStartCheck2;
+		private System.Windows.Forms.Button startButton;
+		private System.Windows.Forms.RichTextBox logBox;
+		private System.Windows.Forms.TabPage videoTab;
+		private System.Windows.Forms.TabControl ringtoneTabs;
+		private System.Windows.Forms.TabPage ringtoneMakerTab;
+		private System.Windows.Forms.GroupBox settingsGroup;
+		private System.Windows.Forms.TableLayoutPanel settingsLayout;
+		private System.Windows.Forms.Label formatLabel;
+		private System.Windows.Forms.Label bitrateLabel;
+		private System.Windows.Forms.ComboBox formatCombo;
+		private System.Windows.Forms.ComboBox bitrateCombo;
+		private System.Windows.Forms.ComboBox channelsCombo;
+		private System.Windows.Forms.Label channelsLabel;
+		private System.Windows.Forms.Button saveSettingsButton;
+		private System.Windows.Forms.TabPage helpTab;
+		private System.Windows.Forms.NotifyIcon trayIcon;
+		private System.Windows.Forms.ContextMenuStrip trayMenu;
+		private System.Windows.Forms.ToolStripMenuItem showMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
+		private System.Windows.Forms.ToolStrip mainToolStrip;
+		private System.Windows.Forms.ToolStripButton helpTabButton;
+		private System.Windows.Forms.ToolStripButton convertToolButton;
+		private System.Windows.Forms.ToolStripButton ringtoneToolButton;
+		private System.Windows.Forms.GroupBox statusGroup;
+		private System.Windows.Forms.Label statusLabel;
+		private System.Windows.Forms.GroupBox donateGroup;
+		private System.Windows.Forms.LinkLabel donateLink;
+		private System.Windows.Forms.Label donateLabel;
+		private System.Windows.Forms.ToolStrip helpToolStrip;
+		private System.Windows.Forms.ToolStripButton homeToolButton;
+		private System.Windows.Forms.ToolStripButton backToolButton;
+		private System.Windows.Forms.ToolStripButton forwardToolButton;
+		private System.Windows.Forms.ToolStripButton refreshToolButton;
+		private System.Windows.Forms.TabPage wizardPage;
+		private System.Windows.Forms.Panel wizardPanel;
+		private System.Windows.Forms.GroupBox wizardGroup;
+		private System.Windows.Forms.Label wizardTitleLabel;
+		private System.Windows.Forms.TabControl mainTabs2;
+		private System.Windows.Forms.TabPage normalTab;
+		private System.Windows.Forms.Button normalStartButton;
+		private System.Windows.Forms.TableLayoutPanel normalLayout;
+		private System.Windows.Forms.TextBox inputFileNameBox;
+		private System.Windows.Forms.Label inputFileLabel;
+		private System.Windows.Forms.Label fileLabel;
+		private System.Windows.Forms.ToolStripButton helpModeButton;
+		private System.Windows.Forms.GroupBox fileGroup;
+		private System.Windows.Forms.Button browseNormalButton;
+		private System.Windows.Forms.TableLayoutPanel fileLayout;
+		private System.Windows.Forms.Label fileNameLabel;
+		private System.Windows.Forms.TextBox nameBox;
+		private System.Windows.Forms.CheckBox normalOptionCheck;
+		private System.Windows.Forms.Label optionLabel;
+		private System.Windows.Forms.CheckBox powerOptionCheck;
+		private System.Windows.Forms.Button nextStepButton;
+		private System.Windows.Forms.TextBox defaultNameBox;
+		private System.Windows.Forms.Label defaultNameLabel;
+		private System.Windows.Forms.ToolStripSeparator toolSeparator;
+		private System.Windows.Forms.ToolStripButton playToolButton;
+		private System.Windows.Forms.TabPage audioTab;
+		private System.Windows.Forms.Button audioBrowseButton;
+		private System.Windows.Forms.Button audioConvertButton;
+		private System.Windows.Forms.Button audioRemoveButton;
+		private System.Windows.Forms.Button audioMoveUpButton;
+		private System.Windows.Forms.Button audioMoveDownButton;
+		private System.Windows.Forms.ListView audioFileList;
+		private System.Windows.Forms.ColumnHeader nameColumn;
+		private System.Windows.Forms.ColumnHeader pathColumn;
+		private System.Windows.Forms.ColumnHeader durationColumn;
+		private System.Windows.Forms.ColumnHeader sizeColumn;
+		private System.Windows.Forms.ColumnHeader formatColumn;
+		private System.Windows.Forms.ColumnHeader statusColumn;
+		private System.Windows.Forms.ColumnHeader progressColumn;
+		private System.Windows.Forms.GroupBox audioGroup;
+		private System.Windows.Forms.GroupBox helpGroup;
+		private System.Windows.Forms.Button audioStartButton;
+		private System.Windows.Forms.Label audioLabel;
+		private System.Windows.Forms.TableLayoutPanel audioLayout;
+		private System.Windows.Forms.TextBox outputFileNameBox;
+		private System.Windows.Forms.Label outputFileLabel;
+		private System.Windows.Forms.Button outputBrowseButton;
+		private System.Windows.Forms.Panel normalPanel;
+		private System.Windows.Forms.Panel normalThreePanel;
+		private System.Windows.Forms.Label normalLabel;
+		private System.Windows.Forms.Label normalTitleLabel;
+		private System.Windows.Forms.TabPage powerTab;
+		private System.Windows.Forms.GroupBox powerGroup;
+		private System.Windows.Forms.Button powerBrowseButton;
+		private System.Windows.Forms.Button powerConvertButton;
+		private System.Windows.Forms.Button powerPreviewButton;
+		private System.Windows.Forms.TableLayoutPanel powerLayout;
+		private System.Windows.Forms.Label powerFormatLabel;
+		private System.Windows.Forms.Label powerRateLabel;
+		private System.Windows.Forms.ComboBox filterBox;
+		private System.Windows.Forms.ComboBox powerRateCombo;
+		private System.Windows.Forms.Button powerSaveButton;
+		private System.Windows.Forms.TabPage powerWizardTab;
+		private System.Windows.Forms.TableLayoutPanel powerWizardLayout;
+		private System.Windows.Forms.Label sourceLabel;
+		private System.Windows.Forms.Label targetLabel;
+		private System.Windows.Forms.ComboBox deviceCombo;
+		private System.Windows.Forms.ComboBox profileCombo;
+		private System.Windows.Forms.Panel powerPanel;
+		private System.Windows.Forms.TableLayoutPanel powerPanelLayout;
+		private System.Windows.Forms.Label startLabel;
+		private System.Windows.Forms.Label endLabel;
+		private System.Windows.Forms.Button startBrowseButton;
+		private System.Windows.Forms.TextBox outputNameBox;
+		private System.Windows.Forms.Button createButton;
+		private System.Windows.Forms.TabPage settingsTab;
+		private System.Windows.Forms.GroupBox advancedGroup;
+		private System.Windows.Forms.TableLayoutPanel advancedLayout;
+		private System.Windows.Forms.Label advancedLabel;
+		private System.Windows.Forms.ComboBox formatBox;
+		private System.Windows.Forms.ToolStrip wizardToolStrip;
+		private System.Windows.Forms.ToolStripButton wizardHomeButton;
+		private System.Windows.Forms.ToolStripButton wizardBackButton;
+		private System.Windows.Forms.ToolStripButton wizardForwardButton;
+		private System.Windows.Forms.ToolStripButton wizardRefreshButton;
+		private System.Windows.Forms.Button wizardGoButton;
+		private System.Windows.Forms.Label wizardStatusLabel;
+		private System.Windows.Forms.ComboBox deviceBox;
+		private System.Windows.Forms.TabPage startupTab;
+		private System.Windows.Forms.ToolStripLabel toolStripTitle;
+		private System.Windows.Forms.Label startupLabel;
+		private System.Windows.Forms.Label titleLabel;
+		private System.Windows.Forms.Label pathLabel;
+		private System.Windows.Forms.TextBox fileNameBox;
+		private System.Windows.Forms.TextBox targetPathBox;
+		private System.Windows.Forms.TextBox outputTitleBox;
+		private System.Windows.Forms.Button sourceBrowseButton;
+		private System.Windows.Forms.Button targetBrowseButton;
+		private System.Windows.Forms.Button startConvertButton;
+		private System.Windows.Forms.Button startPreviewButton;
+		private System.Windows.Forms.TabPage finishedTab;
+		private System.Windows.Forms.TableLayoutPanel finishedLayout;
+		private System.Windows.Forms.Label finishedLabel;
+		private System.Windows.Forms.ComboBox finishedFormatCombo;
+		private System.Windows.Forms.Label finishedRateLabel;
+		private System.Windows.Forms.ComboBox endBox;
+		private System.Windows.Forms.ToolStripButton convertButton;
+		private System.Windows.Forms.Button finishedButton;
+		private System.Windows.Forms.GroupBox finishedGroup;
+		private System.Windows.Forms.Button finishedOpenButton;
+		private System.Windows.Forms.Label finishedPathLabel;
+		private System.Windows.Forms.TextBox commentBox;
+		private System.Windows.Forms.TableLayoutPanel finishedPathLayout;
+		private System.Windows.Forms.Label finishedTypeLabel;
+		private System.Windows.Forms.ComboBox finishedTypeCombo;
+		private System.Windows.Forms.TabPage queueTab;
+		private System.Windows.Forms.Button queueAddButton;
+		private System.Windows.Forms.Button queueRemoveButton;
+		private System.Windows.Forms.Button queueClearButton;
+		private System.Windows.Forms.Button queueUpButton;
+		private System.Windows.Forms.Button queueDownButton;
+		private System.Windows.Forms.ListView deviceList;
+		private System.Windows.Forms.Button queueStartButton;
+		private System.Windows.Forms.ListView indexList;
+		private System.Windows.Forms.ColumnHeader queueNameColumn;
+		private System.Windows.Forms.ColumnHeader queueSourceColumn;
+		private System.Windows.Forms.ColumnHeader queueTargetColumn;
+		private System.Windows.Forms.ColumnHeader queueStatusColumn;
+		private System.Windows.Forms.ColumnHeader queueProgressColumn;
+		private System.Windows.Forms.ColumnHeader queueSizeColumn;
+		private System.Windows.Forms.GroupBox queueGroup;
+		private System.Windows.Forms.Button queueBrowseButton;
+		private System.Windows.Forms.TextBox deviceNameBox;
+		private System.Windows.Forms.Label queueFolderLabel;
+		private System.Windows.Forms.Button queueOpenButton;
+		private System.Windows.Forms.TextBox queueInputBox;
+		private System.Windows.Forms.Button queueSaveButton;
+		private System.Windows.Forms.Label queueInputLabel;
+		private System.Windows.Forms.TextBox queueOutputBox;
+		private System.Windows.Forms.ToolStripButton queueToolButton;
+		private System.Windows.Forms.Label indexLabel;
+		private System.Windows.Forms.Label deviceLabel;
+		private System.Windows.Forms.TabPage resultTab;
+		private System.Windows.Forms.TabPage convertTab2;
+		private System.Windows.Forms.TableLayoutPanel progressLayout;
+		private System.Windows.Forms.TableLayoutPanel progressDetailLayout;
+		private System.Windows.Forms.Label progressFileLabel;
+		private System.Windows.Forms.ComboBox progressFormatCombo;
+		private System.Windows.Forms.Label progressFormatLabel;
+		private System.Windows.Forms.Label progressRateLabel;
+		private System.Windows.Forms.TableLayoutPanel progressRateLayout;
+		private System.Windows.Forms.Label progressTimeLabel;
+		private System.Windows.Forms.Label progressStatusLabel;
+		private System.Windows.Forms.Label progressPercentLabel;
+		private System.Windows.Forms.Label progressDoneLabel;
+		private System.Windows.Forms.TableLayoutPanel progressButtonLayout;
+		private System.Windows.Forms.Label progressTitleLabel;
+		private System.Windows.Forms.Label progressDetailLabel;
+		private System.Windows.Forms.TableLayoutPanel progressStatsLayout;
+		private System.Windows.Forms.Label progressSpeedLabel;
+		private System.Windows.Forms.Label progressSizeLabel;
+		private System.Windows.Forms.Label progressElapsedLabel;
+		private System.Windows.Forms.Label progressRemainingLabel;
+		private System.Windows.Forms.TableLayoutPanel progressInfoLayout;
+		private System.Windows.Forms.Label progressInputLabel;
+		private System.Windows.Forms.Label progressOutputLabel;
+		private System.Windows.Forms.Button progressCancelButton;
+		private System.Windows.Forms.Label progressBarLabel;
+		private System.Windows.Forms.ProgressBar conversionProgressBar;
+		private System.Windows.Forms.Label modeLabel;
+		private System.Windows.Forms.Panel progressPanel;
+		private System.Windows.Forms.GroupBox progressGroup;
+		private System.Windows.Forms.GroupBox logGroup;
+		private System.Windows.Forms.Button logClearButton;
+		private System.Windows.Forms.Button logSaveButton;
+		private System.Windows.Forms.Button logCopyButton;
+		private System.Windows.Forms.TableLayoutPanel logLayout;
+		private System.Windows.Forms.Label logTitleLabel;
+		private System.Windows.Forms.Label logCountLabel;
+		private System.Windows.Forms.Label logSizeLabel;
+		private System.Windows.Forms.Label logTimeLabel;
+		private System.Windows.Forms.NumericUpDown startSecondsBox;
+		private System.Windows.Forms.NumericUpDown endSecondsBox;
+		private System.Windows.Forms.TableLayoutPanel timeLayout;
+		private System.Windows.Forms.Label volumeLabel;
+		private System.Windows.Forms.NumericUpDown volumeBox;
+		private System.Windows.Forms.Label bitrateValueLabel;
+		private System.Windows.Forms.NumericUpDown bitrateBox;
+		private System.Windows.Forms.Label frameRateLabel;
+		private System.Windows.Forms.NumericUpDown frameRateBox;
+		private System.Windows.Forms.NumericUpDown widthBox;
+		private System.Windows.Forms.NumericUpDown heightBox;
+		private System.Windows.Forms.Button timeResetButton;
+		private System.Windows.Forms.NumericUpDown qualityBox;
+		private System.Windows.Forms.Label qualityLabel;
+		private ToolStripBarExControl.ToolStripBarEx playerBar;
+		private System.Windows.Forms.ToolStripButton zoomToolButton;
+		private System.Windows.Forms.TextBox zoomValueBox;
+		private System.Windows.Forms.GroupBox zoomGroup;
+		private System.Windows.Forms.CheckBox autoStartCheck;
+		private GeckoWebBrowser helpBrowser;
+		private GeckoWebBrowser videoBrowser;
+		private GeckoWebBrowser adBrowser;
+
+		public MainForm(string[] args)
+		{
+            try
+            {
+				InitializeComponent();
+				// Browser and player-bar handlers are attached here, after InitializeComponent has
+				// created those controls; swapping these two calls would throw on null controls.
+				WireBrowserEvents();
+
+				inputPath = "";
+				// With no arguments the path stays empty, and ShowStartupScreen later passes that
+				// empty path to LoadFile.
+				if ( args.Length == 0 ) 
+				{
+					inputPath = "";
+				} else {
+		    		// The first character of the first argument is dropped and the rest is kept as
+		    		// the path; an empty first argument would make the length -1 and throw, which
+		    		// the generic catch below reports.
+		    		inputPath = args[0].Substring( 1, args[0].Length - 1 );
+				}
+
+				// The bridge receives this form, so it must be created after InitializeComponent;
+				// anything it calls back into on the form already exists by then.
+				Converter = new Core.ConversionBridge(this);
+				Converter.RemoveSource( inputPath );
+				isBusy = false;
+				soundPlayer = new System.Media.SoundPlayer();
+				// The handler is attached before any load is started, so a completed load is never
+				// missed.
+				soundPlayer.LoadCompleted += new System.ComponentModel.AsyncCompletedEventHandler(OnPlayerLoadCompleted);
+
+				InitializeView();
+            }
+            catch ( System.IO.FileNotFoundException ex )
+            {
+				ShowError(0,"FileNotFoundException",ex);
+            }
+            catch ( System.Exception ex )
+            {
+				ShowError(0,"Exception",ex);
+            }
+		}
+		
+		//Events
+		public void WireBrowserEvents()
+		{
+			helpBrowser.DocumentTitleChanged += new System.EventHandler(OnHelpDocumentTitleChanged);
+			videoBrowser.DocumentTitleChanged += new System.EventHandler(OnWizardDocumentTitleChanged);
+			adBrowser.DocumentTitleChanged += new System.EventHandler(OnBrowserDocumentCompleted);
+			playerBar.SelectionStartChanged += new ToolStripBarExControl.SelectionStartEventHandler(OnStartSelectionChanged);
+			playerBar.SelectionEndChanged += new ToolStripBarExControl.SelectionEndEventHandler(OnEndSelectionChanged);
+		}
+
+		private void ShowStartupScreen(object sender, System.EventArgs e)
+		{
+			// The startup tab is selected first and the help tab right after, so its selection
+			// events fire before the help tab becomes the final choice.
+			mainTabs.SelectedTab = startupTab;
+			mainTabs.SelectedTab = helpTab;
+			// The help browser stays hidden until its page title reports a known value in
+			// OnHelpDocumentTitleChanged.
+			helpBrowser.Visible = false;
+			LoadFile(inputPath);
+		}
+
+        /// <summary>
+        /// Runs during closing, before the form is gone, so the bounds still hold the live window
+        /// geometry; a failure is reported with code 1 and does not cancel the close.
+        /// </summary>
+        private void SaveWindowBounds(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            try
+            {
+                Converter.SetWindowBounds(this.Top, this.Left, this.Width, this.Height);
+            }
+            catch (System.Exception ex)
+            {
+				ShowError(1,"Exception",ex);
+            }
+
+        }
+				
+		private void MinimizeToTray(object sender, System.EventArgs e)
+		{
+			// Hiding to the tray happens only when the box is checked and the window is minimized;
+			// a plain resize leaves the window alone.
+			if ( autoStartCheck.Checked == true && this.WindowState == FormWindowState.Minimized )
+			{
+				// The tray icon is shown before hiding, so there is always a way back to the
+				// window.
+				trayIcon.Visible = true;
+				this.Hide();
+			}
+		}
+				
+        private void ShowHelpTab(object sender, System.EventArgs e)
+        {
+			mainTabs.SelectedTab = helpTab;
+			ClearToolbarChecks();
+			helpTabButton.Checked = true;
+		}
+		
+        private void ShowConvertTab(object sender, System.EventArgs e)
+        {
+			mainTabs.SelectedTab = convertTab;
+			ClearToolbarChecks();
+			convertToolButton.Checked = true;
+
+			if ( convertTabs.SelectedTab == wizardPage )
+			{
+				LoadWizardPage(sender, e);
+			}
+		}
+
+		private void ShowRingtoneTab(object sender, System.EventArgs e)
+		{
+			mainTabs.SelectedTab = queueTab;
+			ClearToolbarChecks();
+			queueToolButton.Checked = true;
+			// The queue boxes are refilled from the default-name and comment boxes on every visit,
+			// replacing anything typed in them before.
+			queueInputBox.Text = defaultNameBox.Text;
+			// Empty values are not passed to the bridge.
+			if ( queueInputBox.Text != "" )
+			{
+				Converter.RemoveAudioFile(queueInputBox.Text);
+			}
+			queueOutputBox.Text = commentBox.Text;
+			if ( queueOutputBox.Text != "" )
+			{
+				Converter.ResetAudioFile( queueOutputBox.Text );
+			}
+		}
+
+		private void ShowVideoTab(object sender, System.EventArgs e)
+		{
+			mainTabs.SelectedTab = videoTab;
+			ClearToolbarChecks();
+			ringtoneToolButton.Checked = true;
+		}
+
+        private void ShowHelpBrowser(object sender, System.EventArgs e)
+        {
+			helpGroup.Visible = true;
+			mainTabs.SelectedTab = helpTab;
+			ClearToolbarChecks();
+			helpModeButton.Checked = true;
+			// Navigation happens only once the help page has already made the browser visible, and
+			// only if it is not already on a help page, which keeps the current help location.
+			if ( helpBrowser.Visible )
+			{
+				// Url can be null before any navigation; this check relies on the browser having
+				// loaded something first.
+				if ( !helpBrowser.Url.ToString().Contains("/help/") )
+				{
+				    helpBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/help/index.php" + GetVersionQuery() );
+				}
+			}
+		}
+		
+		private void ClearToolbarChecks()
+		{
+			helpTabButton.Checked = false;
+			convertToolButton.Checked = false;
+			queueToolButton.Checked = false;
+			ringtoneToolButton.Checked = false;
+			helpModeButton.Checked = false;
+		}
+
+        private void OpenDonatePage(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+        {
+			System.Diagnostics.Process.Start("http://www.donations.example/maker/donate/");
+        }
+
+		/// <summary>
+		/// The page signals the host through its document title; each known title below triggers a
+		/// different action, and unknown titles do nothing.
+		/// </summary>
+		private void OnHelpDocumentTitleChanged(object sender, System.EventArgs e)
+		{
+			// A recognised start-page title reveals both browsers; they remain hidden until then.
+			if ( helpBrowser.DocumentTitle == "Pritator Maker" )
+			{
+				helpBrowser.Visible = true;
+				helpBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
+
+				videoBrowser.Visible = true;
+				videoBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
+			}
+			// This title moves the user to the wizard page and opens the wizard there.
+			if ( helpBrowser.DocumentTitle == "Go:MakeRingtone" )
+			{
+				mainTabs.SelectedTab = convertTab;
+				convertTabs.SelectedTab = wizardPage;
+				ClearToolbarChecks();
+				convertToolButton.Checked = true;
+				LoadWizardPage(sender, e);
+			}
+			if ( helpBrowser.DocumentTitle.StartsWith("Redirect:") )
+			{
+				string redirect_url = helpBrowser.DocumentTitle.Substring(9);
+				Uri redirect_uri;
+				// Only absolute http or https addresses are followed; anything else, including an
+				// empty remainder, is ignored.
+				if ( Uri.TryCreate(redirect_url, UriKind.Absolute, out redirect_uri) && ( redirect_uri.Scheme == Uri.UriSchemeHttp || redirect_uri.Scheme == Uri.UriSchemeHttps ) )
+				{
+					helpBrowser.Navigate(redirect_url);
+				}
+			}
+			if ( helpBrowser.DocumentTitle.StartsWith("RedirectEx:") )
+			{
+				// 11 is the length of "RedirectEx:"; the address opens in the system's default
+				// handler instead of the embedded browser.
+				string redirect_url = helpBrowser.DocumentTitle.Substring(11);
+				Uri redirect_uri;
+				// The same http/https check applies before an outside process is started.
+				if ( Uri.TryCreate(redirect_url, UriKind.Absolute, out redirect_uri) && ( redirect_uri.Scheme == Uri.UriSchemeHttp || redirect_uri.Scheme == Uri.UriSchemeHttps ) )
+				{
+					System.Diagnostics.Process.Start(redirect_url); 
+				}
+			}
+		}
+
+        private void GoBackHelp(object sender, System.EventArgs e)
+        {
+			helpBrowser.GoBack();
+        }
+        private void GoForwardHelp(object sender, System.EventArgs e)
+        {
+			helpBrowser.GoForward();
+        }
+
+        private void RefreshHelp(object sender, System.EventArgs e)
+        {
+			helpBrowser.Refresh();
+        }
+
+        private void LaunchDownloaderApp(object sender, System.EventArgs e)
+        {
+			// The downloader is expected in a "Downloader App" folder beside the application's
+			// folder, with the vendor folder name replaced; if the names are absent Replace leaves
+			// the path unchanged.
+			string tdir = Path.GetDirectoryName(GetStartupPath()) + "\\Downloader App";
+			tdir = tdir.Replace("Old Vendor","New Vendor");
+			string texe = "DownloaderApp.exe";
+			AppendLine("EXEC: "+tdir+"\\"+texe);
+			// Windows accepts both separators, so this check finds the same file the log line
+			// names.
+			if ( File.Exists( tdir + "/" + texe ) )
+			{
+				Process p = new Process();
+				// Only the bare file name is given, with the working directory set to the folder
+				// found above.
+				p.StartInfo.FileName = texe;
+				p.StartInfo.WorkingDirectory = tdir;
+				// The downloader receives the platform path prefixed with "-" as its only
+				// argument.
+				p.StartInfo.Arguments = "-"+GetPlatformPath();
+				try
+				{
+					p.Start();
+				}
+				catch ( Exception )
+				{
+					string title_e = "Downloader App Won't Run";
+					string msg_e = "The Downloader App was found but could not be run.\nPlease try reinstalling the Downloader App.\n";
+					System.Windows.Forms.MessageBox.Show(msg_e, title_e, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				}
+			} else {
+				string title = "Downloader App Not Found";
+				string msg = "The Downloader App could not be found.\nPlease Run Downloader App from its Desktop or Start Menu shortcut.\nTo make this button work, please reinstall the Downloader into the following directory.\n" + tdir;
+				System.Windows.Forms.MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
+        }
+		
+		private void OpenHelpPage(object sender, System.EventArgs e)
+		{
+			if ( helpModeButton.Checked == true )
+			{
+			    helpBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/help/index.php"+ GetVersionQuery() );
+			} else {
+			    helpBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/start/index.php"+ GetVersionQuery() );
+			}
+		}
+
+        private void ConfirmAbortConversion(object sender, System.EventArgs e)
+        {
+			System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show("Are you sure?","Abort Conversion",MessageBoxButtons.YesNo,MessageBoxIcon.Question);
+			// Only an explicit Yes clears the conversion; No or closing the box leaves it running.
+			if ( result == System.Windows.Forms.DialogResult.Yes)
+			{
+				Converter.ClearAll();
+        	}
+        }
+		
+		private void SetOutputFormat(object sender, System.EventArgs e)
+		{
+			Converter.RemoveByName( progressFormatCombo.Text );
+		}
+
+		//Video Wizard Clicks
+		private void LoadWizardPage(object sender, System.EventArgs e)
+		{
+			// Does nothing unless the wizard page is the selected sub-tab, so calls from other
+			// tabs are safe to make.
+			if ( convertTabs.SelectedTab == wizardPage )
+			{
+				// Only "Normal" and "Power" have their own wizard pages; any other value loads the
+				// wizard index.
+				if ( formatBox.Text == "Normal" || formatBox.Text == "Power" )
+				{
+					// Navigation happens only when the wizard has not shown a page yet or is
+					// blank, so switching tabs does not lose the user's current step.
+					if ( videoBrowser.Visible == false || videoBrowser.Url.ToString() == "about:blank" )
+					{ 
+				    	// The mode name is lowercased to form the folder, for example "Power"
+				    	// gives ".../videowizard/power/1.php".
+				    	videoBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/"+formatBox.Text.ToLower()+"/1.php" + GetVersionQuery() );
+					}
+					if ( formatBox.Text == "Normal" )
+					{
+						mainTabs2.SelectedTab = normalTab;
+					}
+					if ( formatBox.Text == "Power" )
+					{
+						mainTabs2.SelectedTab = powerWizardTab;
+					}
+				} else {
+					if ( videoBrowser.Visible == false || videoBrowser.Url.ToString() == "about:blank" )
+					{ 
+				    	videoBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/index.php" + GetVersionQuery() );
+					}
+				}
+			}
+        }
+
+        private void ShowPowerWizard(object sender, System.EventArgs e)
+        {
+			// Url can be null before any navigation; the blank check assumes a page was set up
+			// earlier.
+			if ( videoBrowser.Url.ToString() == "about:blank" )
+			{
+		    	videoBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/power/1.php" + GetVersionQuery() );
+			}
+			mainTabs2.SelectedTab = powerWizardTab;
+        }
+
+        /// <summary>
+        /// Each wizard step page reports itself by title; the matching panel is highlighted in
+        /// AliceBlue and the previous one returned to Transparent, so the highlight follows the
+        /// current step.
+        /// </summary>
+        private void OnWizardDocumentTitleChanged(object sender, System.EventArgs e)
+        {
+			if ( videoBrowser.DocumentTitle == "VideoWizard - Index" )
+			{
+				videoBrowser.Visible = true;
+				videoBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
+				mainTabs2.SelectedTab = normalTab;
+			}
+			if ( videoBrowser.DocumentTitle == "VideoWizard - Normal - 1" )
+			{
+				videoBrowser.Visible = true;
+				videoBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
+
+				normalPanel.Visible = true;
+				normalPanel.BackColor = Color.AliceBlue;
+
+				// Step 1 starts fresh, clearing selections left from an earlier run.
+				ResetSelections();
+
+				mainTabs2.SelectedTab = normalTab;
+            }
+			// The "R" titles reset the editor for that mode without changing the selected sub-tab.
+			if ( videoBrowser.DocumentTitle == "VideoWizard - Normal - 1R" )
+			{
+				ResetEditorForMode("normal");
+				normalPanel.Visible = true;
+				normalPanel.BackColor = Color.AliceBlue;
+			}
+			if ( videoBrowser.DocumentTitle == "VideoWizard - Normal - 2" )
+			{
+				normalPanel.BackColor = Color.Transparent;
+				powerPanel.BackColor = Color.AliceBlue;
+				powerPanel.Visible = true;
+			}
+			if ( videoBrowser.DocumentTitle == "VideoWizard - Normal - 3" )
+			{
+				powerPanel.BackColor = Color.Transparent;
+				normalThreePanel.BackColor = Color.AliceBlue;
+				normalThreePanel.Visible = true;
+			}
+			if ( videoBrowser.DocumentTitle == "VideoWizard - Normal - 4" )
+			{
+				normalThreePanel.BackColor = Color.Transparent;
+				convertButton.Visible = false;
+			}
+
+			if ( videoBrowser.DocumentTitle == "VideoWizard - Power - 1" )
+			{ //VideoWizard Power Start
+				videoBrowser.Visible = true;
+				videoBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
+				mainTabs2.SelectedTab = powerWizardTab;
+			}
+			if ( videoBrowser.DocumentTitle == "VideoWizard - Power - 1R" )
+			{
+				ResetEditorForMode("power");
+			}
+        }
+
+        private void GoBackWizard(object sender, System.EventArgs e)
+        {
+			videoBrowser.GoBack();
+        }
+		private void GoForwardWizard(object sender, System.EventArgs e)
+		{
+			videoBrowser.GoForward();
+		}
+		private void RefreshWizard(object sender, System.EventArgs e)
+		{
+			videoBrowser.Refresh();
+		}
+		private void ToggleWizardMode(object sender, System.EventArgs e)
+		{
+			// The mode label is set from the tab being left, before switching to the result tab;
+			// RestartWizardMode later reads it to know which mode to restart.
+			if ( mainTabs2.SelectedTab == normalTab )
+			{
+				modeLabel.Text = "Normal Mode";
+			}
+			if ( mainTabs2.SelectedTab == powerWizardTab )
+			{
+				modeLabel.Text = "Power Mode";
+			}
+			mainTabs2.SelectedTab = resultTab;
+        }
+
+		private void ShowFinishedTab(object sender, System.EventArgs e)
+		{
+			mainTabs2.SelectedTab = finishedTab;
+		}
+
+		private void RestartWizardMode(object sender, System.EventArgs e)
+		{
+			convertButton.Visible = false;
+			// The label is checked too because by now the result tab may be selected; if both
+			// conditions were met for different modes, both restarts would run.
+			if ( mainTabs2.SelectedTab == normalTab || modeLabel.Text == "Normal Mode" )
+			{
+				StartModeWizard("normal");
+			}
+			if ( mainTabs2.SelectedTab == powerWizardTab || modeLabel.Text == "Power Mode" )
+			{
+				StartModeWizard("power");
+			}
+		}
+
+		//Normal Mode Buttons
+		private void BrowseSourceFile(object sender, System.EventArgs e)
+		{
+			OpenFileDialog openFileDialog1 = new OpenFileDialog();
+			openFileDialog1.Filter = GetFileFilter();
+			openFileDialog1.Title = "Select Audio or Video to Convert";
+			openFileDialog1.Multiselect = false;
+			// Fields change only when a file was chosen; cancelling the dialog leaves them as they
+			// were.
+			if( openFileDialog1.ShowDialog() == DialogResult.OK )
+			{ 
+				fileLabel.Text = openFileDialog1.FileName;
+				inputFileNameBox.Text = Path.GetFileName( openFileDialog1.FileName );
+				outputNameBox.Text = defaultNameBox.Text;
+				outputFileNameBox.Text = Path.GetFileNameWithoutExtension( openFileDialog1.FileName );
+				Converter.SelectByName( openFileDialog1.FileName );
+			}
+        }
+		
+		private void SanitizeOutputName(object sender, System.EventArgs e)
+		{
+			outputNameBox.Text = BrowseFolder( outputNameBox.Text );
+		}
+		
+        private void StartNormalConversion(object sender, System.EventArgs e)
+        {
+			modeLabel.Text = "Normal Mode";
+			SaveSettings();
+			// Settings are saved before the profile is updated, so the conversion uses what the
+			// user has just set.
+			Converter.UpdateProfile( fileLabel.Text , formatCombo.Text , "WAV Conversion" , "ConvertedAudio" , outputNameBox.Text );
+			videoBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/normal/4.php" + GetVersionQuery() ); 
+			mainTabs2.SelectedTab = resultTab;
+		}
+
+		private void OnDeviceChanged(object sender, System.EventArgs e)
+		{
+			// The combo can fire while the constructor is still running, before the bridge exists,
+			// so it is skipped then.
+			if ( Converter != null )
+			{
+				// Profiles are cleared before the bridge is told about the new device, so it can
+				// fill the list again.
+				profileCombo.Items.Clear();
+				// SelectedItem is null when nothing is selected, and ToString would then throw.
+				Converter.AddFile( deviceCombo.SelectedItem.ToString() );
+			}
+		}
+
+		//Power Mode Buttons
+        private void BrowsePowerSource(object sender, System.EventArgs e)
+        {
+			OpenFileDialog openFileDialog1 = new OpenFileDialog();
+			openFileDialog1.Filter = GetFileFilter();
+			openFileDialog1.Title = "Select Audio or Video to Convert";
+			openFileDialog1.Multiselect = false;
+			if( openFileDialog1.ShowDialog() == DialogResult.OK )
+			{ 
+				fileNameBox.Text = openFileDialog1.FileName;
+				targetPathBox.Text = defaultNameBox.Text;
+				outputTitleBox.Text = Path.GetFileNameWithoutExtension( openFileDialog1.FileName );
+				// A chosen file moves the power wizard on to step 2.
+				videoBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/power/2.php" + GetVersionQuery() );
+            }
+        }
+		
+		private void SanitizeTargetName(object sender, System.EventArgs e)
+		{
+			targetPathBox.Text = BrowseFolder( targetPathBox.Text );
+		}
+		
+		private void BrowseAndPreview(object sender, System.EventArgs e)
+		{
+			OpenFileDialog openFileDialog1 = new OpenFileDialog();
+			openFileDialog1.Filter = GetFileFilter();
+			openFileDialog1.Title = "Select Audio or Video to Convert";
+			openFileDialog1.Multiselect = false;
+			if( openFileDialog1.ShowDialog() == DialogResult.OK )
+			{ 
+				fileNameBox.Text = openFileDialog1.FileName;
+				targetPathBox.Text = defaultNameBox.Text;
+				outputTitleBox.Text = Path.GetFileNameWithoutExtension( openFileDialog1.FileName );
+				// Unlike BrowsePowerSource, choosing a file here starts the audio conversion right
+				// away, with the same sender and arguments.
+				ConvertRingtoneAudio(sender, e);
+			}
+		}
+    }
+}
