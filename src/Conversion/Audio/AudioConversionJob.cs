@@ -26,7 +26,7 @@ namespace Zalnetra.Conversion.Audio
         /// </summary>
         public AudioConversionJob(string file, string device, string profile)
         {
-            this.title = Zalnetra.ShellProcess.ShellRunner.a5fca7b85ce34780(file);
+            this.title = Zalnetra.ShellProcess.ShellRunner.GetFileNameWithoutExtension(file);
 
             this.device = device;
             this.profile = profile;

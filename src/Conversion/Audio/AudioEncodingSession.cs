@@ -19,7 +19,7 @@ namespace Zalnetra.Conversion.Audio
         private AudioProfile _conversionProfile;
 
         private ConversionRunner _jobprocess;
-        private Encoder _encodingFlow;
+        private EncoderFlowBase _encodingFlow;
         //Set Once The Encoding Is Canceled
         bool encodingCanceled;
 

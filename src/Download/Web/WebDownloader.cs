@@ -92,7 +92,7 @@ namespace Zalnetra.Download.Web
 
                 // An existing file is never overwritten; the message text is matched in the catch
                 // below to set the status.
-                if (File.Exists(item.GetDestDir() + fileName))
+                if (File.Exists(item.GetDestDir() + "\\" + fileName))
                 {
                     throw new Exception("File Already Exists");
                 }

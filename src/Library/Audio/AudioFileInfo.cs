@@ -12,7 +12,7 @@ namespace Zalnetra.Library.Audio
         public AudioFileInfo(string path, string size, string date)
         {
             _path = path;
-            _name = ShellRunner.GetFileNameFromPath(path);
+            _name = ShellRunner.GetFileName(path);
             _size = size;
             _date = date;
         }

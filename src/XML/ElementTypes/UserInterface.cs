@@ -45,10 +45,10 @@ namespace Zalnetra.XML.ElementTypes
         /// </summary>
         public WindowState(AppSettings store)
         {
-            Top = store.GetGeneralSettings().d3f2abc518299816().b7d0e9bb34b9544d();
-            Left = store.GetGeneralSettings().d3f2abc518299816().vh();
-            Width = store.GetGeneralSettings().d3f2abc518299816().d9c64e2356ea923f();
-            Height = store.GetGeneralSettings().d3f2abc518299816().vi();
+            Top = store.GetGeneralSettings().GetWindow().GetWindowTop();
+            Left = store.GetGeneralSettings().GetWindow().GetWindowLeft();
+            Width = store.GetGeneralSettings().GetWindow().GetWindowWidth();
+            Height = store.GetGeneralSettings().GetWindow().GetWindowHeight();
         }
     }
     public class Make
@@ -72,8 +72,8 @@ namespace Zalnetra.XML.ElementTypes
         { }
         public RingtoneFile(AppSettings store)
         {
-            Steps = store.GetGeneralSettings().ve().vo().b4b212da90517255();
-            Mode = store.GetGeneralSettings().ve().vo().vq();
+            Steps = store.GetGeneralSettings().GetVideo().GetVideoFile().GetVideoFileSteps();
+            Mode = store.GetGeneralSettings().GetVideo().GetVideoFile().GetVideoFileMode();
         }
     }
     public class General
@@ -84,7 +84,7 @@ namespace Zalnetra.XML.ElementTypes
         { }
         public General(AppSettings store)
         {
-            HideToSystemTray = store.GetGeneralSettings().e8d00f9431d97c7f().ce0d50682e9f386c();
+            HideToSystemTray = store.GetGeneralSettings().GetTray().GetHideToSystemTray();
         }
     }
     /// <summary>
@@ -122,10 +122,10 @@ namespace Zalnetra.XML.ElementTypes
         { }
         public Defaults(AppSettings store)
         {
-            ProcessPriority = store.GetAdvancedSettings().d4d17f38f20d20d9().c947938e63138cb8();
-            OutputFolder = store.GetAdvancedSettings().d4d17f38f20d20d9().wb();
-            DeviceFolder = store.GetAdvancedSettings().d4d17f38f20d20d9().c8da957dce60e82c();
-            AutoItunesAdd = store.GetAdvancedSettings().d4d17f38f20d20d9().wc();
+            ProcessPriority = store.GetAdvancedSettings().GetOutput().GetProcessPriority();
+            OutputFolder = store.GetAdvancedSettings().GetOutput().GetOutputFolder();
+            DeviceFolder = store.GetAdvancedSettings().GetOutput().GetDeviceFolder();
+            AutoItunesAdd = store.GetAdvancedSettings().GetOutput().GetAutoItunesAdd();
         }
     }
     public class Download
@@ -138,8 +138,8 @@ namespace Zalnetra.XML.ElementTypes
         { }
         public Download(AppSettings store)
         {
-            Folder = store.GetAdvancedSettings().vx().fa1fef003bdf8bbc();
-            AutoConvert = store.GetAdvancedSettings().vx().d0211ec459ef31c7();
+            Folder = store.GetAdvancedSettings().GetDownload().GetDownloadFolder();
+            AutoConvert = store.GetAdvancedSettings().GetDownload().GetDownloadAutoConvert();
         }
     }
     public class PSP
@@ -150,7 +150,7 @@ namespace Zalnetra.XML.ElementTypes
         { }
         public PSP(AppSettings store)
         {
-            Firmware = store.GetAdvancedSettings().e9dbab4518699a8c().f99cddb99c663953();
+            Firmware = store.GetAdvancedSettings().GetFirmware().GetFirmware();
         }
     }
 }

@@ -9,13 +9,13 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
     class ITunesToolFlow : ConsoleEncoderBase
     {
         private CommandLineSession m_session;
-        private Zalnetra.CommandLine.ToolItems.Tools.FileToolItem2 m_tool;
+        private Zalnetra.CommandLine.ToolItems.Tools.FileToolItem m_tool;
         private bool m_show_error;
 
         public ITunesToolFlow(CommandLineSession session) : base()
         {
             m_session = session;
-            m_tool = (Zalnetra.CommandLine.ToolItems.Tools.FileToolItem2)session.GetToolItem();
+            m_tool = (Zalnetra.CommandLine.ToolItems.Tools.FileToolItem)session.GetToolItem();
             m_show_error = false;
         }
 

@@ -20,10 +20,10 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
         private const string IP_FFMPEG_SOX = "iPhone - Sox FFmpeg";
 
         // Creates an encoder flow based on the name
-        static public Encoder Create(string profile, AudioEncodingSession session)
+        static public EncoderFlowBase Create(string profile, AudioEncodingSession session)
         {
             // An unknown profile name returns null; callers must check.
-            Encoder encoder = null;
+            EncoderFlowBase encoder = null;
 
             if (profile == VI_FFMPEG)
                 encoder = new GenericEncoderFlow(session);

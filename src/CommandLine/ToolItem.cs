@@ -1,5 +1,5 @@
 namespace Zalnetra.CommandLine {
-    abstract class CommandLineOption {
+    abstract class ToolItem {
         public abstract string getName();
         public abstract void setName(string value);
     }
