@@ -101,8 +101,8 @@ namespace Zalnetra.Core
 
 
             AppSettings settings = controller.GetAppSettings();
-            settings.GetAdvancedSettings().GetOutputSettings().SetComment(ringtoneOutput);
-            settings.GetAdvancedSettings().GetTagSettings().SetGenre(singleOutput);
+            settings.GetAdvancedSettings().GetOutput().SetDeviceFolder(ringtoneOutput);
+            settings.GetAdvancedSettings().GetFirmware().SetFirmware(singleOutput);
 
             controller.SaveAppSettings();
             ShowConversionItem(sourceType, sourceType2, settings);
@@ -560,17 +560,17 @@ namespace Zalnetra.Core
 		{
 			single = DeviceCatalog.ModelFromDisplayName(single);
             AppSettings settings = controller.GetAppSettings();
-            settings.GetAdvancedSettings().GetOutputSettings().SetRingtoneFolder(ring);
-            settings.GetAdvancedSettings().GetOutputSettings().SetTitle(url);
-            settings.GetAdvancedSettings().GetOutputSettings().SetComment(fileExtType);
-            settings.GetAdvancedSettings().GetOutputSettings().SetTrim(bRingList);
-            settings.GetAdvancedSettings().GetNamingSettings().SetName(inName);
-            settings.GetAdvancedSettings().GetNamingSettings().SetOption(bInputName);
-            settings.GetAdvancedSettings().GetTagSettings().SetGenre(inFix);
+            settings.GetAdvancedSettings().GetOutput().SetProcessPriority(ring);
+            settings.GetAdvancedSettings().GetOutput().SetOutputFolder(url);
+            settings.GetAdvancedSettings().GetOutput().SetDeviceFolder(fileExtType);
+            settings.GetAdvancedSettings().GetOutput().SetAutoItunesAdd(bRingList);
+            settings.GetAdvancedSettings().GetDownload().SetDownloadFolder(inName);
+            settings.GetAdvancedSettings().GetDownload().SetDownloadAutoConvert(bInputName);
+            settings.GetAdvancedSettings().GetFirmware().SetFirmware(inFix);
 
-            settings.GetGeneralSettings().GetDeviceSettings().GetDefaults().SetDevice(outSub);
-            settings.GetGeneralSettings().GetDeviceSettings().GetDefaults().SetFormat(outPre);
-            settings.GetGeneralSettings().GetStartupSettings().SetAutoStart(bOutName);
+            settings.GetGeneralSettings().GetVideo().GetVideoFile().SetVideoFileSteps(outSub);
+            settings.GetGeneralSettings().GetVideo().GetVideoFile().SetVideoFileMode(outPre);
+            settings.GetGeneralSettings().GetTray().SetHideToSystemTray(bOutName);
 
 
 			controller.SaveDevice(single, fileExt);
@@ -586,10 +586,10 @@ namespace Zalnetra.Core
 			AppSettings settings = controller.GetAppSettings();
             if (top != -32000)
             {
-                settings.GetGeneralSettings().GetWindowSettings().SetTop(top);
-                settings.GetGeneralSettings().GetWindowSettings().SetLeft(left);
-                settings.GetGeneralSettings().GetWindowSettings().SetWidth(width);
-                settings.GetGeneralSettings().GetWindowSettings().SetHeight(height);
+                settings.GetGeneralSettings().GetWindow().SetWindowTop(top);
+                settings.GetGeneralSettings().GetWindow().SetWindowLeft(left);
+                settings.GetGeneralSettings().GetWindow().SetWindowWidth(width);
+                settings.GetGeneralSettings().GetWindow().SetWindowHeight(height);
             }
 			
 
@@ -915,29 +915,29 @@ namespace Zalnetra.Core
 			string fName = DeviceCatalog.DisplayNameFromModel(topRing);
 
 
-			mainForm.SetTop(settings.GetGeneralSettings().GetWindowSettings().GetTop());
-			mainForm.SetLeft(settings.GetGeneralSettings().GetWindowSettings().GetLeft());
-			mainForm.SetWidth(settings.GetGeneralSettings().GetWindowSettings().GetWidth());
-			mainForm.SetHeight(settings.GetGeneralSettings().GetWindowSettings().GetHeight());
+			mainForm.SetTop(settings.GetGeneralSettings().GetWindow().GetWindowTop());
+			mainForm.SetLeft(settings.GetGeneralSettings().GetWindow().GetWindowLeft());
+			mainForm.SetWidth(settings.GetGeneralSettings().GetWindow().GetWindowWidth());
+			mainForm.SetHeight(settings.GetGeneralSettings().GetWindow().GetWindowHeight());
 			mainForm.SelectPlatform(fName);
 			mainForm.SelectProfile(secondRing);
-			mainForm.SelectQuality(settings.GetAdvancedSettings().GetOutputSettings().GetRingtoneFolder());
-			mainForm.SetTitle(settings.GetAdvancedSettings().GetOutputSettings().GetTitle());
-			mainForm.SetComment(settings.GetAdvancedSettings().GetOutputSettings().GetComment());
-			mainForm.SetTrimChecked(settings.GetAdvancedSettings().GetOutputSettings().GetTrim());
-			mainForm.SetName(settings.GetAdvancedSettings().GetNamingSettings().GetName());
-			mainForm.SetOptionChecked(settings.GetAdvancedSettings().GetNamingSettings().GetOption());
-			mainForm.SetGenre(settings.GetAdvancedSettings().GetTagSettings().GetGenre());
+			mainForm.SelectQuality(settings.GetAdvancedSettings().GetOutput().GetProcessPriority());
+			mainForm.SetTitle(settings.GetAdvancedSettings().GetOutput().GetOutputFolder());
+			mainForm.SetComment(settings.GetAdvancedSettings().GetOutput().GetDeviceFolder());
+			mainForm.SetTrimChecked(settings.GetAdvancedSettings().GetOutput().GetAutoItunesAdd());
+			mainForm.SetName(settings.GetAdvancedSettings().GetDownload().GetDownloadFolder());
+			mainForm.SetOptionChecked(settings.GetAdvancedSettings().GetDownload().GetDownloadAutoConvert());
+			mainForm.SetGenre(settings.GetAdvancedSettings().GetFirmware().GetFirmware());
 			mainForm.SelectMediaType(fName);
 			mainForm.SelectFilter(secondRing);
 			mainForm.SelectFilterType(fName);
 			mainForm.SelectRingtone(secondRing);
 			mainForm.SelectDevice(
-			settings.GetGeneralSettings().GetDeviceSettings().GetDefaults().GetDevice());
-			mainForm.SelectFormat(settings.GetGeneralSettings().GetDeviceSettings().GetDefaults().
-			GetFormat());
+			settings.GetGeneralSettings().GetVideo().GetVideoFile().GetVideoFileSteps());
+			mainForm.SelectFormat(settings.GetGeneralSettings().GetVideo().GetVideoFile().
+			GetVideoFileMode());
 			mainForm.SetAutoStart(
-			settings.GetGeneralSettings().GetStartupSettings().GetAutoStart());
+			settings.GetGeneralSettings().GetTray().GetHideToSystemTray());
 		}
 
 		/// <summary>
@@ -956,8 +956,8 @@ namespace Zalnetra.Core
 
 			if (settings != null)
 			{
-				mainForm.SetComment(settings.GetAdvancedSettings().GetOutputSettings().GetComment());
-				mainForm.SetGenre(settings.GetAdvancedSettings().GetTagSettings().GetGenre());
+				mainForm.SetComment(settings.GetAdvancedSettings().GetOutput().GetDeviceFolder());
+				mainForm.SetGenre(settings.GetAdvancedSettings().GetFirmware().GetFirmware());
 			}
 			mainForm.NavigateStart();
 		}

@@ -123,7 +123,7 @@ namespace Zalnetra.Core
             {
                 // A device counts as available only if an icon file with its model id exists under
                 // the application's Icons folder.
-                if (ShellRunner.isReadFile(this.zalnetraGUI.GetSelectedFolder() + "\\Icons\\" + deviceName + ".ico"))
+                if (ShellRunner.FileExists(this.zalnetraGUI.GetSelectedFolder() + "\\Icons\\" + deviceName + ".ico"))
                 {
                     this.zalnetraGUI.ShowError( DeviceCatalog.DisplayNameFromModel( deviceName ) );
                 }
@@ -189,7 +189,7 @@ namespace Zalnetra.Core
             {
                 // Profiles are loaded only for devices that have an icon, the same filter
                 // loadIcons uses, so the list of devices and the list of profiles agree.
-                if (!ShellRunner.isReadFile( zalnetraGUI.GetSelectedFolder() + "\\Icons\\" + device + ".ico" ))
+                if (!ShellRunner.FileExists( zalnetraGUI.GetSelectedFolder() + "\\Icons\\" + device + ".ico" ))
                 {
                     continue;
                 }
@@ -221,12 +221,12 @@ namespace Zalnetra.Core
 
             // Add in User Home Directory for new Download Path - Used when installing with
             // a existing Program Settings file.
-            if (this.settings.GetAdvancedSettings().getDownloadSettings().getDownloadFolder() == "")
+            if (this.settings.GetAdvancedSettings().GetDownload().GetDownloadFolder() == "")
             {
                 string homeFolder = Environment.GetFolderPath( Environment.SpecialFolder.Personal );
                 
-                this.settings.GetAdvancedSettings().getDownloadSettings().setDownloadFolder( homeFolder + "\\EvteNor\\Downloads" );
-                this.settings.GetAdvancedSettings().getSoundLibrarySettings().setFolder( homeFolder + "\\EvteNor\\Ringtones" );
+                this.settings.GetAdvancedSettings().GetDownload().SetDownloadFolder( homeFolder + "\\EvteNor\\Downloads" );
+                this.settings.GetAdvancedSettings().GetOutput().SetOutputFolder( homeFolder + "\\EvteNor\\Ringtones" );
 
                 SaveAppSettings();
             }
@@ -321,9 +321,9 @@ namespace Zalnetra.Core
             // create the user folders
             foreach (string folder in folders)
             {
-                if (!ShellRunner.isDirectory(folder))
+                if (!ShellRunner.DirectoryExists(folder))
                 {
-                    ShellRunner.createDirectory( folder );
+                    ShellRunner.CreateDirectory( folder );
                 }
             }
             
@@ -332,31 +332,31 @@ namespace Zalnetra.Core
             
             // Program.xml
             file = userAppdataPath + subFolder + "\\Settings\\Program.xml";
-            if (!ShellRunner.isReadFile(file))
+            if (!ShellRunner.FileExists(file))
             {
-                ShellRunner.copyFile( applicationPath + "\\Settings\\Program.xml", file );
+                ShellRunner.CopyFile( applicationPath + "\\Settings\\Program.xml", file );
             }
             
             
             // Device.xml
             file = userAppdataPath + subFolder + "\\Settings\\Device.xml";
-            if (!ShellRunner.isReadFile(file))
+            if (!ShellRunner.FileExists(file))
             {
-                ShellRunner.copyFile( applicationPath + "\\Settings\\Device.xml", file );
+                ShellRunner.CopyFile( applicationPath + "\\Settings\\Device.xml", file );
             }
             
             
             // install the device profiles
-            string[] profiles = ShellRunner.getFolderFiles( applicationPath + "\\Profiles\\" );
+            string[] profiles = ShellRunner.ListFiles( applicationPath + "\\Profiles\\" );
             string f_name;
             foreach (string prof in profiles)
             {
-                f_name = ShellRunner.getFileName( prof );
+                f_name = ShellRunner.GetFileName( prof );
                 
                 file = userAppdataPath + subFolder + "\\Profiles\\" + f_name;
-                if (!ShellRunner.isReadFile(file))
+                if (!ShellRunner.FileExists(file))
                 {
-                    ShellRunner.copyFile( prof, file );
+                    ShellRunner.CopyFile( prof, file );
                 }
             }
         }
@@ -370,7 +370,7 @@ namespace Zalnetra.Core
         {
             string settingsDirPath = Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ) + "\\EvteNor\\RingtoneMakerApp2\\";
             
-            if (ShellRunner.isReadFile(settingsDirPath+filename))
+            if (ShellRunner.FileExists(settingsDirPath+filename))
             {
                 return settingsDirPath;
             }
@@ -601,7 +601,7 @@ namespace Zalnetra.Core
         public void StartDownload( string sourceUrl, string outputExtension )
         {
             DownloadItem downloadInfo = downloadManager.AddItem( sourceUrl,
-                                                                 settings.GetAdvancedSettings().getDownloadSettings().getDownloadFolder(),
+                                                                 settings.GetAdvancedSettings().GetDownload().GetDownloadFolder(),
                                                                  outputExtension );
 
             this.zalnetraGUI.ShowDownload( downloadInfo );
@@ -797,12 +797,12 @@ namespace Zalnetra.Core
             // stop being valid after a reload.
             libraryManager = new AudioLibrary();
 
-            if (!ShellRunner.isDirectory( path ))
+            if (!ShellRunner.DirectoryExists( path ))
             {
                 return;
             }
 
-            string[] filenames = ShellRunner.getFolderFiles( path );
+            string[] filenames = ShellRunner.ListFiles( path );
             string[] fileInfo;
             AudioFileInfo ringtone;
             foreach (string filename in filenames)
@@ -812,8 +812,8 @@ namespace Zalnetra.Core
                 {
                     // getFileInfo is expected to return at least two entries, which are passed on
                     // to the library entry.
-                    fileInfo = ShellRunner.getFileInfo( filename );
-                    ringtone = libraryManager.addFile( filename, fileInfo[0], fileInfo[1] );
+                    fileInfo = ShellRunner.GetFileSizeAndDate( filename );
+                    ringtone = libraryManager.AddTrack( filename, fileInfo[0], fileInfo[1] );
 
                     zalnetraGUI.AddLibraryTrack( ringtone );
                 }
@@ -825,20 +825,20 @@ namespace Zalnetra.Core
             zalnetraGUI.ClearLibrary();
             deviceLibraryManager = new AudioLibrary();
 
-            if (!ShellRunner.isDirectory( path ))
+            if (!ShellRunner.DirectoryExists( path ))
             {
                 return;
             }
 
-            string[] filenames = ShellRunner.getFolderFiles( path );
+            string[] filenames = ShellRunner.ListFiles( path );
             string[] fileInfo;
             AudioFileInfo ringtone;
             foreach (string filename in filenames)
             {
                 if (IsAudioFile( filename ))
                 {
-                    fileInfo = ShellRunner.getFileInfo( filename );
-                    ringtone = deviceLibraryManager.addFile( filename, fileInfo[0], fileInfo[1] );
+                    fileInfo = ShellRunner.GetFileSizeAndDate( filename );
+                    ringtone = deviceLibraryManager.AddTrack( filename, fileInfo[0], fileInfo[1] );
 
                     zalnetraGUI.UpdateLibraryTrack( ringtone );
                 }
@@ -880,11 +880,11 @@ namespace Zalnetra.Core
             AudioFileInfo file;
             if (deviceSide)
             {
-                file = this.deviceLibraryManager.getFileByID( index );
+                file = this.deviceLibraryManager.GetTrack( index );
             }
             else
             {
-                file = this.libraryManager.getFileByID( index );
+                file = this.libraryManager.GetTrack( index );
             }
 
             return file.GetPath();
@@ -902,16 +902,16 @@ namespace Zalnetra.Core
             AudioFileInfo file;
             if (deviceSide)
             {
-                file = deviceLibraryManager.getFileByID( index );
+                file = deviceLibraryManager.GetTrack( index );
             }
             else
             {
-                file = libraryManager.getFileByID( index );
+                file = libraryManager.GetTrack( index );
             }
 
-            string fileFolder = ShellRunner.getFilePath( file.GetPath() );
-            ShellRunner.removeFilenameExtension( file.GetPath() );
-            string extension = ShellRunner.getFileExtension( file.GetPath() );
+            string fileFolder = ShellRunner.GetDirectoryName( file.GetPath() );
+            ShellRunner.GetFileNameWithoutExtension( file.GetPath() );
+            string extension = ShellRunner.GetFileExtension( file.GetPath() );
 
             sourceFilePaths.Add( file.GetPath() );
             destinationFilePaths.Add( fileFolder + "\\" + newName + extension );
@@ -942,11 +942,11 @@ namespace Zalnetra.Core
             {
                 if (deviceSide)
                 {
-                    file = deviceLibraryManager.getFileByID( libraryItems[i] );
+                    file = deviceLibraryManager.GetTrack( libraryItems[i] );
                 }
                 else
                 {
-                    file = libraryManager.getFileByID( libraryItems[i] );
+                    file = libraryManager.GetTrack( libraryItems[i] );
                 }
 
                 sourceFilePaths.Add( file.GetPath() );
@@ -975,7 +975,7 @@ namespace Zalnetra.Core
             ArrayList sourceFilePaths = new ArrayList();
             ArrayList destinationFilePaths = new ArrayList();
 
-            if (!ShellRunner.isDirectory( destinationPath ))
+            if (!ShellRunner.DirectoryExists( destinationPath ))
             {
                 return;
             }
@@ -984,8 +984,8 @@ namespace Zalnetra.Core
             string destinationFilePath;
             for (int i = 0; i < libraryItems.Length; i++)
             {
-                file = libraryManager.getFileByID( libraryItems[i] );
-                destinationFilePath = destinationPath + "\\" + ShellRunner.getFileName( file.GetPath() );
+                file = libraryManager.GetTrack( libraryItems[i] );
+                destinationFilePath = destinationPath + "\\" + ShellRunner.GetFileName( file.GetPath() );
                 
                 sourceFilePaths.Add( file.GetPath() );
                 destinationFilePaths.Add( destinationFilePath );
@@ -1025,7 +1025,7 @@ namespace Zalnetra.Core
             ArrayList sourceFilePaths = new ArrayList();
             ArrayList destinationFilePaths = new ArrayList();
 
-            if (!ShellRunner.isDirectory( currentFolder ))
+            if (!ShellRunner.DirectoryExists( currentFolder ))
             {
                 return;
             }
@@ -1034,8 +1034,8 @@ namespace Zalnetra.Core
             string destinationFilePath;
             for (int i = 0; i < deviceItems.Length; i++)
             {
-                file = deviceLibraryManager.getFileByID( deviceItems[i] );
-                destinationFilePath = destinationPath + "\\" + ShellRunner.getFileName( file.GetPath() );
+                file = deviceLibraryManager.GetTrack( deviceItems[i] );
+                destinationFilePath = destinationPath + "\\" + ShellRunner.GetFileName( file.GetPath() );
 
                 sourceFilePaths.Add( file.GetPath() );
                 destinationFilePaths.Add( destinationFilePath );
@@ -1077,17 +1077,17 @@ namespace Zalnetra.Core
 
         public string GetRingtoneFolder()
         {
-            return this.settings.GetAdvancedSettings().getSoundLibrarySettings().getFolder();
+            return this.settings.GetAdvancedSettings().GetOutput().GetOutputFolder();
         }
 
         public string GetRingtoneTitle()
         {
-            return this.settings.GetAdvancedSettings().getSoundLibrarySettings().getTitle();
+            return this.settings.GetAdvancedSettings().GetOutput().GetOutputFolder();
         }
 
         public bool IsRingtoneModeEnabled()
         {
-            return this.settings.GetAdvancedSettings().getSoundLibrarySettings().isRingtoneMode();
+            return this.settings.GetAdvancedSettings().GetOutput().GetAutoItunesAdd();
         }
 
         /// <summary>
@@ -1098,7 +1098,7 @@ namespace Zalnetra.Core
             double ringtoneSize = 3.3;
             try
             {
-                ringtoneSize = Double.Parse( this.settings.GetAdvancedSettings().getMaximumRingtoneSettings().getSizeSetting() );
+                ringtoneSize = Double.Parse( this.settings.GetAdvancedSettings().GetFirmware().GetFirmware() );
             }
             catch (Exception)
             {

@@ -33,24 +33,24 @@ namespace Zalnetra.ShellProcess
 
             m_session.LogWarning("EXEC: " + executable + " " + arguements + Environment.NewLine);
 
-            m_launcher = new ConsoleProcess(m_session.GetMainWindow().GetInvokeTarget());
-            m_launcher.StartProcess = executable;
-            m_launcher.StartArguements = arguements;
-            m_launcher.LoggerPath = m_session.GetOutputPath();
-            m_launcher.OnData += new ConsoleLineHandler(m_launcher_OnData);
+            m_launcher = new ConsoleProcess(m_session.GetMainWindow().GetMainForm());
+            m_launcher.ExecutablePath = executable;
+            m_launcher.Arguments = arguements;
+            m_launcher.WorkingDirectory = m_session.GetOutputPath();
+            m_launcher.OutputReceived += new ConsoleLineHandler(m_launcher_OnData);
             // Standard error goes to the same handler as standard output, because tools may report
             // progress on either stream.
-            m_launcher.OnError += new ConsoleLineHandler(m_launcher_OnData);
-            m_launcher.OnExit += new EventHandler(m_launcher_OnExit);
-            m_launcher.OnCancel += new EventHandler(m_launcher_OnCancel);
-            m_launcher.Start();
+            m_launcher.ErrorReceived += new ConsoleLineHandler(m_launcher_OnData);
+            m_launcher.Finished += new EventHandler(m_launcher_OnExit);
+            m_launcher.Canceled += new EventHandler(m_launcher_OnCancel);
+            m_launcher.RunCommand();
         }
 
         private void m_launcher_OnData(object sender, TextEventArgs e)
         {
             ConsoleProcess data = (ConsoleProcess)sender;
             m_session.ShowError(e.Text);
-            m_session.ParseOutput(m_state, data.StartProcess, e.Text);
+            m_session.ParseOutput(m_state, data.ExecutablePath, e.Text);
         }
 
         private void m_launcher_OnExit(object sender, EventArgs e)
@@ -96,7 +96,7 @@ namespace Zalnetra.ShellProcess
         {
             if (m_launcher != null)
             {
-                m_launcher.Send(new_input);
+                m_launcher.PassCommandLine(new_input);
             }
         }
 

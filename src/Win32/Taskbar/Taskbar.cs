@@ -44,5 +44,49 @@ namespace Zalnetra.Win32.Taskbar
         void SetProgressValue(IntPtr hwnd, UInt64 ullCompleted, UInt64 ullTotal);
         void SetProgressState(IntPtr hwnd, TaskbarProgressState tbpFlags);
     }
+
+    /// <summary>
+    /// The TaskbarList COM class, created as ITaskbarList.
+    /// </summary>
+    [ComImport, Guid("56FDF344-FD6D-11d0-958A-006097C9A090"),
+    ClassInterface(ClassInterfaceType.None)]
+    class TaskbarListClass
+    {
+    }
     #endregion
+
+    public static class Taskbar
+    {
+        /// <summary>
+        /// Shows a window's progress on its taskbar button. Only Windows 7 (6.1) and later have
+        /// the TaskbarList progress; on any other system nothing is done.
+        /// </summary>
+        public static class TaskbarProgress
+        {
+            private static ITaskbarList taskbarList;
+
+            public static void SetProgress(IntPtr hwnd, ulong done, ulong total)
+            {
+                OperatingSystem os = Environment.OSVersion;
+                if (os.Platform != PlatformID.Win32NT || os.Version < new Version(6, 1))
+                {
+                    return;
+                }
+                SetTaskbarValue(hwnd, done, total);
+            }
+
+            /// <summary>
+            /// Kept apart from SetProgress so the COM class is only touched on Windows 7 or later.
+            /// </summary>
+            private static void SetTaskbarValue(IntPtr hwnd, ulong done, ulong total)
+            {
+                if (taskbarList == null)
+                {
+                    taskbarList = (ITaskbarList)new TaskbarListClass();
+                    taskbarList.HrInit();
+                }
+                taskbarList.SetProgressValue(hwnd, done, total);
+            }
+        }
+    }
 }

@@ -41,15 +41,15 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             // .wav, then AAC for an iPhone device overrides that with .m4r, and MP3 overrides
             // everything with .mp3.
             string extension = "";
-            if (session.GetAudioProfile().GetCodec() == CodecAac)
+            if (session.GetAudioProfile().AudioCodec() == CodecAac)
             {
                 extension = ".m4a";
             }
-            if (session.GetAudioProfile().GetCodec() == CodecWav)
+            if (session.GetAudioProfile().AudioCodec() == CodecWav)
             {
                 extension = ".wav";
             }
-            if (session.GetAudioProfile().GetCodec() == CodecWma)
+            if (session.GetAudioProfile().AudioCodec() == CodecWma)
             {
                 extension = ".wma";
             }
@@ -59,11 +59,11 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             {
                 extension = ".wav";
             }
-            if (session.GetAudioProfile().GetCodec() == CodecAac && this.session.GetAudioProfile().GetDeviceName().StartsWith("iPhone"))
+            if (session.GetAudioProfile().AudioCodec() == CodecAac && this.session.GetQueueItem().GetDevice().StartsWith("iPhone"))
             {
                 extension = ".m4r";
             }
-            if (session.GetAudioProfile().GetCodec() == CodecMp3)
+            if (session.GetAudioProfile().AudioCodec() == CodecMp3)
             {
                 extension = ".mp3";
             }
@@ -127,7 +127,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
 
         public void CleanUp()
         {
-            if (session.GetAudioProfile().UseAviSynth())
+            if (session.GetAudioProfile().VideoAviSynthEnabled())
             {
                 string text = outputPath;
                 // The script path is the output path with its last four characters replaced, which
@@ -233,35 +233,35 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
         {
             string text = "";
             text = "-y -i \"<%inputfile%>\" ";
-            if (session.GetAudioProfile().GetCodec() == CodecAac)
+            if (session.GetAudioProfile().AudioCodec() == CodecAac)
             {
                 text += "-f mp4 ";
             }
-            else if (session.GetAudioProfile().GetCodec() == CodecMp3)
+            else if (session.GetAudioProfile().AudioCodec() == CodecMp3)
             {
                 text += "-f mp3 ";
             }
-            else if (session.GetAudioProfile().GetCodec() == CodecWav)
+            else if (session.GetAudioProfile().AudioCodec() == CodecWav)
             {
                 text += "-f wav ";
             }
             System.Globalization.CultureInfo provider = new System.Globalization.CultureInfo("en-US");
-            if (session.GetAudioProfile().GetCodec() == CodecAac)
+            if (session.GetAudioProfile().AudioCodec() == CodecAac)
             {
                 // The en-US culture keeps the timestamp digits and separators stable regardless of
                 // the machine's locale.
                 text = text + "-metadata title=\"<%title%>\" -timestamp \"" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", provider) + "\" ";
             }
             text += "-vn ";
-            if (session.GetAudioProfile().GetStartPosition() != 0)
+            if (session.GetAudioProfile().Position() != 0)
             {
                 text += "-ss <%position%> ";
             }
-            if (session.GetAudioProfile().GetDuration() != 0)
+            if (session.GetAudioProfile().Duration() != 0)
             {
                 text += "-t <%duration%> ";
             }
-            if (session.GetAudioProfile().GetCodec() == CodecAac)
+            if (session.GetAudioProfile().AudioCodec() == CodecAac)
             {
                 // Revisions below 19375, including an unparsed revision of 0, select libfaac, and
                 // newer ones select the built-in aac encoder. This means ParseFFmpegVersion must
@@ -277,39 +277,39 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             }
             else
             {
-                if (session.GetAudioProfile().GetCodec() == CodecWav)
+                if (session.GetAudioProfile().AudioCodec() == CodecWav)
                 {
                     text += "-acodec pcm_s16le ";
                 }
                 else
                 {
-                    if (session.GetAudioProfile().GetCodec() == CodecMp3)
+                    if (session.GetAudioProfile().AudioCodec() == CodecMp3)
                     {
                         text += "-acodec libmp3lame ";
                     }
                     else
                     {
-                        if (session.GetAudioProfile().GetCodec() == CodecWma)
+                        if (session.GetAudioProfile().AudioCodec() == CodecWma)
                         {
                             text += "-acodec wmav2 ";
                         }
                     }
                 }
             }
-            if (session.GetAudioProfile().GetChannels() != 0)
+            if (session.GetAudioProfile().AudioChannels() != 0)
             {
                 text += "-ac <%stereo%> ";
             }
-            if (session.GetAudioProfile().GetSampleRate() != 0)
+            if (session.GetAudioProfile().AudioSampleRate() != 0)
             {
                 text += "-ar <%samplerate%> ";
             }
             text += "-ab <%abitrate%>k ";
-            if (session.GetAudioProfile().GetVolume() != 100)
+            if (session.GetAudioProfile().AudioVolume() != 100)
             {
                 text += "-vol <%volume%> ";
             }
-            if (session.GetAudioProfile().GetAudioCommandLine() != "")
+            if (session.GetAudioProfile().AudioCli() != "")
             {
                 text += "<%audiocli%> ";
             }
@@ -320,7 +320,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             if (session.GetQueueItem().GetTitle() == "ConvertedAudio")
             {
                 text = "-y -i \"<%inputfile%>\" -acodec pcm_s16le \"<%outputfile%>\"";
-                if (session.GetAudioProfile().UseAviSynth())
+                if (session.GetAudioProfile().VideoAviSynthEnabled())
                 {
                     string value = GetOutputPath();
                     value = value.Substring(0, value.Length - 4) + ".avs";
@@ -341,18 +341,18 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             // Double quotes in the title are backslash-escaped because the title is inserted
             // inside a quoted metadata argument.
             text = text.Replace("<%title%>", session.GetQueueItem().GetTitle().Replace("\"", "\\\""));
-            text = text.Replace("<%position%>", session.GetAudioProfile().GetStartPosition().ToString());
-            text = text.Replace("<%duration%>", session.GetAudioProfile().GetDuration().ToString());
-            int ds = session.GetAudioProfile().GetAudioBitrate();
+            text = text.Replace("<%position%>", session.GetAudioProfile().Position().ToString());
+            text = text.Replace("<%duration%>", session.GetAudioProfile().Duration().ToString());
+            int ds = session.GetAudioProfile().AudioBitrate();
             text = text.Replace("<%abitrate%>", ds.ToString());
-            text = text.Replace("<%stereo%>", session.GetAudioProfile().GetChannels().ToString());
-            text = text.Replace("<%samplerate%>", session.GetAudioProfile().GetSampleRate().ToString());
+            text = text.Replace("<%stereo%>", session.GetAudioProfile().AudioChannels().ToString());
+            text = text.Replace("<%samplerate%>", session.GetAudioProfile().AudioSampleRate().ToString());
             // Volume is converted from percent to a scale where 256 is unchanged: 50% gives 128
             // and 150% gives 384. The fraction is truncated.
-            double volumeVal = session.GetAudioProfile().GetVolume() / 100.0 * 256.0;
+            double volumeVal = session.GetAudioProfile().AudioVolume() / 100.0 * 256.0;
             int df = (int)volumeVal;
             text = text.Replace("<%volume%>", df.ToString());
-            text = text.Replace("<%audiocli%>", session.GetAudioProfile().GetAudioCommandLine());
+            text = text.Replace("<%audiocli%>", session.GetAudioProfile().AudioCli());
             text = text.Replace("<%outputfile%>", GetOutputPath());
             return text;
         }
@@ -438,9 +438,9 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                     session.ShowError("MSG - VideoInfo - Video Duration could not be read");
                     durationSeconds = 0d;
                 }
-                if (session.GetAudioProfile().GetDuration() != 0)
+                if (session.GetAudioProfile().Duration() != 0)
                 {
-                    durationSeconds = session.GetAudioProfile().GetDuration();
+                    durationSeconds = session.GetAudioProfile().Duration();
                 }
             }
             if (line.StartsWith("VideoFrameRate"))
@@ -483,7 +483,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 session.ShowError("MSG - OS - Version: " + Environment.OSVersion.ToString());
                 session.ShowError("MSG - Converter - Version: " + session.GetDestinationPath());
                 session.ShowError("MSG - Converter - Device: " + session.GetFileName());
-                session.ShowError("MSG - Converter - Profile: " + session.GetAudioProfile().GetProfileName());
+                session.ShowError("MSG - Converter - Profile: " + session.GetAudioProfile().Name());
                 session.ShowError("MSG - VideoInfo - Length: " + durationSeconds + "s");
                 session.ShowError("MSG - VideoInfo - Framerate: " + frameRate + " fps");
                 // Sentinels of -1 are normalised to 0 here, and later code treats 0 as unknown,
@@ -500,7 +500,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 {
                     session.SetFooter(durationSeconds + "s");
                 }
-                if (session.GetAudioProfile().UseAviSynth())
+                if (session.GetAudioProfile().VideoAviSynthEnabled())
                 {
                     WriteAviSynthScript();
                 }
@@ -600,9 +600,9 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 }
                 // A profile duration overrides the probed length because the output is cut to that
                 // many seconds with -t, so progress must be measured against the trimmed length.
-                if (session.GetAudioProfile().GetDuration() != 0)
+                if (session.GetAudioProfile().Duration() != 0)
                 {
-                    durationSeconds = session.GetAudioProfile().GetDuration();
+                    durationSeconds = session.GetAudioProfile().Duration();
                 }
                 if (durationSeconds != 0d)
                 {
@@ -711,16 +711,16 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             // The probed rate is used only when it is known (nonzero), and a nonzero fixed rate
             // from the profile is used only when the source rate is not selected. The en-US format
             // forces a '.' decimal separator in the script.
-            if (session.GetAudioProfile().UseSourceFrameRate() && frameRate != 0d)
+            if (session.GetAudioProfile().VideoAviSynthAutoFps() && frameRate != 0d)
             {
                 array[0] += ", fps=" + text2;
             }
-            if (!session.GetAudioProfile().UseSourceFrameRate() && session.GetAudioProfile().GetFrameRate() != 0d)
+            if (!session.GetAudioProfile().VideoAviSynthAutoFps() && session.GetAudioProfile().VideoAviSynthManualFps() != 0d)
             {
-                text2 = session.GetAudioProfile().GetFrameRate().ToString(numberFormat);
+                text2 = session.GetAudioProfile().VideoAviSynthManualFps().ToString(numberFormat);
                 array[0] += ", fps=" + text2;
             }
-            if (session.GetAudioProfile().GetConvertFps())
+            if (session.GetAudioProfile().VideoAviSynthConvertFps())
             {
                 array[0] += ", convertfps=true";
             }
