@@ -484,6 +484,17 @@ namespace Zalnetra
 					System.Diagnostics.Process.Start(redirect_url); 
 				}
 			}
+			// 9 is the length of "Download:"; the address is downloaded into the download folder
+			// under the file name it ends with, and shows as a row of the Downloads list.
+			if ( helpBrowser.DocumentTitle.StartsWith("Download:") )
+			{
+				string download_url = helpBrowser.DocumentTitle.Substring(9);
+				Uri download_uri;
+				if ( Uri.TryCreate(download_url, UriKind.Absolute, out download_uri) && ( download_uri.Scheme == Uri.UriSchemeHttp || download_uri.Scheme == Uri.UriSchemeHttps ) )
+				{
+					Converter.RenameEntry(download_url, Path.GetFileName(download_uri.LocalPath));
+				}
+			}
 		}
 
         private void GoBackHelp(object sender, System.EventArgs e)
