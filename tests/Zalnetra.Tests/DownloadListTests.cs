@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -110,12 +109,6 @@ namespace Zalnetra.Tests
             ProgramHome.Get<Core.ConversionBridge>(form, "Converter").RenameEntry(prefix + file, file);
         }
 
-        private void Click(string button)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(ProgramHome.Get<Button>(form, button), new object[] { EventArgs.Empty });
-        }
-
         [Fact]
         public void HelpPageDownloadTitleFetchesTheFileIntoTheDownloadFolder()
         {
@@ -132,7 +125,7 @@ namespace Zalnetra.Tests
             Start("slow.wav");
             WaitFor(() => Row(0)[3] == "Downloading...");
             Rows.Items[0].Selected = true;
-            Click("audioMoveUpButton");
+            ProgramHome.Get<Button>(form, "audioMoveUpButton").PerformClick();
             WaitFor(() => Row(0)[1] == "");
 
             Assert.Equal(new[] { "slow.wav", "", "", "Cancelled", "", "", "" }, Row(0));
@@ -149,9 +142,9 @@ namespace Zalnetra.Tests
             WaitFor(() => Row(2)[3] == "Downloading...");
 
             Rows.Items[1].Selected = true;
-            Click("audioMoveDownButton");
+            ProgramHome.Get<Button>(form, "audioMoveDownButton").PerformClick();
             Assert.Equal(new[] { "tone.wav", "slow.wav" }, Rows.Items.Cast<ListViewItem>().Select(i => i.Text));
-            Click("audioConvertButton");
+            ProgramHome.Get<Button>(form, "audioConvertButton").PerformClick();
             Assert.Equal("slow.wav", Rows.Items.Cast<ListViewItem>().Single().Text);
 
             // The running download still finds its own row once the rows before it are gone.

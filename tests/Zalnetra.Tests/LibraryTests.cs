@@ -53,12 +53,6 @@ namespace Zalnetra.Tests
             List(list).Items.Cast<ListViewItem>().First(i => i.Text == name).Selected = true;
         }
 
-        private void Click(string button)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(ProgramHome.Get<Button>(form, button), new object[] { EventArgs.Empty });
-        }
-
         [Fact]
         public void ListsTheRingtoneFilesOfBothFolders()
         {
@@ -73,7 +67,7 @@ namespace Zalnetra.Tests
             Select("indexList", "a.mp3");
             Assert.Equal("a.mp3", ProgramHome.Get<TextBox>(form, "deviceNameBox").Text);
             ProgramHome.Get<TextBox>(form, "deviceNameBox").Text = "tone";
-            Click("queueBrowseButton");
+            ProgramHome.Get<Button>(form, "queueBrowseButton").PerformClick();
 
             Assert.False(File.Exists(Path.Combine(pc, "a.mp3")));
             Assert.True(File.Exists(Path.Combine(pc, "tone.mp3")));
@@ -84,7 +78,7 @@ namespace Zalnetra.Tests
         public void DeleteFileDeletesTheSelection()
         {
             Select("deviceList", "b.m4r");
-            Click("queueAddButton");
+            ProgramHome.Get<Button>(form, "queueAddButton").PerformClick();
 
             Assert.False(File.Exists(Path.Combine(device, "b.m4r")));
             Assert.Empty(List("deviceList").Items);
@@ -98,16 +92,15 @@ namespace Zalnetra.Tests
         [InlineData("queueUpButton", false, false)]    // Copy to PC
         public void TransfersMoveOrCopyTheSelectionAndBothListsFollow(string button, bool fromPc, bool move)
         {
-            string file = fromPc ? "a.mp3" : "b.m4r";
-            string from = fromPc ? pc : device, to = fromPc ? device : pc;
-            ListView source = List(fromPc ? "indexList" : "deviceList"), target = List(fromPc ? "deviceList" : "indexList");
-            Select(fromPc ? "indexList" : "deviceList", file);
-            Click(button);
+            string file = fromPc ? "a.mp3" : "b.m4r", from = fromPc ? pc : device, to = fromPc ? device : pc;
+            string source = fromPc ? "indexList" : "deviceList", target = fromPc ? "deviceList" : "indexList";
+            Select(source, file);
+            ProgramHome.Get<Button>(form, button).PerformClick();
 
             Assert.True(File.Exists(Path.Combine(to, file)));
             Assert.Equal(!move, File.Exists(Path.Combine(from, file)));
-            Assert.Contains(file, Names(target));
-            Assert.Equal(!move, Names(source).Contains(file));
+            Assert.Contains(file, Names(List(target)));
+            Assert.Equal(!move, Names(List(source)).Contains(file));
         }
     }
 }
