@@ -1190,6 +1190,7 @@ namespace Zalnetra {
             this.progressFormatCombo.Name = "cmbC1PCPU";
             this.progressFormatCombo.Size = new System.Drawing.Size(94, 21);
             this.progressFormatCombo.TabIndex = 12;
+            this.progressFormatCombo.SelectedIndexChanged += new System.EventHandler(this.SetOutputFormat);
             // 
             // progressFormatLabel
             // 
@@ -1413,6 +1414,7 @@ namespace Zalnetra {
             this.progressCancelButton.TabIndex = 8;
             this.progressCancelButton.Text = "Cancel";
             this.progressCancelButton.UseVisualStyleBackColor = true;
+            this.progressCancelButton.Click += new System.EventHandler(this.ConfirmAbortConversion);
             // 
             // progressInfoLayout
             // 
