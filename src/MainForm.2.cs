@@ -687,14 +687,13 @@ namespace Zalnetra {
     }
 
     /// <summary>
-    /// The stats are logged only if at least one value label has text. progressSizeLabel is written
-    /// twice: after both the speed and the elapsed captions.
+    /// The stats are logged only if at least one value label has text.
     /// </summary>
     public void LogConversionStats() {
       if(this.progressSizeLabel.Text == "" && this.progressRemainingLabel.Text == "" && this.progressDoneLabel.Text == "" && this.progressPercentLabel.Text == "" && this.progressRateLabel.Text == "") return;
       this.AppendLine("Conversion Stats");
       this.AppendLine(this.progressSpeedLabel.Text+" "+this.progressSizeLabel.Text);
-      this.AppendLine(this.progressElapsedLabel.Text+" "+this.progressSizeLabel.Text);
+      this.AppendLine(this.progressElapsedLabel.Text+" "+this.progressRemainingLabel.Text);
       this.AppendLine(this.progressStatusLabel.Text+" "+this.progressDoneLabel.Text);
       this.AppendLine(this.progressTimeLabel.Text+" "+this.progressPercentLabel.Text);
       this.AppendLine(this.progressFormatLabel.Text+" "+this.progressRateLabel.Text);

@@ -732,11 +732,11 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             // line is written.
             for (int num2 = 0; num2 < array.Length; num2++)
             {
-                if (array[num2] != "")
+                if (!string.IsNullOrEmpty(array[num2]))
                 {
                     session.ShowError("Line: " + array[num2]);
                 }
-                if (array[num2] != "")
+                if (!string.IsNullOrEmpty(array[num2]))
                 {
                     streamWriter.WriteLine(array[num2]);
                 }
