@@ -258,14 +258,9 @@ namespace Zalnetra {
         private void cmdSave_Click(object sender, EventArgs e) {
             string name = this.txtName.Text;
             string bitrate = this.cmbBitrate.Text;
-            int number;
 
-            if(name == "") {
-                MessageBox.Show("Please enter a profile name.", "Cannot Save Profile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return;
-            }
             // IsAudioNameTaken is the bitrate check: true when the bitrate is "Original" or at most 320.
-            if((bitrate != "Original" && !int.TryParse(bitrate, out number)) || !this.zalnetraGUI.IsAudioNameTaken(this.device, bitrate)) {
+            if(!this.zalnetraGUI.IsAudioNameTaken(this.device, bitrate)) {
                 MessageBox.Show("The bitrate must be Original or a number no higher than 320.", "Cannot Save Profile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
