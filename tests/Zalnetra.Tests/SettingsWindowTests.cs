@@ -189,7 +189,14 @@ namespace Zalnetra.Tests
 
             Assert.Equal(50, home.LoadSettings().GetGeneralSettings().GetWindow().GetWindowTop());
             using (MainForm form = ProgramHome.Start("-iPhone_1G"))
+            {
                 Assert.Equal(new Rectangle(60, 50, 880, 640), form.Bounds);
+                // Windows parks a minimised window at -32000; such a position is not saved.
+                form.Show();
+                form.Bounds = new Rectangle(-32000, -32000, 160, 28);
+                form.Close();
+            }
+            Assert.Equal(880, home.LoadSettings().GetGeneralSettings().GetWindow().GetWindowWidth());
         }
 
         [Fact]
