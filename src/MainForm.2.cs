@@ -590,14 +590,16 @@ namespace Zalnetra {
 
     /// <summary>
     /// The main form stays disabled while the child window is open. It is re-enabled through
-    /// SetFormEnabled.
+    /// SetFormEnabled. Both windows open while the main form is being built, and under Mono a main
+    /// form disabled before it is shown takes no clicks once enabled again, so it is disabled when
+    /// shown, unless the child window has closed by then.
     /// </summary>
     public void ShowLibraryWindow()
     {
       FirstRunForm firstRunForm = new FirstRunForm(this.Converter);
       this.Converter.SetLogger(firstRunForm);
       firstRunForm.Show(this);
-      this.Enabled = false;
+      this.Shown += delegate { this.Enabled = !firstRunForm.Visible; };
     }
 
     public void SetFormEnabled(bool enabled) {
@@ -608,7 +610,7 @@ namespace Zalnetra {
     {
       DeviceForm downloadMoreForm = new DeviceForm(this.Converter);
       downloadMoreForm.Show(this);
-      this.Enabled = false;
+      this.Shown += delegate { this.Enabled = !downloadMoreForm.Visible; };
     }
 
     /// <summary>
