@@ -434,7 +434,13 @@ namespace Zalnetra
 
         private void OpenDonatePage(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-			System.Diagnostics.Process.Start("http://www.donations.example/maker/donate/");
+			// As the other starts of outside programs: with nothing on the system to open web
+			// addresses Start throws, and the click does nothing.
+			try
+			{
+				System.Diagnostics.Process.Start("http://www.donations.example/maker/donate/");
+			}
+			catch ( Exception ) {}
         }
 
 		/// <summary>
@@ -481,7 +487,11 @@ namespace Zalnetra
 				// The same http/https check applies before an outside process is started.
 				if ( Uri.TryCreate(redirect_url, UriKind.Absolute, out redirect_uri) && ( redirect_uri.Scheme == Uri.UriSchemeHttp || redirect_uri.Scheme == Uri.UriSchemeHttps ) )
 				{
-					System.Diagnostics.Process.Start(redirect_url); 
+					try
+					{
+						System.Diagnostics.Process.Start(redirect_url); 
+					}
+					catch ( Exception ) {}
 				}
 			}
 		}
