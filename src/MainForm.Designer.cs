@@ -3114,7 +3114,7 @@ namespace Zalnetra {
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1016, 704);
             this.Controls.Add(this.mainToolStrip);
             this.Controls.Add(this.mainTabs);
