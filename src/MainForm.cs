@@ -524,9 +524,9 @@ namespace Zalnetra
 			if ( File.Exists( tdir + "/" + texe ) )
 			{
 				Process p = new Process();
-				// Only the bare file name is given, with the working directory set to the folder
-				// found above.
-				p.StartInfo.FileName = texe;
+				// The whole path is given, with the working directory set to the folder found
+				// above: Windows' shell finds a bare name there, Mono does not.
+				p.StartInfo.FileName = tdir + "\\" + texe;
 				p.StartInfo.WorkingDirectory = tdir;
 				// The downloader receives the platform path prefixed with "-" as its only
 				// argument.
