@@ -65,12 +65,6 @@ namespace Zalnetra.Tests
             for (int i = 0; i < 3; i++) Click(bar, steps[i], new MouseEventArgs(MouseButtons.Left, 1, xs[i], 10, 0));
         }
 
-        private static void WaitFor(Func<bool> done)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < end; Thread.Sleep(20)) Application.DoEvents();
-            Assert.True(done());
-        }
-
         private static string Run(string exe, string args)
         {
             using (Process p = Process.Start(new ProcessStartInfo(exe, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Skybound.Gecko;
 using Xunit;
+using static Zalnetra.Tests.ProgramHome;
 using Zalnetra.Settings;
 
 namespace Zalnetra.Tests
@@ -92,16 +93,6 @@ namespace Zalnetra.Tests
         private string[] Row(int index)
         {
             return Rows.Items[index].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
-        }
-
-        private static void WaitFor(Func<bool> done)
-        {
-            for (int i = 0; i < 500 && !done(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(done());
         }
 
         private void Start(string file)

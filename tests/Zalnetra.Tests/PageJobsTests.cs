@@ -10,7 +10,7 @@ using Skybound.Gecko;
 using Xunit;
 using Zalnetra.Settings;
 using Zalnetra.XML.RootTypes;
-using static Zalnetra.Tests.StandInSite;
+using static Zalnetra.Tests.ProgramHome;
 
 namespace Zalnetra.Tests
 {

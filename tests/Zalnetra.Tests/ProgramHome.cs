@@ -52,6 +52,13 @@ namespace Zalnetra.Tests
             return new MainForm(args);
         }
 
+        /// <summary>Pumps the window events until done holds, for at most 30 seconds.</summary>
+        public static void WaitFor(Func<bool> done)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(30); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(20)) Application.DoEvents();
+            Xunit.Assert.True(done());
+        }
+
         public static T Get<T>(object owner, string field)
         {
             return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);

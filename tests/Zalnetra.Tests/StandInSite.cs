@@ -33,7 +33,7 @@ namespace Zalnetra.Tests
             site.ErrorDataReceived += delegate(object sender, DataReceivedEventArgs e) { lock (Requests) Requests.Add(e.Data); };
             site.BeginErrorReadLine();
             site.StandardOutput.ReadLine();
-            WaitFor(delegate { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } });
+            ProgramHome.WaitFor(delegate { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } });
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
         }
 
@@ -49,15 +49,5 @@ namespace Zalnetra.Tests
             site.Kill();
         }
 
-        /// <summary>Pumps the window events until done holds, for at most 20 seconds.</summary>
-        public static void WaitFor(Func<bool> done)
-        {
-            for (int i = 0; i < 1000 && !done(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(done());
-        }
     }
 }
