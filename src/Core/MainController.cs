@@ -1244,8 +1244,8 @@ namespace Zalnetra.Core
         }
 
         /// <summary>
-        /// Only names are compared, so a device shown by its argument because it has an empty name
-        /// cannot be selected this way. If nothing matches, the current device is left as it was.
+        /// A device with an empty name is matched by its argument, as GetDeviceDisplayNames lists it.
+        /// If nothing matches, the current device is left as it was.
         /// </summary>
         public void SelectDeviceByDisplayName( string deviceCustomName )
         {
@@ -1254,7 +1254,7 @@ namespace Zalnetra.Core
 
             foreach (DeviceEntry dev in tmp_devices)
             {
-                if (dev.GetName() == deviceCustomName)
+                if (dev.GetName() == deviceCustomName || (dev.GetName() == "" && dev.GetArgument() == deviceCustomName))
                 {
                     this.currentDevice = dev.GetArgument();
                     return;

@@ -235,19 +235,26 @@ namespace Zalnetra.Tests
             Hashtable devices = new Hashtable();
             devices.Add("iPhone_2G", new DeviceEntry("iPhone_1G", "iPhone_2G", "Ringtone Stereo/192kbps"));
             devices.Add("NOK-N95", new DeviceEntry("NOK-N95", "NOK-N95", "Ringtone Stereo/192kbps"));
+            // As the shipped Device.xml holds it: no name yet, so it is listed by its argument.
+            devices.Add("", new DeviceEntry("iPhone_1G", "", ""));
             DeviceList.saveDeviceList(devices, home.UserFolder, "Settings/Device.xml");
-            Start("-");
-            Form choice = form.OwnedForms[0];
-            ComboBox list = ProgramHome.Get<ComboBox>(choice, "cmbDevice");
-            Assert.Equal(new[] { "iPhone 3G", "N95" }, new[] { (string)list.Items[0], (string)list.Items[1] }.OrderBy(s => s));
-            WaitFor(() => !form.Enabled);
+            foreach (string[] pick in new[] { new[] { "iPhone (2G)", "/iphone_1g/start/" }, new[] { "N95", "/nok-n95/start/" } })
+            {
+                form?.Dispose();
+                Start("-");
+                Form choice = form.OwnedForms[0];
+                ComboBox list = ProgramHome.Get<ComboBox>(choice, "cmbDevice");
+                Assert.Equal(new[] { "iPhone (2G)", "iPhone 3G", "N95" }, list.Items.Cast<string>().OrderBy(s => s));
+                WaitFor(() => !form.Enabled);
 
-            list.SelectedItem = "N95";
-            ProgramHome.Get<Button>(choice, "cmdDevice").PerformClick();
-            Assert.True(form.Enabled && choice.IsDisposed);
-            Assert.Equal("N95", F<ComboBox>("formatCombo").Text);
-            WaitFor(() => Help.DocumentTitle == "Pritator Maker");
-            Assert.Contains("/nok-n95/start/", Help.Url.ToString());
+                list.SelectedItem = pick[0];
+                ProgramHome.Get<Button>(choice, "cmdDevice").PerformClick();
+                Assert.True(form.Enabled && choice.IsDisposed);
+                Assert.Equal(pick[0], F<ComboBox>("formatCombo").Text);
+                WaitFor(() => Help.DocumentTitle == "Pritator Maker");
+                Assert.Contains(pick[1], Help.Url.ToString());
+                Assert.Empty(form.OwnedForms);
+            }
         }
 
         [Fact]
