@@ -111,8 +111,9 @@ namespace Zalnetra.Tests
         }
 
         [Fact]
-        public void CancelStopsARunningDownload()
+        public void CancelStopsARunningDownloadAndRemovesOnlyTheFileItMade()
         {
+            string file = Path.Combine(downloads, "slow.wav");
             Start("slow.wav");
             WaitFor(() => Row(0)[3] == "Downloading...");
             Rows.Items[0].Selected = true;
@@ -120,6 +121,14 @@ namespace Zalnetra.Tests
             WaitFor(() => Row(0)[1] == "");
 
             Assert.Equal(new[] { "slow.wav", "", "", "Cancelled", "", "", "" }, Row(0));
+            WaitFor(() => !File.Exists(file));
+
+            // The cancelled file is gone, so it downloads again; a third try keeps the finished file.
+            Start("slow.wav");
+            WaitFor(() => Row(1)[3] == "Download Complete");
+            Start("slow.wav");
+            WaitFor(() => Row(2)[3] == "File Already Exists");
+            Assert.Equal(40000, new FileInfo(file).Length);
         }
 
         [Fact]

@@ -52,14 +52,14 @@ namespace Zalnetra.Download.Web
                 fileStream.Close();
             }
 
-            // On failure the partial file is removed; delete errors are ignored so the failure
-            // status set earlier stays.
-            if (failed == false)
+            // On failure the partial file is removed, only if this download created it (an existing
+            // file is never touched); delete errors are ignored so the failure status set earlier stays.
+            if (failed == false || fileStream == null)
                 return;
             
             try
             {
-                File.Delete(item.GetDestDir() + fileName);
+                File.Delete(item.GetDestDir() + "\\" + fileName);
             }
             catch (Exception) { }
             return;            
