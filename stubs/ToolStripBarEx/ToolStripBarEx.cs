@@ -27,7 +27,7 @@ namespace ToolStripBarExControl
     /// <summary>
     /// The bar is as wide as its file is zoomed; its scrolling parent shows the part in view. Dragging
     /// with the left button selects from the press point to the pointer and raises both events; the
-    /// setSelection methods move an edge from code without raising them.
+    /// setSelection methods move an edge from code and raise its event when the edge changes.
     /// </summary>
     public class ToolStripBarEx : Control
     {
@@ -83,14 +83,18 @@ namespace ToolStripBarExControl
 
         public void setSelectionStartSeconds(double seconds)
         {
-            selStart = seconds;
             Invalidate();
+            if (seconds == selStart) return;
+            selStart = seconds;
+            if (SelectionStartChanged != null) SelectionStartChanged(this, new SelectionEventArgs(seconds));
         }
 
         public void setSelectionEndSeconds(double seconds)
         {
-            selEnd = seconds;
             Invalidate();
+            if (seconds == selEnd) return;
+            selEnd = seconds;
+            if (SelectionEndChanged != null) SelectionEndChanged(this, new SelectionEventArgs(seconds));
         }
 
         public void zoomIn()
@@ -152,17 +156,8 @@ namespace ToolStripBarExControl
         /// </summary>
         private void SetSelection(double start, double end)
         {
-            Invalidate();
-            if (start != selStart)
-            {
-                selStart = start;
-                if (SelectionStartChanged != null) SelectionStartChanged(this, new SelectionEventArgs(start));
-            }
-            if (end != selEnd)
-            {
-                selEnd = end;
-                if (SelectionEndChanged != null) SelectionEndChanged(this, new SelectionEventArgs(end));
-            }
+            setSelectionStartSeconds(start);
+            setSelectionEndSeconds(end);
         }
 
         private double ToSeconds(int x)
