@@ -172,6 +172,9 @@ namespace Zalnetra.Tests
                 Assert.Equal(5, end.Value);
                 Assert.Equal(2.0, Get<double>(bar, "selStart"));
                 Assert.Equal(5.0, Get<double>(bar, "selEnd"));
+                // A typed End moves the bar, and the bar's event brings Length along.
+                end.Value = 4.5m;
+                Assert.Equal(2.5m, length.Value);
 
                 F<NumericUpDown>("widthBox").Value = 3;
                 Assert.Equal(0.001m, start.Increment);
@@ -315,6 +318,20 @@ namespace Zalnetra.Tests
                 Assert.DoesNotContain("frame=", Clipboard.GetText());
                 Click(F<Button>("startButton"));
                 Assert.Equal("", log.Text);
+
+                // Files FFmpeg can't read fail the same way, in the bundled build's words.
+                byte[] noise = new byte[20000];
+                new Random(1).NextBytes(noise);
+                foreach (string[] damaged in new[] { new[] { "damaged.mp3", "102817" }, new[] { "damaged.wav", "102812" } })
+                {
+                    File.WriteAllBytes(At(damaged[0]), noise);
+                    F<TextBox>("fileNameBox").Text = At(damaged[0]);
+                    caption = Answer("OK");
+                    Click(F<Button>("createButton"));
+                    WaitFor(() => caption[0] != null);
+                    Assert.Equal("Failed to Convert Video (Error Code: " + damaged[1] + ")", caption[0]);
+                    Assert.False(EditorOpen);
+                }
             }
         }
 
