@@ -576,19 +576,22 @@ namespace Zalnetra {
         {
             // The tray icon is hidden while the window is shown, so only one of the two is visible
             // at a time.
-            trayIcon.Visible = false;
-            this.Show();
-            this.WindowState = FormWindowState.Normal;
+            OnTrayClick(sender, e);
         }
 
         private void OnTrayClick(object sender, EventArgs e)
         {
             trayIcon.Visible = false;
+            // Mono raises Resize inside Show() while the state still reads Minimized, which would
+            // hide the window again.
+            this.Resize -= MinimizeToTray;
             this.Show();
             this.WindowState = FormWindowState.Normal;
+            this.Resize += MinimizeToTray;
         }
 
-        private void OnExitClick(object sender, EventArgs e) { this.Close(); }
+        // The icon goes first: a visible icon left to its finalizer talks to the X driver after it is gone.
+        private void OnExitClick(object sender, EventArgs e) { trayIcon.Visible = false; this.Close(); }
 
         public void SetTrayCaption(string text) { trayIcon.Text = text; }
 

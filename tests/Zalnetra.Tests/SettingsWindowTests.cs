@@ -183,8 +183,14 @@ namespace Zalnetra.Tests
             {
                 form.Show();
                 form.Bounds = new Rectangle(60, 50, 880, 640);
+                // An icon still shown at close hangs Mono's shutdown.
+                NotifyIcon tray = Get<NotifyIcon>(form, "trayIcon");
+                tray.Visible = true;
+                bool iconAtClose = true;
+                form.FormClosed += delegate { iconAtClose = tray.Visible; };
                 Get<ToolStripMenuItem>(form, "exitMenuItem").PerformClick();
                 Assert.True(form.IsDisposed);
+                Assert.False(iconAtClose);
             }
 
             Assert.Equal(50, home.LoadSettings().GetGeneralSettings().GetWindow().GetWindowTop());
@@ -215,6 +221,12 @@ namespace Zalnetra.Tests
                 resize.Invoke(form, new object[] { EventArgs.Empty });
                 Assert.True(tray.Visible);
                 Assert.False(form.Visible);
+
+                // Under Mono, Show() raises Resize while the state still reads Minimized.
+                typeof(MainForm).GetMethod("OnTrayDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { tray, null });
+                Application.DoEvents();
+                Assert.True(form.Visible && !tray.Visible);
+                Assert.Equal(FormWindowState.Normal, form.WindowState);
             }
         }
     }
