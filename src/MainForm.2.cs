@@ -69,6 +69,15 @@ namespace Zalnetra {
       this.endSecondsBox.Value = (decimal)((this.startSecondsBox.Value+this.frameRateBox.Value));
     }
 
+    // For Mono: a Value that leaves the shown text unchanged keeps ChangingText set, so a number typed next is taken here on leaving; text showing the Value stays as it is.
+    private void ApplyTypedTime(object sender, System.EventArgs e) {
+      NumericUpDown box = (NumericUpDown)sender;
+      decimal typed;
+      if(box.Text != box.Value.ToString("F"+box.DecimalPlaces) && decimal.TryParse(box.Text, out typed)) {
+        box.Value = Math.Max(box.Minimum, Math.Min(box.Maximum, typed));
+      }
+    }
+
     /// <summary>
     /// widthBox sets the number of decimal places for the three time boxes, and the increment
     /// becomes 10 to the minus that count. For example, 2 gives an increment of 0.01. The division

@@ -1599,6 +1599,7 @@ namespace Zalnetra {
             this.startSecondsBox.Size = new System.Drawing.Size(70, 20);
             this.startSecondsBox.TabIndex = 4;
             this.startSecondsBox.ValueChanged += new System.EventHandler(this.OnStartValueChanged);
+            this.startSecondsBox.Leave += new System.EventHandler(this.ApplyTypedTime);
             // 
             // endSecondsBox
             // 
@@ -1618,6 +1619,7 @@ namespace Zalnetra {
             this.endSecondsBox.Size = new System.Drawing.Size(70, 20);
             this.endSecondsBox.TabIndex = 5;
             this.endSecondsBox.ValueChanged += new System.EventHandler(this.OnEndValueChanged);
+            this.endSecondsBox.Leave += new System.EventHandler(this.ApplyTypedTime);
             // 
             // frameRateBox
             // 
@@ -1631,6 +1633,7 @@ namespace Zalnetra {
             this.frameRateBox.Size = new System.Drawing.Size(70, 20);
             this.frameRateBox.TabIndex = 6;
             this.frameRateBox.ValueChanged += new System.EventHandler(this.UpdateEndFromLength);
+            this.frameRateBox.Leave += new System.EventHandler(this.ApplyTypedTime);
             // 
             // widthBox
             // 

@@ -175,6 +175,14 @@ namespace Zalnetra.Tests
                 // A typed End moves the bar, and the bar's event brings Length along.
                 end.Value = 4.5m;
                 Assert.Equal(2.5m, length.Value);
+                // Length's text stayed "3", which Mono's box takes as its own update; passing through changes
+                // nothing, a number typed next still counts.
+                Click(length, "OnLeave");
+                Assert.Equal(4.5m, end.Value);
+                length.Text = "4";
+                Click(length, "OnLeave");
+                Assert.Equal(6, end.Value);
+                Assert.Equal(6.0, Get<double>(bar, "selEnd"));
 
                 F<NumericUpDown>("widthBox").Value = 3;
                 Assert.Equal(0.001m, start.Increment);
