@@ -109,10 +109,9 @@ namespace Zalnetra {
             InitializeComponent();
 
             this.zalnetraGUI = zalnetraGUI;
-            // Must fill the list before SelectedIndex is set; with no devices, index 0 throws
-            // ArgumentOutOfRangeException.
+            // Must fill the list before SelectedIndex is set; with no devices nothing is selected.
             this.PopulateDeviceAvailable(this.zalnetraGUI.GetFileNames());
-            this.cmbDevice.SelectedIndex = 0;
+            if (this.cmbDevice.Items.Count > 0) this.cmbDevice.SelectedIndex = 0;
         }
         private void cmdDevice_Click(object sender, EventArgs e) {
             // Text holds the friendly name produced by ResolveName, so NormalizePath receives that

@@ -208,9 +208,12 @@ namespace Zalnetra.Tests
                 F<NumericUpDown>("qualityBox").Value = 0.5m;
                 Button preview = F<Button>("timeResetButton");
 
+                // Sox takes its numbers with a point also where the user's decimal separator is a comma.
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
                 Click(preview);
                 // Without a sound card Mono plays into a silent device, so the play succeeds here.
                 WaitFor(() => Status == "Conversion Complete" && preview.Text == "Stop");
+                Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
                 Assert.Equal("pcm_s16le,wav,2.5", Probe(At("EditedAudio.wav")));
                 Assert.Equal(0.5, Peak(At("EditedAudio.wav")) / Peak(At("ConvertedAudio.wav")), 2);
                 Click(preview);
@@ -470,6 +473,7 @@ namespace Zalnetra.Tests
                 Assert.Equal("/out\\tone.mp3", name("MP3", "iPhone_1G", "tone", "/out"));
                 Assert.Equal("/out\\tone.wma", name("WMA", "HTC-Magic", "tone", "/out"));
                 Assert.Equal("/out\\ConvertedAudio.wav", name("AAC-LC", "HTC-Magic", "ConvertedAudio", "/out"));
+                Assert.Equal("/out\\ConvertedAudio.wav", name("MP3", "iPhone_2G", "ConvertedAudio", "/out"));
                 Assert.Equal(folder + "\\tone.wav", name("WAV", "HTC-Magic", "tone", ""));
             }
         }

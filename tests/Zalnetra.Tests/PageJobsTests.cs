@@ -255,6 +255,11 @@ namespace Zalnetra.Tests
                 Assert.Contains(pick[1], Help.Url.ToString());
                 Assert.Empty(form.OwnedForms);
             }
+            // An unknown device with no saved devices still opens the choice, with an empty list.
+            DeviceList.saveDeviceList(new Hashtable(), home.UserFolder, "Settings/Device.xml");
+            form.Dispose();
+            Start("-Xfoo");
+            Assert.Empty(ProgramHome.Get<ComboBox>(form.OwnedForms.OfType<DeviceForm>().Single(), "cmbDevice").Items);
         }
 
         [Fact]

@@ -190,24 +190,26 @@ namespace Zalnetra.Conversion.Audio
             jobs.RemoveAt(index);
         }
         /// <summary>
-        /// Index 0 throws, since the item would be inserted at -1.
+        /// Index 0 throws, since the item would be inserted at -1; it throws before the item is
+        /// removed, so the list stays as it was.
         /// </summary>
         public void MoveUp(int index)
         {
             AudioConversionJob pMusicItem = (AudioConversionJob)jobs[index];
 
-            jobs.RemoveAt(index);
             jobs.Insert(index - 1, pMusicItem);
+            jobs.RemoveAt(index + 1);
         }
         /// <summary>
-        /// The last index throws, since after removal index + 1 is past the end.
+        /// The last index throws, since index + 2 is past the end; it throws before the item is
+        /// removed, so the list stays as it was.
         /// </summary>
         public void MoveDown(int index)
         {
             AudioConversionJob pMusicItem = (AudioConversionJob)jobs[index];
             
+            jobs.Insert(index + 2, pMusicItem);
             jobs.RemoveAt(index);
-            jobs.Insert(index + 1, pMusicItem);
         }
     }
 }

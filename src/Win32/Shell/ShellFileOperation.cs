@@ -117,7 +117,7 @@ namespace Zalnetra.Win32.Shell
 			// n paths ends in two nulls.
 			string lpszFileList = NullSeperatedFromStrings(SourcePaths);
 			string lpszFileList2 = NullSeperatedFromStrings(DestinationPaths);
-			// These unmanaged buffers are never freed here, so each call leaves them allocated.
+			// These unmanaged buffers are freed once the shell has run.
 			sHFILEOPSTRUCT.pFrom = Marshal.StringToHGlobalUni(lpszFileList);
 			sHFILEOPSTRUCT.pTo = Marshal.StringToHGlobalUni(lpszFileList2);
 			// Only the low 16 bits of Flags reach the shell.
@@ -126,6 +126,8 @@ namespace Zalnetra.Win32.Shell
 			sHFILEOPSTRUCT.hNameMappings = IntPtr.Zero;
 			sHFILEOPSTRUCT.lpszProgressTitle = Title;
 			int num = NativeShell.SHFileOperation(ref sHFILEOPSTRUCT);
+			Marshal.FreeHGlobal(sHFILEOPSTRUCT.pFrom);
+			Marshal.FreeHGlobal(sHFILEOPSTRUCT.pTo);
 			// 0x7FFFFFFF with type 3 (Dword) tells the shell that all event types changed, so
 			// views of the affected folders refresh; this runs whether or not the operation
 			// succeeded.

@@ -81,8 +81,14 @@ namespace Zalnetra.XML.RootTypes
             DeviceList loadDevices = null;
             XmlSerializer deserializer = new XmlSerializer(typeof(DeviceList));
             System.IO.TextReader reader = new System.IO.StreamReader(applicationPath + "\\" + file);
-            loadDevices = (DeviceList)deserializer.Deserialize(reader);
-            reader.Close();
+            try
+            {
+                loadDevices = (DeviceList)deserializer.Deserialize(reader);
+            }
+            finally
+            {
+                reader.Close();
+            }
             return loadDevices.getHashtable();
         }
 

@@ -89,9 +89,15 @@ namespace Zalnetra.XML.RootTypes
             readerSettings.DtdProcessing = DtdProcessing.Ignore;
             readerSettings.XmlResolver = null;
             XmlReader xr = XmlReader.Create(r, readerSettings);
-            profileList = (ProfileList)s.Deserialize(xr);
-            xr.Close();
-            r.Close();
+            try
+            {
+                profileList = (ProfileList)s.Deserialize(xr);
+            }
+            finally
+            {
+                xr.Close();
+                r.Close();
+            }
 
             // Returns the instance's own table, not a copy; callers share it.
             return profileList.getHashtable();

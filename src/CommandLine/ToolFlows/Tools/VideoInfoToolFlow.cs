@@ -238,9 +238,9 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
 
                 try
                 {
-                    // The fraction digits are scaled to a value below 1 by SingleDigitDivisor; for
-                    // example "1.78" gives 1 + 0.78 = 1.78.
-                    m_aspect_ratio = Double.Parse(data_match.Groups[1].Value) + SingleDigitDivisor(Double.Parse(data_match.Groups[2].Value));
+                    // The fraction digits are divided by 10 to the power of their count; for
+                    // example "1.78" gives 1 + 0.78 = 1.78 and "1.07" keeps its leading zero.
+                    m_aspect_ratio = Double.Parse(data_match.Groups[1].Value) + Double.Parse(data_match.Groups[2].Value) / Math.Pow(10d, data_match.Groups[2].Value.Length);
                 }
                 catch (Exception)
                 {
@@ -255,7 +255,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
 
                 try
                 {
-                    m_framerate = Double.Parse(data_match.Groups[1].Value) + SingleDigitDivisor(Double.Parse(data_match.Groups[2].Value));
+                    m_framerate = Double.Parse(data_match.Groups[1].Value) + Double.Parse(data_match.Groups[2].Value) / Math.Pow(10d, data_match.Groups[2].Value.Length);
                 }
                 catch (Exception)
                 {

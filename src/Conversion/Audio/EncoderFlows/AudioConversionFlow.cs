@@ -37,9 +37,9 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
 
         public AudioConversionFlow(AudioEncodingSession session)
         {
-            // The checks run in sequence, so the later ones win. The "ConvertedAudio" title forces
-            // .wav, then AAC for an iPhone device overrides that with .m4r, and MP3 overrides
-            // everything with .mp3.
+            // The checks run in sequence, so the later ones win. AAC for an iPhone device gives
+            // .m4r, MP3 gives .mp3, and the "ConvertedAudio" title, which is always decoded to PCM,
+            // overrides everything with .wav.
             string extension = "";
             if (session.GetAudioProfile().AudioCodec() == CodecAac)
             {
@@ -55,10 +55,6 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             }
             this.session = session;
             startTime = DateTime.Now;
-            if (this.session.GetQueueItem().GetTitle() == "ConvertedAudio")
-            {
-                extension = ".wav";
-            }
             if (session.GetAudioProfile().AudioCodec() == CodecAac && this.session.GetQueueItem().GetDevice().StartsWith("iPhone"))
             {
                 extension = ".m4r";
@@ -66,6 +62,10 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             if (session.GetAudioProfile().AudioCodec() == CodecMp3)
             {
                 extension = ".mp3";
+            }
+            if (this.session.GetQueueItem().GetTitle() == "ConvertedAudio")
+            {
+                extension = ".wav";
             }
             // An empty output folder makes the result go to the session's temp folder.
             if (this.session.GetQueueItem().GetOutput() == "")
@@ -400,14 +400,15 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 // When no pad is added, the trailing space is removed from the last option.
                 text2 = text2.Substring(0, text2.Length - 1);
             }
+            System.Globalization.CultureInfo provider = new System.Globalization.CultureInfo("en-US");
             text2 = text2.Replace("<%inputfile%>", session.GetQueueItem().GetFile());
             text2 = text2.Replace("<%outputfile%>", text);
-            text2 = text2.Replace("<%start%>", session.GetQueueItem().GetStart().ToString());
-            text2 = text2.Replace("<%duration%>", session.GetQueueItem().GetDuration().ToString());
-            text2 = text2.Replace("<%fadein%>", session.GetQueueItem().GetFadeIn().ToString());
-            text2 = text2.Replace("<%fadeout%>", session.GetQueueItem().GetFadeOut().ToString());
-            text2 = text2.Replace("<%gap%>", session.GetQueueItem().GetGap().ToString());
-            text2 = text2.Replace("<%volume%>", session.GetQueueItem().GetVolume().ToString());
+            text2 = text2.Replace("<%start%>", session.GetQueueItem().GetStart().ToString(provider));
+            text2 = text2.Replace("<%duration%>", session.GetQueueItem().GetDuration().ToString(provider));
+            text2 = text2.Replace("<%fadein%>", session.GetQueueItem().GetFadeIn().ToString(provider));
+            text2 = text2.Replace("<%fadeout%>", session.GetQueueItem().GetFadeOut().ToString(provider));
+            text2 = text2.Replace("<%gap%>", session.GetQueueItem().GetGap().ToString(provider));
+            text2 = text2.Replace("<%volume%>", session.GetQueueItem().GetVolume().ToString(provider));
             return text2;
         }
 
@@ -448,9 +449,9 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 match = Regex.Match(line, "VideoFrameRate=(\\d+).(\\d+)", RegexOptions.Compiled);
                 try
                 {
-                    // The digits after the separator are turned into a fraction by ToFraction, so
-                    // "VideoFrameRate=29.97" gives 29 + 0.97 = 29.97.
-                    frameRate = double.Parse(match.Groups[1].Value) + ToFraction(double.Parse(match.Groups[2].Value));
+                    // The digits after the separator are divided by 10 to the power of their count,
+                    // so "VideoFrameRate=29.97" gives 29 + 0.97 and "10.05" keeps its leading zero.
+                    frameRate = double.Parse(match.Groups[1].Value) + double.Parse(match.Groups[2].Value) / Math.Pow(10d, match.Groups[2].Value.Length);
                 }
                 catch (Exception)
                 {
