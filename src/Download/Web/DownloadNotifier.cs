@@ -55,7 +55,7 @@ namespace Zalnetra.Download.Web
                 // The download runs before the completed handlers are called, so they see its
                 // final failed state.
                 downloader.Download(m_item.GetUrl(), m_statusChanged);
-                m_completed(m_item, downloader.HasFailed());
+                m_completed?.Invoke(m_item, downloader.HasFailed());
             }
         }
     }

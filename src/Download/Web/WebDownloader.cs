@@ -66,20 +66,22 @@ namespace Zalnetra.Download.Web
         }
         private void OnResponse(IAsyncResult ar)
         {
+            WebResponse pResp = null;
             try
             {
                 DownloadState state = (DownloadState)ar.AsyncState;
                 WebRequest pReq = state.request;
-                WebResponse pResp = pReq.EndGetResponse(ar);
+                pResp = pReq.EndGetResponse(ar);
 
                 string contType = pResp.Headers["Content-Type"];
                 string disp = pResp.Headers["Content-Disposition"];
 
-                if (disp != null)
+                if (disp != null && disp.IndexOf("filename=") != -1)
                 {
-                    // Takes everything after "filename=" to the end of the header, then strips
-                    // quotes and semicolons.
+                    // Takes the value after "filename=": a quoted one to its closing quote, else to the
+                    // next semicolon; then strips quotes and semicolons. Without it the name stays.
                     fileName = disp.Substring(disp.IndexOf("filename=") + 9, disp.Length - disp.IndexOf("filename=") - 9);
+                    fileName = fileName.StartsWith("\"") ? fileName.Substring(1).Split('"')[0] : fileName.Split(';')[0];
                     fileName = fileName.Trim(new char[] { '\'', '\"',';' });
                     // Path.GetFileName drops any directory parts so the name stays inside the
                     // destination folder.
@@ -148,6 +150,9 @@ namespace Zalnetra.Download.Web
                     item.SetStatus("File Already Exists");
                 }
 
+                // An unread response would keep its connection, and later requests would wait for it.
+                if (pResp != null)
+                    pResp.Close();
                 failed = true;
                 completedEvent.Set();
             }
@@ -156,46 +161,62 @@ namespace Zalnetra.Download.Web
         {
             DownloadState state = (DownloadState)ar.AsyncState;
             Stream responseStream = state.responseStream;
-            int read = responseStream.EndRead(ar);
-
-            if(read > 0)
+            try
             {
-                writer.Write(state.buffer, 0, read);
+                int read = responseStream.EndRead(ar);
 
-                state.BytesReceived += read;
-
-                TimeSpan currentTime = DateTime.Now.Subtract(startTime);
-                // Average speed since the response arrived, not the speed of the latest chunk.
-                double bytesSpeed = state.BytesReceived / currentTime.TotalSeconds;
-
-                bool update = false;
-
-                // Advancing by a fixed 1000 instead of resetting to now keeps updates on a steady
-                // one-second grid.
-                if (Environment.TickCount - lastUpdateTick > 1000)
+                if(read > 0)
                 {
-                    update = true;
-                    lastUpdateTick += 1000;
-                }
+                    writer.Write(state.buffer, 0, read);
 
-                // if cancelled
-                if (item.GetStatus() == "Cancelled")
-                {                  
-                    failed = true;
+                    state.BytesReceived += read;
+
+                    TimeSpan currentTime = DateTime.Now.Subtract(startTime);
+                    // Average speed since the response arrived, not the speed of the latest chunk.
+                    double bytesSpeed = state.BytesReceived / currentTime.TotalSeconds;
+
+                    bool update = false;
+
+                    // Advancing by whole seconds instead of resetting to now keeps updates on a steady
+                    // one-second grid, also after a stall.
+                    if (Environment.TickCount - lastUpdateTick > 1000)
+                    {
+                        update = true;
+                        lastUpdateTick += (Environment.TickCount - lastUpdateTick) / 1000 * 1000;
+                    }
+
+                    // if cancelled
+                    if (item.GetStatus() == "Cancelled")
+                    {                  
+                        failed = true;
+                        responseStream.Close();
+                        completedEvent.Set();
+                        return;
+                    }
+
+                    if(state.ProgressChanged != null)
+                        state.ProgressChanged.Invoke(state.BytesReceived, state.TotalBytes, item, bytesSpeed, update);
+
+                    // Each read schedules the next; a read of zero bytes marks the end of the stream.
+                    responseStream.BeginRead(state.buffer, 0, BufferSize, new AsyncCallback(OnRead), state);
+                }
+                else
+                {
+                    // A stream that ends short of its Content-Length was cut off.
+                    if (state.TotalBytes != -1 && state.BytesReceived < state.TotalBytes)
+                    {
+                        item.SetStatus("Unknown Download Error");
+                        failed = true;
+                    }
                     responseStream.Close();
                     completedEvent.Set();
-                    return;
                 }
-
-                if(state.ProgressChanged != null)
-                    state.ProgressChanged.Invoke(state.BytesReceived, state.TotalBytes, item, bytesSpeed, update);
-
-                // Each read schedules the next; a read of zero bytes marks the end of the stream.
-                responseStream.BeginRead(state.buffer, 0, BufferSize, new AsyncCallback(OnRead), state);
             }
-            else
+            catch (Exception)
             {
-                responseStream.Close();
+                // A dropped connection or a failed write ends the download as failed.
+                item.SetStatus("Unknown Download Error");
+                failed = true;
                 completedEvent.Set();
             }
         }
