@@ -54,9 +54,9 @@ namespace Zalnetra.Download
             for (int i = 0; i < this.m_items.Count; i++)
             {
                 DownloadItem c_item = (DownloadItem)this.m_items[i];
-                // Matches by IsSameAs rather than by reference, so an equal but separate item is
-                // found; the first match wins among duplicates.
-                if (d_item.IsSameAs(c_item))
+                // Matches by reference: two downloads of the same file can be equal field by field,
+                // and each must find its own row.
+                if (d_item == c_item)
                     return i;
             }
 

@@ -123,11 +123,14 @@ namespace Zalnetra.Tests
             Assert.Equal(new[] { "slow.wav", "", "", "Cancelled", "", "", "" }, Row(0));
             WaitFor(() => !File.Exists(file));
 
-            // The cancelled file is gone, so it downloads again; a third try keeps the finished file.
+            // The cancelled file is gone, so it downloads again; a third and fourth try keep the
+            // finished file, each refusal shown on its own row.
             Start("slow.wav");
             WaitFor(() => Row(1)[3] == "Download Complete");
             Start("slow.wav");
             WaitFor(() => Row(2)[3] == "File Already Exists");
+            Start("slow.wav");
+            WaitFor(() => Row(3)[3] == "File Already Exists");
             Assert.Equal(40000, new FileInfo(file).Length);
         }
 
