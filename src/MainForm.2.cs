@@ -159,7 +159,7 @@ namespace Zalnetra {
           process.StartInfo.WorkingDirectory = this.nameBox.Text;
           try {
             process.Start();
-          } catch(Exception) {}
+          } catch(Exception) { MessageBox.Show("The file could not be opened.", "Cannot Open File", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); }
         } else {
           MessageBox.Show("The selected file is still being downloaded.", "Cannot Open File", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
@@ -211,7 +211,7 @@ namespace Zalnetra {
     private void OpenDownloadFolder(object sender, System.EventArgs e) {
       try {
         Process.Start(this.nameBox.Text);
-      } catch(Exception) {}
+      } catch(Exception) { MessageBox.Show("The download folder could not be opened.", "Cannot Open Folder", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); }
     }
 
     /// <summary>
@@ -237,8 +237,8 @@ namespace Zalnetra {
 
     /// <summary>
     /// Lines starting with "frame=" are dropped from the copied log. The rest are joined with
-    /// Environment.NewLine. An empty log returns early, because Clipboard.SetText throws on an
-    /// empty string.
+    /// Environment.NewLine. An empty log, or one of frame lines only, returns early, because
+    /// Clipboard.SetText throws on an empty string.
     /// </summary>
     private void CopyLogToClipboard(object sender, System.EventArgs e) {
       if(this.logBox.Text == "") return;
@@ -252,7 +252,7 @@ namespace Zalnetra {
           }
         }
       }
-      Clipboard.SetText(text);
+      if(text != "") Clipboard.SetText(text);
     }
 
     private void ClearLog(object sender, System.EventArgs e) {
@@ -332,7 +332,7 @@ namespace Zalnetra {
       process.StartInfo.WorkingDirectory = dirname;
       try {
         process.Start();
-      } catch(Exception) {}
+      } catch(Exception) { MessageBox.Show("The file could not be opened.", "Cannot Open File", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); }
     }
 
     /// <summary>

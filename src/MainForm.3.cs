@@ -82,9 +82,9 @@ namespace Zalnetra {
 
         public bool IsAudioFile(string inputFile)
         {
-            // GetExtension keeps the dot, and the comparison is case-sensitive, so "song.MP3"
-            // returns false. A path with no extension yields "" and also returns false.
-            string ext = Path.GetExtension(inputFile);
+            // GetExtension keeps the dot, and the extension is lowered first, so "song.MP3"
+            // returns true. A path with no extension yields "" and returns false.
+            string ext = Path.GetExtension(inputFile).ToLower();
             if (ext == ".mp3") { return true; }
             if (ext == ".wav") { return true; }
             if (ext == ".amr") { return true; }

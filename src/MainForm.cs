@@ -622,9 +622,9 @@ namespace Zalnetra
 
         private void ShowPowerWizard(object sender, System.EventArgs e)
         {
-			// Url can be null before any navigation; the blank check assumes a page was set up
-			// earlier.
-			if ( videoBrowser.Url.ToString() == "about:blank" )
+			// Url can be null before any navigation; then, as on a blank page, the first power
+			// page is loaded.
+			if ( videoBrowser.Url == null || videoBrowser.Url.ToString() == "about:blank" )
 			{
 		    	videoBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/power/1.php" + GetVersionQuery() );
 			}

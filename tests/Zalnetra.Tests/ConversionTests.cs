@@ -329,6 +329,10 @@ namespace Zalnetra.Tests
                 Assert.DoesNotContain("frame=", Clipboard.GetText());
                 Click(F<Button>("startButton"));
                 Assert.Equal("", log.Text);
+                // Frame lines alone leave nothing to copy; the clipboard keeps what it had.
+                F<ConversionBridge>("Converter").SetDownloadStatus("frame=   50 fps=0.0 q=0.0 size=       0kB");
+                Click(F<Button>("startPreviewButton"));
+                Assert.Contains("missing.wav", Clipboard.GetText());
 
                 // Files FFmpeg can't read fail the same way, in the bundled build's words.
                 byte[] noise = new byte[20000];
