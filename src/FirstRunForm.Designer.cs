@@ -1099,7 +1099,7 @@ namespace Zalnetra
 
         private void cmdPSPDir_Click(object sender, System.EventArgs e)
         {
-            if (this.cmdSony.Visible == false) {
+            if (this.cmdSony.Visible == false || this.cmbPSPFw.Text == "") {
                 return;
             }
             this.lblPSPDirSearching.Visible = true;
@@ -1110,7 +1110,7 @@ namespace Zalnetra
 
         private void cmbPSPDir_Check(object sender, System.EventArgs e)
         {
-            this.cmbPSPDir.Enabled = true;
+            this.cmbPSPDir.Enabled = this.chkPSPDir.Checked;
         }
 
         private void cmbSony_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -1321,7 +1321,7 @@ namespace Zalnetra
             string dirMpRootMnv = "";
             string dirMpRootAnv = "";
             string dirVideo = "";
-            for (int i = 65; i < 90; i++) {
+            for (int i = 65; i <= 90; i++) {
                 dirSavedata = Convert.ToChar(i) + ":\\PSP\\SAVEDATA";
                 dirGame = Convert.ToChar(i) + ":\\PSP\\GAME";
                 dirMpRootMnv = Convert.ToChar(i) + ":\\MP_ROOT\\100MNV01";
