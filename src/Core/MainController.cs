@@ -807,7 +807,7 @@ namespace Zalnetra.Core
             AudioFileInfo ringtone;
             foreach (string filename in filenames)
             {
-                // File types are matched by case-sensitive extension, so ".MP3" is skipped.
+                // File types are matched by extension in any case, so ".MP3" is listed too.
                 if (IsAudioFile( filename ))
                 {
                     // getFileInfo is expected to return at least two entries, which are passed on
@@ -847,6 +847,7 @@ namespace Zalnetra.Core
 
         public bool IsAudioFile( string filename )
         {
+            filename = filename.ToLower();
             if (filename.EndsWith( ".m4r" ))
             {
                 return true;
