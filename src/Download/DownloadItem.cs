@@ -104,32 +104,5 @@ namespace Zalnetra.Download
             this.error = value;
         }
 
-        /// <summary>
-        /// Field-by-field ordinal string compare that includes progress fields, so any change in
-        /// progress makes two items differ. A null argument throws.
-        /// </summary>
-        public bool IsSameAs(DownloadItem obj)
-        {
-            if (this.url != obj.url)
-                return false;
-            if (this.destDir != obj.destDir)
-                return false;
-            if (this.filename != obj.filename)
-                return false;
-            if (this._size != obj._size)
-                return false;
-            if (this._timeLeft != obj._timeLeft)
-                return false;
-            if (this.status != obj.status)
-                return false;
-            if (this.prog != obj.prog)
-                return false;
-            if (this.rate != obj.rate)
-                return false;
-            if (this.error != obj.error)
-                return false;
-            return true;
-        }
-
     }
 }

@@ -238,9 +238,9 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
 
                 try
                 {
-                    // The fraction digits are divided by 10 to the power of their count; for
-                    // example "1.78" gives 1 + 0.78 = 1.78 and "1.07" keeps its leading zero.
-                    m_aspect_ratio = Double.Parse(data_match.Groups[1].Value) + Double.Parse(data_match.Groups[2].Value) / Math.Pow(10d, data_match.Groups[2].Value.Length);
+                    // The fraction digits are scaled to a value below 1 by SingleDigitDivisor; for
+                    // example "1.78" gives 1 + 0.78 = 1.78.
+                    m_aspect_ratio = Double.Parse(data_match.Groups[1].Value) + SingleDigitDivisor(data_match.Groups[2].Value);
                 }
                 catch (Exception)
                 {
@@ -255,7 +255,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
 
                 try
                 {
-                    m_framerate = Double.Parse(data_match.Groups[1].Value) + Double.Parse(data_match.Groups[2].Value) / Math.Pow(10d, data_match.Groups[2].Value.Length);
+                    m_framerate = Double.Parse(data_match.Groups[1].Value) + SingleDigitDivisor(data_match.Groups[2].Value);
                 }
                 catch (Exception)
                 {
@@ -371,23 +371,12 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
         }
 
         /// <summary>
-        /// Divides by the largest power of ten from 10000 down to 10 that still leaves at least
-        /// 0.1. For example 78 / 100 gives 0.78 and 5 / 10 gives 0.5, but leading zeros are lost:
-        /// "05" becomes 0.5. A zero gives 0. Values of 1000 or more are not reduced below 1: 97000
-        /// / 10000 gives 9.7.
+        /// Divides the digits by 10 to the power of their count, so "78" gives 0.78 and a leading
+        /// zero counts: "05" gives 0.05.
         /// </summary>
-        private double SingleDigitDivisor(double data)
+        private double SingleDigitDivisor(string data)
         {
-            double returnValue = 0;
-            for (double i = 10000; i >= 10; i = i / 10)
-            {
-                returnValue = data / i;
-                if (returnValue >= 0.1)
-                {
-                    return returnValue;
-                }
-            }
-            return returnValue;
+            return Double.Parse(data) / Math.Pow(10d, data.Length);
         }
     }
 }

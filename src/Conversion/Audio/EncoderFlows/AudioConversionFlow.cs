@@ -449,9 +449,9 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 match = Regex.Match(line, "VideoFrameRate=(\\d+).(\\d+)", RegexOptions.Compiled);
                 try
                 {
-                    // The digits after the separator are divided by 10 to the power of their count,
-                    // so "VideoFrameRate=29.97" gives 29 + 0.97 and "10.05" keeps its leading zero.
-                    frameRate = double.Parse(match.Groups[1].Value) + double.Parse(match.Groups[2].Value) / Math.Pow(10d, match.Groups[2].Value.Length);
+                    // The digits after the separator are turned into a fraction by ToFraction, so
+                    // "VideoFrameRate=29.97" gives 29 + 0.97 = 29.97.
+                    frameRate = double.Parse(match.Groups[1].Value) + ToFraction(match.Groups[2].Value);
                 }
                 catch (Exception)
                 {
@@ -519,23 +519,12 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
         }
 
         /// <summary>
-        /// Divides by 10000, 1000, 100 and then 10, returning the first quotient that is at least
-        /// 0.1. For 97 that is 97 / 1000 = 0.097, which is too small, then 97 / 100 = 0.97. Leading
-        /// zeros are lost in the parse, so "05" turns into 0.5 rather than 0.05. Values of 10000 or
-        /// more return at the first step without being scaled below 1.
+        /// Divides the digits by 10 to the power of their count, so "97" gives 0.97 and a leading
+        /// zero counts: "05" gives 0.05.
         /// </summary>
-        private double ToFraction(double value)
+        private double ToFraction(string digits)
         {
-            double num = 0d;
-            for (double num2 = 10000d; num2 >= 10d; num2 /= 10d)
-            {
-                num = value / num2;
-                if (num >= 0.1)
-                {
-                    return num;
-                }
-            }
-            return num;
+            return double.Parse(digits) / Math.Pow(10d, digits.Length);
         }
 
         /// <summary>
