@@ -731,11 +731,11 @@ namespace Zalnetra.Core
 			mainForm.AddQueueRow(
 				destinationFileInformation.GetFileName(),
 				destinationFileInformation.GetSize(),
-				destinationFileInformation.GetTimeLeft(),
+				destinationFileInformation.GetDownloaded(),
 				destinationFileInformation.GetStatus(),
 				destinationFileInformation.GetProgressText(),
 				destinationFileInformation.GetRateText(),
-				destinationFileInformation.GetError()
+				destinationFileInformation.GetRemainingTime()
 				);
 		}
 
@@ -743,11 +743,11 @@ namespace Zalnetra.Core
 		{
 			mainForm.UpdateQueueRow(lastRingtone,
 				destinationFileInformation.GetFileName(), destinationFileInformation.GetSize(),
-				destinationFileInformation.GetTimeLeft(),
+				destinationFileInformation.GetDownloaded(),
 				destinationFileInformation.GetStatus(),
 				destinationFileInformation.GetProgressText(),
 				destinationFileInformation.GetRateText(),
-				destinationFileInformation.GetError());
+				destinationFileInformation.GetRemainingTime());
 		}
 
 		public void SetDownloadFolder(string totalTime)

@@ -10,11 +10,11 @@ namespace Zalnetra.Download
         private string destDir;
         private string filename;
         private string _size;
-        private string _timeLeft;
+        private string _downloaded;
         private string status;
         private string prog;
         private string rate;
-        private string error;
+        private string remainingTime;
 
         public DownloadItem(string url,
                               string destdir,
@@ -24,11 +24,11 @@ namespace Zalnetra.Download
             this.destDir = destdir;
             this.filename = filename;
             this._size = "";
-            this._timeLeft = "";
+            this._downloaded = "";
             this.status = "Connecting...";
             this.prog = "";
             this.rate = "";
-            this.error = "";
+            this.remainingTime = "";
         }
 
         public string GetUrl()
@@ -47,9 +47,9 @@ namespace Zalnetra.Download
         {
             return _size;
         }
-        public string GetTimeLeft()
+        public string GetDownloaded()
         {
-            return _timeLeft;
+            return _downloaded;
         }
         public string GetStatus()
         {
@@ -63,9 +63,9 @@ namespace Zalnetra.Download
         {
             return rate;
         }
-        public string GetError()
+        public string GetRemainingTime()
         {
-            return error;
+            return remainingTime;
         }
         public void SetUrl(string value)
         {
@@ -83,9 +83,9 @@ namespace Zalnetra.Download
         {
             this._size = value;
         }
-        public void SetTimeLeft(string value)
+        public void SetDownloaded(string value)
         {
-            this._timeLeft = value;
+            this._downloaded = value;
         }
         public void SetStatus(string value)
         {
@@ -99,9 +99,9 @@ namespace Zalnetra.Download
         {
             this.rate = value;
         }
-        public void SetError(string value)
+        public void SetRemainingTime(string value)
         {
-            this.error = value;
+            this.remainingTime = value;
         }
 
     }

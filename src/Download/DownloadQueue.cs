@@ -68,12 +68,12 @@ namespace Zalnetra.Download
         /// Add a Download Item to the Download Queue
         /// </summary>
         /// <param name="video_url">URL to the Video.</param>
-        /// <param name="access">Access Code for Downloading the Video.</param>
-        /// <param name="filename">Destination for the Downloaded Video.</param>
+        /// <param name="destDir">Folder to Download the Video into.</param>
+        /// <param name="filename">File Name of the Downloaded Video.</param>
         /// <returns>The Newly Created Download Item.</returns>
-        public DownloadItem AddItem( string video_url, string access, string filename )
+        public DownloadItem AddItem( string video_url, string destDir, string filename )
         {
-            DownloadItem item = new DownloadItem(video_url, access, filename);
+            DownloadItem item = new DownloadItem(video_url, destDir, filename);
             // Duplicates are not rejected; the same URL can be queued twice.
             this.m_items.Add(item);
 

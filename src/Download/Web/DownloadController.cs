@@ -16,13 +16,13 @@ namespace Zalnetra.Download.Web
         public DownloadController(MainController zalnetra, DownloadItem downloadItem)
         {
             controller = zalnetra;
-            DownloadNotifier webDownloader= new DownloadNotifier(downloadItem);
-            webDownloader.Completed += new DownloadStateHandler(OnDownloadCompleted);
-            webDownloader.StatusChanged += new DownloadProgressHandler(OnDownloadProgress);
+            DownloadNotifier notifier= new DownloadNotifier(downloadItem);
+            notifier.Completed += new DownloadStateHandler(OnDownloadCompleted);
+            notifier.StatusChanged += new DownloadProgressHandler(OnDownloadProgress);
           
             // The constructor returns at once; all item updates arrive later on the downloader
             // thread.
-            Thread downloaderThread = new Thread(new ThreadStart(webDownloader.RaiseCompleted));
+            Thread downloaderThread = new Thread(new ThreadStart(notifier.DownloadAndNotify));
             downloaderThread.SetApartmentState(ApartmentState.STA);
             downloaderThread.Start();
         }
@@ -33,9 +33,8 @@ namespace Zalnetra.Download.Web
         private void OnDownloadProgress(int bytesRead, int totalBytes, DownloadItem item, double speed, bool update)
         {
             double kbBytesRead = bytesRead / 1000d;
-            // The time-left field holds the bytes read so far; the completion handler later copies
-            // it into the size field.
-            item.SetTimeLeft(kbBytesRead.ToString("#,###,##0.0") + " KB");
+            // The completion handler later copies the bytes read so far into the size field.
+            item.SetDownloaded(kbBytesRead.ToString("#,###,##0.0") + " KB");
 
             speed /= 1000d;
             item.SetRateText(speed.ToString("###,##0.00") + " KB/s");
@@ -48,15 +47,14 @@ namespace Zalnetra.Download.Web
                 item.SetSize(kbTotalBytes.ToString("#,###,##0.0") + " KB");
                 item.SetStatus("Downloading...");
 
-                int precentComplete = (int)(kbBytesRead / kbTotalBytes * 100);
-                item.SetProgressText(precentComplete.ToString() + "%");
+                int percentComplete = (int)(kbBytesRead / kbTotalBytes * 100);
+                item.SetProgressText(percentComplete.ToString() + "%");
 
-                // Remaining KB over KB/s, e.g. 1,000 KB left at 250 KB/s gives 4 seconds; the
-                // remaining time is written into the error field.
+                // Remaining KB over KB/s, e.g. 1,000 KB left at 250 KB/s gives 4 seconds.
                 int secondsRemaining = (int)((kbTotalBytes - kbBytesRead) / speed);
 
                 TimeSpan ts = new TimeSpan(0, 0, secondsRemaining);
-                item.SetError(ts.Hours.ToString("00") + ":" + ts.Minutes.ToString("00") + ":" + ts.Seconds.ToString("00"));
+                item.SetRemainingTime(ts.Hours.ToString("00") + ":" + ts.Minutes.ToString("00") + ":" + ts.Seconds.ToString("00"));
             }
             else
                 item.SetSize("Unknown");
@@ -69,20 +67,20 @@ namespace Zalnetra.Download.Web
         {
             if (!errorDownloading)
             {
-                // The final size is the byte count last written into the time-left field.
-                item.SetSize(item.GetTimeLeft());
+                // The final size is the byte count last written into the downloaded field.
+                item.SetSize(item.GetDownloaded());
                 item.SetStatus("Download Complete");
                 item.SetRateText("");
-                item.SetError("");
+                item.SetRemainingTime("");
                 controller.ShowDownload(item);
             }
             else
             {
                 item.SetSize("");
-                item.SetTimeLeft("");
+                item.SetDownloaded("");
                 item.SetProgressText("");
                 item.SetRateText("");
-                item.SetError("");
+                item.SetRemainingTime("");
                 controller.ShowDownload(item);
             }
         }

@@ -45,7 +45,7 @@ namespace Zalnetra.Download.Web
             m_item = downloadItem;
         }
 
-        public void RaiseCompleted()
+        public void DownloadAndNotify()
         {
             // The download only runs when someone listens for completion; with no subscriber or an
             // empty URL, nothing is fetched and nothing is raised.

@@ -104,24 +104,24 @@ namespace Zalnetra.Download.Web
                     writer = new BinaryWriter(fileStream);
                 }
 
-                string rqlen = pResp.Headers["Content-Length"];
+                string contentLength = pResp.Headers["Content-Length"];
 
-                if (rqlen != null)
+                if (contentLength != null)
                 {
                     // Some servers end the length with a semicolon, which would make
                     // Convert.ToInt32 throw.
-                    if (rqlen.EndsWith(";"))
+                    if (contentLength.EndsWith(";"))
                     {
-                        rqlen = rqlen.TrimEnd(';');
+                        contentLength = contentLength.TrimEnd(';');
                     }
 
-                    state.TotalBytes = Convert.ToInt32(rqlen);
+                    state.TotalBytes = Convert.ToInt32(contentLength);
                 }
 
-                Stream webDwnstream = pResp.GetResponseStream();
-                state.responseStream = webDwnstream;
+                Stream responseStream = pResp.GetResponseStream();
+                state.responseStream = responseStream;
 
-                webDwnstream.BeginRead(state.buffer, 0, BufferSize, new AsyncCallback(OnRead), state);
+                responseStream.BeginRead(state.buffer, 0, BufferSize, new AsyncCallback(OnRead), state);
             }
             catch (WebException webEx)
             {
@@ -130,9 +130,9 @@ namespace Zalnetra.Download.Web
                 // Only protocol errors carry an HTTP response to read a status from.
                 if (webEx.Status == WebExceptionStatus.ProtocolError)
                 {
-                    HttpStatusCode pSC = ((HttpWebResponse)(webEx.Response)).StatusCode;
+                    HttpStatusCode statusCode = ((HttpWebResponse)(webEx.Response)).StatusCode;
                     item.SetStatus("Error: " + ((HttpWebResponse)(webEx.Response)).StatusDescription);
-                    if (pSC == HttpStatusCode.NotFound)
+                    if (statusCode == HttpStatusCode.NotFound)
                     {
                         item.SetStatus("File Not Found (404)");
                     }
@@ -171,9 +171,9 @@ namespace Zalnetra.Download.Web
 
                     state.BytesReceived += read;
 
-                    TimeSpan currentTime = DateTime.Now.Subtract(startTime);
+                    TimeSpan elapsed = DateTime.Now.Subtract(startTime);
                     // Average speed since the response arrived, not the speed of the latest chunk.
-                    double bytesSpeed = state.BytesReceived / currentTime.TotalSeconds;
+                    double bytesSpeed = state.BytesReceived / elapsed.TotalSeconds;
 
                     bool update = false;
 

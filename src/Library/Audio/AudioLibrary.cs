@@ -7,17 +7,17 @@ namespace Zalnetra.Library.Audio {
     class AudioLibrary {
         #region Class Level
         //Tracks
-        ArrayList StateItem;
+        ArrayList tracks;
         #endregion
         #region Constructor
         public AudioLibrary() {
-            StateItem = new ArrayList();
+            tracks = new ArrayList();
         }
         #endregion
         #region Methods
         #region Properties
         public bool IsEmpty() {
-            if (StateItem.Count > 0) {
+            if (tracks.Count > 0) {
                 return false;
             }else {
                 return true;
@@ -26,18 +26,18 @@ namespace Zalnetra.Library.Audio {
         /// <summary>
         /// An out-of-range index throws ArgumentOutOfRangeException.
         /// </summary>
-        public AudioFileInfo GetTrack(int item) {
-            return (AudioFileInfo)StateItem[item];
+        public AudioFileInfo GetTrack(int index) {
+            return (AudioFileInfo)tracks[index];
         }
         #endregion
         #region Calls
-        public AudioFileInfo AddTrack(string path, string name, string date) {
-            AudioFileInfo state = new AudioFileInfo(path, name, date);
-            StateItem.Add(state);
-            return state;
+        public AudioFileInfo AddTrack(string path, string size, string date) {
+            AudioFileInfo track = new AudioFileInfo(path, size, date);
+            tracks.Add(track);
+            return track;
         }
-        public void RemoveTrack(int item) {
-            StateItem.RemoveAt(item);
+        public void RemoveTrack(int index) {
+            tracks.RemoveAt(index);
         }
         #endregion
         #endregion

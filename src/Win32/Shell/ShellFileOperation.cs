@@ -110,34 +110,34 @@ namespace Zalnetra.Win32.Shell
 
 		public bool Execute()
 		{
-			NativeShell.FileOperationStruct sHFILEOPSTRUCT = default(NativeShell.FileOperationStruct);
-			sHFILEOPSTRUCT.hwnd = OwnerHandle;
-			sHFILEOPSTRUCT.wFunc = (uint)Operation;
+			NativeShell.FileOperationStruct fileOp = default(NativeShell.FileOperationStruct);
+			fileOp.hwnd = OwnerHandle;
+			fileOp.wFunc = (uint)Operation;
 			// The shell expects every path list to end with a second null character, so a list of
 			// n paths ends in two nulls.
-			string lpszFileList = NullSeperatedFromStrings(SourcePaths);
-			string lpszFileList2 = NullSeperatedFromStrings(DestinationPaths);
+			string sourceList = NullSeperatedFromStrings(SourcePaths);
+			string destinationList = NullSeperatedFromStrings(DestinationPaths);
 			// These unmanaged buffers are freed once the shell has run.
-			sHFILEOPSTRUCT.pFrom = Marshal.StringToHGlobalUni(lpszFileList);
-			sHFILEOPSTRUCT.pTo = Marshal.StringToHGlobalUni(lpszFileList2);
+			fileOp.pFrom = Marshal.StringToHGlobalUni(sourceList);
+			fileOp.pTo = Marshal.StringToHGlobalUni(destinationList);
 			// Only the low 16 bits of Flags reach the shell.
-			sHFILEOPSTRUCT.fFlags = (ushort)Flags;
-			sHFILEOPSTRUCT.fAnyOperationsAborted = 0;
-			sHFILEOPSTRUCT.hNameMappings = IntPtr.Zero;
-			sHFILEOPSTRUCT.lpszProgressTitle = Title;
-			int num = NativeShell.SHFileOperation(ref sHFILEOPSTRUCT);
-			Marshal.FreeHGlobal(sHFILEOPSTRUCT.pFrom);
-			Marshal.FreeHGlobal(sHFILEOPSTRUCT.pTo);
+			fileOp.fFlags = (ushort)Flags;
+			fileOp.fAnyOperationsAborted = 0;
+			fileOp.hNameMappings = IntPtr.Zero;
+			fileOp.lpszProgressTitle = Title;
+			int result = NativeShell.SHFileOperation(ref fileOp);
+			Marshal.FreeHGlobal(fileOp.pFrom);
+			Marshal.FreeHGlobal(fileOp.pTo);
 			// 0x7FFFFFFF with type 3 (Dword) tells the shell that all event types changed, so
 			// views of the affected folders refresh; this runs whether or not the operation
 			// succeeded.
 			NativeShell.SHChangeNotify(2147483647u, 3u, IntPtr.Zero, IntPtr.Zero);
-			if (num != 0)
+			if (result != 0)
 			{
 				return false;
 			}
 			// A user cancel can still return 0, so the aborted flag is checked as well.
-			if (sHFILEOPSTRUCT.fAnyOperationsAborted != 0)
+			if (fileOp.fAnyOperationsAborted != 0)
 			{
 				return false;
 			}

@@ -23,7 +23,7 @@ namespace Zalnetra.XML.ElementTypes
         /// Copies a DeviceEntry into its serializable form; getDevice reverses it with the same
         /// three values.
         /// </summary>
-        public static Device getXMLProfile(DeviceEntry device)
+        public static Device getXMLDevice(DeviceEntry device)
         {
             Device d = new Device();
             d.arg = device.GetArgument();

@@ -51,23 +51,23 @@ namespace Zalnetra.XML.ElementTypes
         /// </summary>
         public static Profile getXMLProfile(AudioProfile profile)
         {
-            Profile device = new Profile();
-            device.name = profile.Name();
-            device.encoder = profile.EncoderFlow();
-            device.position = profile.Position();
-            device.duration = profile.Duration();
-            device.vavsenabled = profile.VideoAviSynthEnabled();
-            device.vavsautofps = profile.VideoAviSynthAutoFps();
-            device.vavsmanualfps = profile.VideoAviSynthManualFps();
-            device.vavsconvertfps = profile.VideoAviSynthConvertFps();
-            device.acodec = profile.AudioCodec();
-            device.amode = profile.AudioEncodeMode();
-            device.abitrate = profile.AudioBitrate();
-            device.achannels = profile.AudioChannels();
-            device.asamplerate = profile.AudioSampleRate();
-            device.avol = profile.AudioVolume();
-            device.acli = profile.AudioCli();
-            return device;
+            Profile xmlProfile = new Profile();
+            xmlProfile.name = profile.Name();
+            xmlProfile.encoder = profile.EncoderFlow();
+            xmlProfile.position = profile.Position();
+            xmlProfile.duration = profile.Duration();
+            xmlProfile.vavsenabled = profile.VideoAviSynthEnabled();
+            xmlProfile.vavsautofps = profile.VideoAviSynthAutoFps();
+            xmlProfile.vavsmanualfps = profile.VideoAviSynthManualFps();
+            xmlProfile.vavsconvertfps = profile.VideoAviSynthConvertFps();
+            xmlProfile.acodec = profile.AudioCodec();
+            xmlProfile.amode = profile.AudioEncodeMode();
+            xmlProfile.abitrate = profile.AudioBitrate();
+            xmlProfile.achannels = profile.AudioChannels();
+            xmlProfile.asamplerate = profile.AudioSampleRate();
+            xmlProfile.avol = profile.AudioVolume();
+            xmlProfile.acli = profile.AudioCli();
+            return xmlProfile;
         }
         /// <summary>
         /// Constructor arguments are positional, so their order must match the AudioProfile

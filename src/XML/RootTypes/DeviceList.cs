@@ -40,7 +40,7 @@ namespace Zalnetra.XML.RootTypes
 
                 for (int i = 0; i < devices.Count; i++)
                 {
-                    allDevices[i] = Device.getXMLProfile(allDevicesItems[i]);
+                    allDevices[i] = Device.getXMLDevice(allDevicesItems[i]);
                 }
 
                 return allDevices;
