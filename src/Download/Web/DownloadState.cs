@@ -22,7 +22,7 @@ namespace Zalnetra.Download.Web
         
         public DownloadState()
         {
-            buffer = new byte[1024];
+            buffer = new byte[BufferSize];
             request = null;
             // -1 marks an unknown total until a Content-Length header is read.
             TotalBytes = -1;

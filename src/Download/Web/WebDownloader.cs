@@ -73,7 +73,6 @@ namespace Zalnetra.Download.Web
                 WebRequest pReq = state.request;
                 pResp = pReq.EndGetResponse(ar);
 
-                string contType = pResp.Headers["Content-Type"];
                 string disp = pResp.Headers["Content-Disposition"];
 
                 if (disp != null && disp.IndexOf("filename=") != -1)

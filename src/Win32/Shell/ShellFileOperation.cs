@@ -128,10 +128,10 @@ namespace Zalnetra.Win32.Shell
 			int result = NativeShell.SHFileOperation(ref fileOp);
 			Marshal.FreeHGlobal(fileOp.pFrom);
 			Marshal.FreeHGlobal(fileOp.pTo);
-			// 0x7FFFFFFF with type 3 (Dword) tells the shell that all event types changed, so
+			// All event types with Dword items tells the shell that everything changed, so
 			// views of the affected folders refresh; this runs whether or not the operation
 			// succeeded.
-			NativeShell.SHChangeNotify(2147483647u, 3u, IntPtr.Zero, IntPtr.Zero);
+			NativeShell.SHChangeNotify((uint)ChangeNotifyEvents.AllEvents, (uint)ChangeNotifyFlags.Dword, IntPtr.Zero, IntPtr.Zero);
 			if (result != 0)
 			{
 				return false;

@@ -33,8 +33,7 @@ namespace Zalnetra.XML.ElementTypes
         }
         public DeviceEntry getDevice()
         {
-            DeviceEntry returnDevice = new DeviceEntry(arg, name, profile);
-            return returnDevice;
+            return new DeviceEntry(arg, name, profile);
         }
     }
 }

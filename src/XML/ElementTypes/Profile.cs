@@ -75,8 +75,7 @@ namespace Zalnetra.XML.ElementTypes
         /// </summary>
         public AudioProfile getProfile()
         {
-            AudioProfile profile = new AudioProfile(name, encoder, position, duration, vavsenabled,vavsautofps, vavsmanualfps, vavsconvertfps, acodec, amode, abitrate, achannels, asamplerate, avol, acli);
-            return profile;
+            return new AudioProfile(name, encoder, position, duration, vavsenabled,vavsautofps, vavsmanualfps, vavsconvertfps, acodec, amode, abitrate, achannels, asamplerate, avol, acli);
         }
     }
 }

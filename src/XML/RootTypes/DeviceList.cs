@@ -34,7 +34,7 @@ namespace Zalnetra.XML.RootTypes
         {
             get
             {
-                XML.ElementTypes.Device[] allDevices = new Zalnetra.XML.ElementTypes.Device[devices.Count];
+                Device[] allDevices = new Device[devices.Count];
                 DeviceEntry[] allDevicesItems = new DeviceEntry[devices.Count];
                 devices.Values.CopyTo(allDevicesItems, 0);
 
@@ -50,11 +50,10 @@ namespace Zalnetra.XML.RootTypes
                 // A null array keeps the current table; any other value replaces all entries. Two
                 // devices with the same name make Hashtable.Add throw.
                 if (value == null) return;
-                XML.ElementTypes.Device[] allDevices = (XML.ElementTypes.Device[])value;
                 devices.Clear();
-                foreach (XML.ElementTypes.Device d in allDevices)
+                foreach (Device d in value)
                 {
-                    DeviceEntry device = (DeviceEntry)d.getDevice();
+                    DeviceEntry device = d.getDevice();
                     devices.Add(device.GetName(), device);
                 }
             }

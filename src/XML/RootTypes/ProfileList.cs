@@ -50,14 +50,13 @@ namespace Zalnetra.XML.RootTypes
                 // A null array leaves the current profiles untouched rather than clearing them.
                 if (value == null)
                     return;
-                Profile[] profiles = (Profile[])value;
 
                 // Clears before refilling; a duplicate name in the file makes Hashtable.Add throw
                 // part way through, leaving only the profiles read so far.
                 this.profiles.Clear();
 
                 AudioProfile pProfile;
-                foreach (Profile xP in profiles)
+                foreach (Profile xP in value)
                 {
                     pProfile = xP.getProfile();
                     this.profiles.Add(pProfile.Name(), pProfile);
