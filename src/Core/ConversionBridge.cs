@@ -154,7 +154,7 @@ namespace Zalnetra.Core
 
         public void UpdateEntry(int index, string title, string number, string drader)
         {
-            controller.QueueEncode(index, title, number, drader);
+            controller.UpdateQueuedEncode(index, title, number, drader);
         }
 
         public void RemoveAt(int index)
@@ -164,22 +164,22 @@ namespace Zalnetra.Core
 
         public void MoveEntry(int index)
         {
-            controller.MoveQueuedEncode(index);
+            controller.MoveQueuedEncodeUp(index);
         }
 
         public void SetActiveIndex(int index)
         {
-            controller.StartQueuedEncode(index);
+            controller.MoveQueuedEncodeDown(index);
         }
 
         public void ClearAll()
         {
-            controller.StartCurrentEncode();
+            controller.CancelCurrentEncode();
         }
 
         public void RemoveByName(string setting)
         {
-            controller.SetEncodeOutput(setting);
+            controller.SetEncodePriority(setting);
         }
 
         public void SelectByName(string fileExtensionType)
@@ -503,12 +503,12 @@ namespace Zalnetra.Core
 		/// </summary>
 		public string GetOutputName(int index)
 		{
-			return controller.GetItemTitle(false, index);
+			return controller.GetLibraryItemPath(false, index);
 		}
 
 		public string GetSourceName(int index)
 		{
-			return controller.GetItemTitle(true, index);
+			return controller.GetLibraryItemPath(true, index);
 		}
 
 		public void SetOutputName(string ext, int index, string fileExtType)

@@ -371,114 +371,114 @@ namespace Zalnetra.Core
         {
             // The checks are independent ifs, not else-ifs, and the names are distinct, so at most
             // one can match. An unknown manufacturer returns null, not an empty array.
-            string[] peak = null;
+            string[] manufacturerDisplayNames = null;
 
             // The literal "Apple" equals ManufacturerApple; the literals and the constants must
             // stay the same strings.
             if (manufacturer == "Apple")
             {
-                peak = appleDisplayNames;
+                manufacturerDisplayNames = appleDisplayNames;
             }
 
             if (manufacturer == ManufacturerHtc)
             {
-                peak = htcDisplayNames;
+                manufacturerDisplayNames = htcDisplayNames;
             }
 
             if (manufacturer == ManufacturerLg)
             {
-                peak = lgDisplayNames;
+                manufacturerDisplayNames = lgDisplayNames;
             }
 
             if (manufacturer == "Motorola")
             {
-                peak = motorolaDisplayNames;
+                manufacturerDisplayNames = motorolaDisplayNames;
             }
 
             if (manufacturer == "Nokia")
             {
-                peak = nokiaDisplayNames;
+                manufacturerDisplayNames = nokiaDisplayNames;
             }
 
             if (manufacturer == "Palm")
             {
-                peak = palmDisplayNames;
+                manufacturerDisplayNames = palmDisplayNames;
             }
 
             if (manufacturer == "RIM")
             {
-                peak = rimDisplayNames;
+                manufacturerDisplayNames = rimDisplayNames;
             }
 
             if (manufacturer == ManufacturerSamsung)
             {
-                peak = samsungDisplayNames;
+                manufacturerDisplayNames = samsungDisplayNames;
             }
 
             if (manufacturer == "Sony")
             {
-                peak = sonyDisplayNames;
+                manufacturerDisplayNames = sonyDisplayNames;
             }
 
-            return peak;
+            return manufacturerDisplayNames;
         }
 
         public static bool IsModelOfManufacturer(string model, string manufacturer)
         {
-            string[] peak = null;
+            string[] manufacturerModels = null;
 
             if (manufacturer == "Apple")
             {
-                peak = appleModels;
+                manufacturerModels = appleModels;
             }
 
             if (manufacturer == ManufacturerHtc)
             {
-                peak = htcModels;
+                manufacturerModels = htcModels;
             }
 
             if (manufacturer == ManufacturerLg)
             {
-                peak = lgModels;
+                manufacturerModels = lgModels;
             }
 
             if (manufacturer == "Motorola")
             {
-                peak = motorolaModels;
+                manufacturerModels = motorolaModels;
             }
 
             if (manufacturer == "Nokia")
             {
-                peak = nokiaModels;
+                manufacturerModels = nokiaModels;
             }
 
             if (manufacturer == "Palm")
             {
-                peak = palmModels;
+                manufacturerModels = palmModels;
             }
 
             if (manufacturer == "RIM")
             {
-                peak = rimModels;
+                manufacturerModels = rimModels;
             }
 
             if (manufacturer == ManufacturerSamsung)
             {
-                peak = samsungModels;
+                manufacturerModels = samsungModels;
             }
 
             if (manufacturer == "Sony")
             {
-                peak = sonyModels;
+                manufacturerModels = sonyModels;
             }
 
             // An unknown manufacturer is simply "not a match" here rather than an error.
-            if (peak == null)
+            if (manufacturerModels == null)
                 return false;
 
-            for (int i = 0; i < peak.Length; ++i)
+            for (int i = 0; i < manufacturerModels.Length; ++i)
             {
-                if (model == peak[i])
+                if (model == manufacturerModels[i])
                 {
                     return true;
                 }

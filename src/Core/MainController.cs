@@ -49,7 +49,7 @@ namespace Zalnetra.Core
         /// <summary>
         /// The encoding session that is currently running.
         /// </summary>
-        private AudioEncodingSession encoderViewController;
+        private AudioEncodingSession encodingSession;
 
         /// <summary>
         /// Class to manage the Downloading
@@ -108,7 +108,7 @@ namespace Zalnetra.Core
             loadDevices();
 
             // Show Devices that have Profiles ( and all the Profiles )
-            showDevicesWithProfiles();
+            loadProfiles();
 
             loadUserSettings();
         }
@@ -136,7 +136,7 @@ namespace Zalnetra.Core
         private void loadDevices()
         {
             // Load all the device seetings from 'devices.xml' if not a first time run
-            this.loadedDevices = DeviceList.loadDeviceList(getSettingsFilePath("Settings\\Device.xml"), "Settings\\Device.xml");
+            this.loadedDevices = DeviceList.loadDeviceList(getSettingsFolder("Settings\\Device.xml"), "Settings\\Device.xml");
             
             // if the file is readable
             if (this.loadedDevices != null)
@@ -179,12 +179,12 @@ namespace Zalnetra.Core
             }
         }
 
-        private void showDevicesWithProfiles()
+        private void loadProfiles()
         {
             string[] devices = DeviceCatalog.GetModelIds();
             
             Hashtable loadedProfs;
-            AudioProfile[] objects;
+            AudioProfile[] profiles;
             foreach (string device in devices)
             {
                 // Profiles are loaded only for devices that have an icon, the same filter
@@ -194,14 +194,14 @@ namespace Zalnetra.Core
                     continue;
                 }
                 
-                loadedProfs = ProfileList.loadProfileList(getSettingsFilePath("Profiles\\" + device + ".xml"), "Profiles\\" + device + ".xml");
+                loadedProfs = ProfileList.loadProfileList(getSettingsFolder("Profiles\\" + device + ".xml"), "Profiles\\" + device + ".xml");
 
                 if (loadedProfs != null)
                 {
-                    objects = new AudioProfile[loadedProfs.Count];
-                    loadedProfs.Values.CopyTo( objects, 0 );
+                    profiles = new AudioProfile[loadedProfs.Count];
+                    loadedProfs.Values.CopyTo( profiles, 0 );
 
-                    foreach (AudioProfile prof in objects)
+                    foreach (AudioProfile prof in profiles)
                     {
                         // Hashtable.Add throws on a duplicate key, so a profile name repeated
                         // within one device file, or a second call to this method, raises an
@@ -215,7 +215,7 @@ namespace Zalnetra.Core
         private void loadUserSettings()
         {
             // load the user settings
-            Zalnetra.XML.RootTypes.Settings xmlSettingsFile = Zalnetra.XML.RootTypes.Settings.loadSettings(getSettingsFilePath("Settings\\Program.xml"), "Settings\\Program.xml");
+            Zalnetra.XML.RootTypes.Settings xmlSettingsFile = Zalnetra.XML.RootTypes.Settings.loadSettings(getSettingsFolder("Settings\\Program.xml"), "Settings\\Program.xml");
             this.settings = xmlSettingsFile.getSettings();
             
 
@@ -238,7 +238,7 @@ namespace Zalnetra.Core
 
             // The display name falls back to the device argument and the profile falls back to
             // "VideoWizard" whenever the stored value is empty.
-            string currentDeviceProfile = currentDevice;
+            string currentDeviceName = currentDevice;
             string currentProfile = "VideoWizard";
             
             if (currentDevice != "")
@@ -249,12 +249,12 @@ namespace Zalnetra.Core
                 {
                     if (device.GetArgument() == currentDevice)
                     {
-                        currentDeviceProfile = device.GetName();
+                        currentDeviceName = device.GetName();
                         currentProfile = device.GetProfile();
                         
-                        if (currentDeviceProfile == "")
+                        if (currentDeviceName == "")
                         {
-                             currentDeviceProfile = device.GetArgument();
+                             currentDeviceName = device.GetArgument();
                         }
                         
                         if (currentProfile == "")
@@ -271,12 +271,12 @@ namespace Zalnetra.Core
             {
                 // With no saved device, the first Hashtable entry is used, which is not
                 // necessarily the first entry in the file. An empty list throws here.
-                currentDeviceProfile = tmp_devices[0].GetName();
+                currentDeviceName = tmp_devices[0].GetName();
                 currentProfile = tmp_devices[0].GetProfile();
 
-                if (currentDeviceProfile == "")
+                if (currentDeviceName == "")
                 {
-                    currentDeviceProfile = tmp_devices[0].GetArgument();
+                    currentDeviceName = tmp_devices[0].GetArgument();
                 }
 
                 if (currentProfile == "")
@@ -285,7 +285,7 @@ namespace Zalnetra.Core
                 }
             }
 
-            this.zalnetraGUI.ApplyProfile(currentDeviceProfile, currentProfile, this.settings);
+            this.zalnetraGUI.ApplyProfile(currentDeviceName, currentProfile, this.settings);
         }
 
         /// <summary>
@@ -366,7 +366,7 @@ namespace Zalnetra.Core
         /// argument. The per-user directory ends with a backslash, but the application folder from
         /// the GUI may not.
         /// </summary>
-        private string getSettingsFilePath( string filename )
+        private string getSettingsFolder( string filename )
         {
             string settingsDirPath = Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData ) + "\\EvteNor\\RingtoneMakerApp2\\";
             
@@ -391,25 +391,25 @@ namespace Zalnetra.Core
             // immediately instead of waiting.
             if (encoderManager.IsEmpty())
             {
-                this.encoderViewController = null;
+                this.encodingSession = null;
                 return;
             }
 
             // First in, first out: item 0 is taken and removed before the session starts, so the
             // session's own completion can call back in here safely.
-            AudioConversionJob enc = encoderManager.Get(0);
+            AudioConversionJob job = encoderManager.Get(0);
             encoderManager.Remove( 0 );
             
-            this.encoderViewController = new AudioEncodingSession( zalnetraGUI, this, enc );
+            this.encodingSession = new AudioEncodingSession( zalnetraGUI, this, job );
         }
 
         /// <summary>
         /// Returns true only when nothing is queued and nothing is running, which is the opposite
         /// of what the name suggests.
         /// </summary>
-        public bool HasPendingEncode()
+        public bool IsEncoderIdle()
         {
-            if (encoderManager.IsEmpty() && this.encoderViewController == null)
+            if (encoderManager.IsEmpty() && this.encodingSession == null)
             {
                 return true;
             }
@@ -420,32 +420,32 @@ namespace Zalnetra.Core
         /// <summary>
         /// update an item in the queue
         /// </summary>
-        public void QueueEncode(int queueId, string deviceName, string profileName, string filePath)
+        public void UpdateQueuedEncode(int queueId, string deviceName, string profileName, string title)
         {
-            encoderManager.Update( queueId, deviceName, profileName, filePath );
+            encoderManager.Update( queueId, deviceName, profileName, title );
         }
         
         /// <summary>
         /// Stops the currently running encoding process.
         /// </summary>
-        public void StartCurrentEncode()
+        public void CancelCurrentEncode()
         {
             // Cancels the running session and throws if none is running. There is no null guard
-            // here, unlike SetEncodeOutput.
-            this.encoderViewController.Cancel();
+            // here, unlike SetEncodePriority.
+            this.encodingSession.Cancel();
         }
         
         /// <summary>
         /// sends input to the running encoding process
         /// </summary>
-        public void SetEncodeOutput(string position)
+        public void SetEncodePriority(string priority)
         {
-            if (this.encoderViewController == null)
+            if (this.encodingSession == null)
             {
                 return;
             }
 
-            this.encoderViewController.SendInput(position);
+            this.encodingSession.SendInput(priority);
         }
         
         /// <summary>
@@ -456,12 +456,12 @@ namespace Zalnetra.Core
             encoderManager.Remove( queueId );
         }
 
-        public void MoveQueuedEncode(int queueId)
+        public void MoveQueuedEncodeUp(int queueId)
         {
             encoderManager.MoveUp( queueId );
         }
 
-        public void StartQueuedEncode(int queueId)
+        public void MoveQueuedEncodeDown(int queueId)
         {
             encoderManager.MoveDown( queueId );
         }
@@ -567,42 +567,42 @@ namespace Zalnetra.Core
         {
             // With no active session the job starts at once; otherwise it waits in the queue. The
             // same rule applies to both QueueProfileEncode overloads.
-            if (this.encoderViewController == null)
+            if (this.encodingSession == null)
             {
-                this.encoderViewController = new AudioEncodingSession( zalnetraGUI, this, new AudioConversionJob( sourceFilePath, getCurrentDeviceProfile(), GetDeviceProfileName() ) );
+                this.encodingSession = new AudioEncodingSession( zalnetraGUI, this, new AudioConversionJob( sourceFilePath, getCurrentDeviceName(), GetDeviceProfileName() ) );
                 return;
             }
 
-            this.encoderManager.Add( sourceFilePath, getCurrentDeviceProfile(), GetDeviceProfileName() );
+            this.encoderManager.Add( sourceFilePath, getCurrentDeviceName(), GetDeviceProfileName() );
         }
 
-        public void QueueProfileEncode(string sourceFilePath, string deviceName, string profileName, string position, string duration)
+        public void QueueProfileEncode(string sourceFilePath, string deviceName, string profileName, string title, string outputFolder)
         {
-            if (this.encoderViewController == null)
+            if (this.encodingSession == null)
             {
-                this.encoderViewController = new AudioEncodingSession(zalnetraGUI, this, new AudioConversionJob(sourceFilePath, deviceName, profileName, position, duration));
+                this.encodingSession = new AudioEncodingSession(zalnetraGUI, this, new AudioConversionJob(sourceFilePath, deviceName, profileName, title, outputFolder));
                 return;
             }
 
-            this.encoderManager.Add(sourceFilePath, deviceName, profileName, position, duration);
+            this.encoderManager.Add(sourceFilePath, deviceName, profileName, title, outputFolder);
         }
 
-        public void QueueProfileEncode(string sourceFilePath, string deviceName, string profileName, string position, string duration, double fadeInStart, double fadeInLength, double fadeOutStart, double fadeOutLength, double startTime, double endTime)
+        public void QueueProfileEncode(string sourceFilePath, string deviceName, string profileName, string title, string outputFolder, double start, double duration, double fadeIn, double fadeOut, double gap, double volume)
         {
-            if (this.encoderViewController == null)
+            if (this.encodingSession == null)
             {
-                this.encoderViewController = new AudioEncodingSession(zalnetraGUI, this, new AudioConversionJob(sourceFilePath, deviceName, profileName, position, duration, fadeInStart, fadeInLength, fadeOutStart, fadeOutLength, startTime, endTime));
+                this.encodingSession = new AudioEncodingSession(zalnetraGUI, this, new AudioConversionJob(sourceFilePath, deviceName, profileName, title, outputFolder, start, duration, fadeIn, fadeOut, gap, volume));
                 return;
             }
 
-            this.encoderManager.Add(sourceFilePath, deviceName, profileName, position, duration, fadeInStart, fadeInLength, fadeOutStart, fadeOutLength, startTime, endTime);
+            this.encoderManager.Add(sourceFilePath, deviceName, profileName, title, outputFolder, start, duration, fadeIn, fadeOut, gap, volume);
         }
         
-        public void StartDownload( string sourceUrl, string outputExtension )
+        public void StartDownload( string sourceUrl, string fileName )
         {
             DownloadItem downloadInfo = downloadManager.AddItem( sourceUrl,
                                                                  settings.GetAdvancedSettings().GetDownload().GetDownloadFolder(),
-                                                                 outputExtension );
+                                                                 fileName );
 
             this.zalnetraGUI.ShowDownload( downloadInfo );
 
@@ -626,7 +626,7 @@ namespace Zalnetra.Core
             this.downloadManager.RemoveItem( queueId );
         }
         
-        public void ShowProfilesForDevice( string device, int processQueue )
+        public void ShowProfilesForDevice( string device, int listKind )
         {
             // Keys are sorted so that profiles appear alphabetically by "device|profile". Only
             // keys with this device's prefix are reported, so "Ab" does not match device "A"
@@ -645,7 +645,7 @@ namespace Zalnetra.Core
                 {
                     string profileName = ((AudioProfile)loadedProfiles[ keys[i] ]).Name();
 
-                    this.zalnetraGUI.ReportByKind( profileName, processQueue );
+                    this.zalnetraGUI.ReportByKind( profileName, listKind );
                 }
             }
         }
@@ -657,35 +657,35 @@ namespace Zalnetra.Core
             this.zalnetraGUI.AddPlaylistFiles( encoderList );
         }
         
-        public void ShowCodecOptions( string encoder )
+        public void ShowCodecOptions( string device )
         {
             // Default codec list for unknown models. "AAC_MP3" is spelled with an underscore here,
             // unlike the list entries.
-            string[] codecList1 = { "AAC-LC", "MP3" };
-            string[] codecList2 = { "AAC-LC" };
-            string[] codecList3 = { "MP3" };
-            string[] codecList4 = { "AAC-LC", "MP3" };
+            string[] defaultCodecList = { "AAC-LC", "MP3" };
+            string[] aacCodecList = { "AAC-LC" };
+            string[] mp3CodecList = { "MP3" };
+            string[] aacMp3CodecList = { "AAC-LC", "MP3" };
             
-            string[] icodecList = codecList1;
+            string[] codecList = defaultCodecList;
             
-            string enc = DeviceCatalog.CodecFromModel( encoder );
-            if(enc == "AAC-LC")
+            string codec = DeviceCatalog.CodecFromModel( device );
+            if(codec == "AAC-LC")
             {
-                icodecList = codecList2;
+                codecList = aacCodecList;
             }
-            else if(enc == "MP3")
+            else if(codec == "MP3")
             {
-                icodecList = codecList3;
+                codecList = mp3CodecList;
             }
-            else if(enc == "AAC_MP3")
+            else if(codec == "AAC_MP3")
             {
-                icodecList = codecList4;
+                codecList = aacMp3CodecList;
             }
             
-            this.zalnetraGUI.AddPlaylistFolders( icodecList );
+            this.zalnetraGUI.AddPlaylistFolders( codecList );
         }
         
-        public void ShowEncodeOptions( string encoder, string audioCodec )
+        public void ShowEncodeOptions( string device, string audioCodec )
         {
             string[] bitRateList = {"16", "32", "48", "64", "128", "160", "192", "224", "256", "320" };
             string[] encodeMode = { "CBR" };
@@ -724,9 +724,9 @@ namespace Zalnetra.Core
             // throw after the in-memory entry is already gone.
             this.loadedProfiles.Remove( device + "|" + profile );
 
-            Hashtable xml = ProfileList.loadProfileList(getSettingsFilePath(deviceProfilePath), deviceProfilePath);
+            Hashtable xml = ProfileList.loadProfileList(getSettingsFolder(deviceProfilePath), deviceProfilePath);
             xml.Remove (profile);
-            ProfileList.saveProfileList( xml, getSettingsFilePath(deviceProfilePath), deviceProfilePath );
+            ProfileList.saveProfileList( xml, getSettingsFolder(deviceProfilePath), deviceProfilePath );
         }
         
         public void AddProfile(string device, AudioProfile profile)
@@ -737,9 +737,9 @@ namespace Zalnetra.Core
             // touched.
             this.loadedProfiles.Add( device + "|" + profile.Name(), profile );
 
-            Hashtable xml = ProfileList.loadProfileList(getSettingsFilePath(deviceProfilePath), deviceProfilePath);
+            Hashtable xml = ProfileList.loadProfileList(getSettingsFolder(deviceProfilePath), deviceProfilePath);
             xml.Add( profile.Name(), profile );
-            ProfileList.saveProfileList( xml, getSettingsFilePath(deviceProfilePath), deviceProfilePath );
+            ProfileList.saveProfileList( xml, getSettingsFolder(deviceProfilePath), deviceProfilePath );
         }
         
         public void SaveProfile(string device, AudioProfile profile)
@@ -748,12 +748,12 @@ namespace Zalnetra.Core
             
             // Only the file is rewritten here. The in-memory entry is the same object the caller
             // edited, so it is not replaced.
-            Hashtable xml = ProfileList.loadProfileList(getSettingsFilePath(deviceProfilePath), deviceProfilePath);
+            Hashtable xml = ProfileList.loadProfileList(getSettingsFolder(deviceProfilePath), deviceProfilePath);
             xml.Remove (profile.Name());
 
             xml.Add( profile.Name(), profile );
 
-            ProfileList.saveProfileList( xml, getSettingsFilePath(deviceProfilePath), deviceProfilePath );
+            ProfileList.saveProfileList( xml, getSettingsFolder(deviceProfilePath), deviceProfilePath );
         }
         
         public void RenameProfile(string device, string oldProfileName, AudioProfile profile)
@@ -765,11 +765,11 @@ namespace Zalnetra.Core
             this.loadedProfiles.Remove( device + "|" + oldProfileName );
             this.loadedProfiles.Add( device + "|" + profile.Name(), profile );
 
-            Hashtable xml = ProfileList.loadProfileList(getSettingsFilePath(deviceProfilePath), deviceProfilePath);
+            Hashtable xml = ProfileList.loadProfileList(getSettingsFolder(deviceProfilePath), deviceProfilePath);
             xml.Remove (oldProfileName);
             xml.Add( profile.Name(), profile );
 
-            ProfileList.saveProfileList( xml, getSettingsFilePath(deviceProfilePath), deviceProfilePath );
+            ProfileList.saveProfileList( xml, getSettingsFolder(deviceProfilePath), deviceProfilePath );
         }
 
         public bool IsBitrateSupported(string codec, string bitRate)
@@ -876,7 +876,7 @@ namespace Zalnetra.Core
             return false;
         }
 
-        public string GetItemTitle( bool deviceSide, int index )
+        public string GetLibraryItemPath( bool deviceSide, int index )
         {
             AudioFileInfo file;
             if (deviceSide)
@@ -935,7 +935,7 @@ namespace Zalnetra.Core
             LoadSongLibrary( folderPath );
         }
 
-        public void RemoveLibraryItems( bool deviceSide, string destinationPath, int[] libraryItems )
+        public void RemoveLibraryItems( bool deviceSide, string folderPath, int[] libraryItems )
         {
             ArrayList sourceFilePaths = new ArrayList();
             AudioFileInfo file;
@@ -960,11 +960,11 @@ namespace Zalnetra.Core
 
             if (deviceSide)
             {
-                LoadRingtoneLibrary( destinationPath );
+                LoadRingtoneLibrary( folderPath );
                 return;
             }
 
-            LoadSongLibrary( destinationPath );
+            LoadSongLibrary( folderPath );
         }
 
         /// <summary>
@@ -1073,7 +1073,7 @@ namespace Zalnetra.Core
 
         public void SaveAppSettings()
         {
-            Zalnetra.XML.RootTypes.Settings.saveSettings( new Zalnetra.XML.RootTypes.Settings( this.settings ), getSettingsFilePath( "Settings\\Program.xml" ), "Settings\\Program.xml" );
+            Zalnetra.XML.RootTypes.Settings.saveSettings( new Zalnetra.XML.RootTypes.Settings( this.settings ), getSettingsFolder( "Settings\\Program.xml" ), "Settings\\Program.xml" );
         }
 
         public string GetRingtoneFolder()
@@ -1081,12 +1081,12 @@ namespace Zalnetra.Core
             return this.settings.GetAdvancedSettings().GetOutput().GetOutputFolder();
         }
 
-        public string GetRingtoneTitle()
+        public string GetWorkingFolder()
         {
             return this.settings.GetAdvancedSettings().GetOutput().GetOutputFolder();
         }
 
-        public bool IsRingtoneModeEnabled()
+        public bool IsAutoItunesAddEnabled()
         {
             return this.settings.GetAdvancedSettings().GetOutput().GetAutoItunesAdd();
         }
@@ -1094,19 +1094,19 @@ namespace Zalnetra.Core
         /// <summary>
         /// Falls back to 3.3 when the saved size setting cannot be parsed.
         /// </summary>
-        public double GetSavedNumber()
+        public double GetFirmwareVersion()
         {
-            double ringtoneSize = 3.3;
+            double firmwareVersion = 3.3;
             try
             {
-                ringtoneSize = Double.Parse( this.settings.GetAdvancedSettings().GetFirmware().GetFirmware() );
+                firmwareVersion = Double.Parse( this.settings.GetAdvancedSettings().GetFirmware().GetFirmware() );
             }
             catch (Exception)
             {
                 // do nothing
             }
 
-            return ringtoneSize;
+            return firmwareVersion;
         }
 
         public void SaveDevice( string device, string profile )
@@ -1117,7 +1117,7 @@ namespace Zalnetra.Core
         /// <summary>
         /// saves the selected device the user left off with
         /// </summary>
-        public void SaveDevice( string prevDevice, string device, string profile )
+        public void SaveDevice( string deviceArgument, string device, string profile )
         {
             bool changesMade = false;
             if (this.loadedDevices != null)
@@ -1128,7 +1128,7 @@ namespace Zalnetra.Core
                 bool foundDevice = false;
                 foreach (DeviceEntry dev in tmp_devices)
                 {
-                    if (dev.GetArgument() == prevDevice)
+                    if (dev.GetArgument() == deviceArgument)
                     {
                         foundDevice = true;
                         dev.SetName( device );
@@ -1140,7 +1140,7 @@ namespace Zalnetra.Core
 
                 if (!foundDevice)
                 {
-                    DeviceEntry newDevice = new DeviceEntry( prevDevice, device, profile );
+                    DeviceEntry newDevice = new DeviceEntry( deviceArgument, device, profile );
 
                     // New entries are keyed by the display name, not the argument; a duplicate
                     // name throws.
@@ -1150,7 +1150,7 @@ namespace Zalnetra.Core
 
                 if (changesMade)
                 {
-                    DeviceList.saveDeviceList( loadedDevices, getSettingsFilePath( "Settings\\Device.xml" ), "Settings\\Device.xml" );
+                    DeviceList.saveDeviceList( loadedDevices, getSettingsFolder( "Settings\\Device.xml" ), "Settings\\Device.xml" );
                 }
             }
         }
@@ -1183,24 +1183,24 @@ namespace Zalnetra.Core
         /// Returns the display name of the current device, or the raw argument when the name is
         /// empty or no entry matches.
         /// </summary>
-        private string getCurrentDeviceProfile()
+        private string getCurrentDeviceName()
         {
             DeviceEntry[] tmp_devices = new DeviceEntry[this.loadedDevices.Count];
             this.loadedDevices.Values.CopyTo( tmp_devices, 0 );
 
-            string currentProfile = currentDevice;
+            string deviceName = currentDevice;
             foreach (DeviceEntry device in tmp_devices)
             {
                 if (device.GetArgument() == currentDevice)
                 {
                     if (device.GetName() != "")
                     {
-                        currentProfile = device.GetName();
+                        deviceName = device.GetName();
                         break;
                     }
                 }
             }
-            return currentProfile;
+            return deviceName;
         }
 
         public string GetDeviceProfileName()

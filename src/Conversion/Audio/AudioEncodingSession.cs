@@ -103,7 +103,7 @@ namespace Zalnetra.Conversion.Audio
 
         public bool IsConfigured()
         {
-            return _zalnetraSettings.HasPendingEncode();
+            return _zalnetraSettings.IsEncoderIdle();
         }
 
         public string GetOutputPath()
@@ -113,7 +113,7 @@ namespace Zalnetra.Conversion.Audio
 
         public string GetTempPath()
         {
-            return _zalnetraSettings.GetRingtoneTitle();
+            return _zalnetraSettings.GetWorkingFolder();
         }
 
         public AudioProfile GetAudioProfile()
@@ -133,12 +133,12 @@ namespace Zalnetra.Conversion.Audio
 
         public bool IsSourceValid()
         {
-            return _zalnetraSettings.IsRingtoneModeEnabled();
+            return _zalnetraSettings.IsAutoItunesAddEnabled();
         }
 
         public double GetProgress()
         {
-            return _zalnetraSettings.GetSavedNumber();
+            return _zalnetraSettings.GetFirmwareVersion();
         }
         //***********************************     STATE CHANGE
         public int ChangeState(int pass)
