@@ -107,7 +107,7 @@ namespace Zalnetra.Core
         {
             loadDevices();
 
-            // Show Devices that have Profiles ( and all the Profiles )
+            // Load the Profiles of the Devices that have Icons
             loadProfiles();
 
             loadUserSettings();
@@ -404,8 +404,7 @@ namespace Zalnetra.Core
         }
 
         /// <summary>
-        /// Returns true only when nothing is queued and nothing is running, which is the opposite
-        /// of what the name suggests.
+        /// Returns true only when nothing is queued and nothing is running.
         /// </summary>
         public bool IsEncoderIdle()
         {
@@ -611,14 +610,12 @@ namespace Zalnetra.Core
         
         public void ShowDownload( DownloadItem info )
         {
-            int downloadId = this.downloadManager.IndexOfItem( info );
-            this.zalnetraGUI.UpdateDownload( downloadId, info );
+            this.zalnetraGUI.UpdateDownload( this.downloadManager.IndexOfItem( info ), info );
         }
         
         public void CancelDownload( int queueId )
         {
-            DownloadItem info = this.downloadManager.GetItem( queueId );
-            info.SetStatus( "Cancelled" );
+            this.downloadManager.GetItem( queueId ).SetStatus( "Cancelled" );
         }
 
         public void RemoveDownload( int queueId )
@@ -652,9 +649,7 @@ namespace Zalnetra.Core
         
         public void ShowEncoderFlows()
         {
-            string[] encoderList = EncoderFlowFactory.GetFlowNames();
-
-            this.zalnetraGUI.AddPlaylistFiles( encoderList );
+            this.zalnetraGUI.AddPlaylistFiles( EncoderFlowFactory.GetFlowNames() );
         }
         
         public void ShowCodecOptions( string device )
@@ -772,7 +767,7 @@ namespace Zalnetra.Core
             ProfileList.saveProfileList( xml, getSettingsFolder(deviceProfilePath), deviceProfilePath );
         }
 
-        public bool IsBitrateSupported(string codec, string bitRate)
+        public bool IsBitrateSupported(string device, string bitRate)
         {
             // "Original" counts as 0 and is accepted. Any number above 320 is rejected. A
             // non-numeric value throws FormatException from Int32.Parse.
@@ -810,7 +805,7 @@ namespace Zalnetra.Core
                 // File types are matched by extension in any case, so ".MP3" is listed too.
                 if (IsAudioFile( filename ))
                 {
-                    // getFileInfo is expected to return at least two entries, which are passed on
+                    // GetFileSizeAndDate is expected to return at least two entries, which are passed on
                     // to the library entry.
                     fileInfo = ShellRunner.GetFileSizeAndDate( filename );
                     ringtone = libraryManager.AddTrack( filename, fileInfo[0], fileInfo[1] );
@@ -911,7 +906,6 @@ namespace Zalnetra.Core
             }
 
             string fileFolder = ShellRunner.GetDirectoryName( file.GetPath() );
-            ShellRunner.GetFileNameWithoutExtension( file.GetPath() );
             string extension = ShellRunner.GetFileExtension( file.GetPath() );
 
             sourceFilePaths.Add( file.GetPath() );
@@ -1092,7 +1086,7 @@ namespace Zalnetra.Core
         }
 
         /// <summary>
-        /// Falls back to 3.3 when the saved size setting cannot be parsed.
+        /// Falls back to 3.3 when the saved firmware setting cannot be parsed.
         /// </summary>
         public double GetFirmwareVersion()
         {
