@@ -110,25 +110,23 @@ namespace Zalnetra {
 
             this.zalnetraGUI = zalnetraGUI;
             // Must fill the list before SelectedIndex is set; with no devices nothing is selected.
-            this.PopulateDeviceAvailable(this.zalnetraGUI.GetFileNames());
+            this.PopulateDeviceAvailable(this.zalnetraGUI.GetDeviceDisplayNames());
             if (this.cmbDevice.Items.Count > 0) this.cmbDevice.SelectedIndex = 0;
         }
         private void cmdDevice_Click(object sender, EventArgs e) {
-            // Text holds the friendly name produced by ResolveName, so NormalizePath receives that
-            // and not the original file name.
-            string clean = this.zalnetraGUI.NormalizePath(this.cmbDevice.Text);
-            this.zalnetraGUI.SetBusy(true);
-            this.zalnetraGUI.LoadProfile(clean);
+            // Text holds the friendly name produced by DisplayNameFromModel, so ModelFromDisplayName receives that
+            // and not a model id.
+            string model = this.zalnetraGUI.ModelFromDisplayName(this.cmbDevice.Text);
+            this.zalnetraGUI.SetMainFormEnabled(true);
+            this.zalnetraGUI.SelectDevice(model);
             this.Close();
         }
         /// <summary>
-        /// Items are added in the order GetFileNames returns them.
+        /// Items are added in the order GetDeviceDisplayNames returns them.
         /// </summary>
         private void PopulateDeviceAvailable(string[] devices) {
-            string friendly;
             foreach(string str in devices) {
-                friendly = this.zalnetraGUI.ResolveName(str);
-                this.cmbDevice.Items.Add(friendly);
+                this.cmbDevice.Items.Add(this.zalnetraGUI.DisplayNameFromModel(str));
             }
         }
         #endregion

@@ -1284,19 +1284,19 @@ namespace Zalnetra
         {
             string modelPath = DeviceCatalog.ModelFromDisplayName(model);
             string newName = DeviceCatalog.DefaultRingtoneFormat(model);
-            this.zalnetraGUI.AddItem(_dPlatform, modelPath, newName);
+            this.zalnetraGUI.SaveDevice(_dPlatform, modelPath, newName);
             this.RestartProgram();
         }
 
         private void RestartProgram()
         {
-            this.zalnetraGUI.SetBusy(true);
+            this.zalnetraGUI.SetMainFormEnabled(true);
             base.Close();
         }
 
         private string GetPasscode()
         {
-            return zalnetraGUI.GetDisplayName(this._dPlatform);
+            return zalnetraGUI.LowerModelFromModel(this._dPlatform);
         }
 
         private void CheckForPsp()

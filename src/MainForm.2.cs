@@ -20,7 +20,7 @@ namespace Zalnetra {
         return;
       }
       this.modeLabel.Text = "Power Mode";
-      this.Converter.UpdateProfile(this.fileNameBox.Text, this.deviceCombo.Text, "WAV Conversion", "ConvertedAudio", this.targetPathBox.Text);
+      this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, "WAV Conversion", "ConvertedAudio", this.targetPathBox.Text);
       this.videoBrowser.Navigate("http://www.ringtone-wizard.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/power/3.php"+this.GetVersionQuery());
       this.mainTabs2.SelectedTab = this.resultTab;
     }
@@ -112,10 +112,10 @@ namespace Zalnetra {
     private void TogglePreview(object sender, System.EventArgs e) {
       if(this.timeResetButton.Text == "Preview") {
         if(this.modeLabel.Text == "Normal Mode") {
-          this.Converter.UpdateProfileGeometry(this.fileLabel.Text, this.formatCombo.Text, "Preview", "EditedAudio", this.outputNameBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
+          this.Converter.StartConversion(this.fileLabel.Text, this.formatCombo.Text, "Preview", "EditedAudio", this.outputNameBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
         }
         if(this.modeLabel.Text == "Power Mode") {
-          this.Converter.UpdateProfileGeometry(this.fileNameBox.Text, this.deviceCombo.Text, "Preview", "EditedAudio", this.targetPathBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
+          this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, "Preview", "EditedAudio", this.targetPathBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
         }
       }
       if(this.timeResetButton.Text == "Stop") {
@@ -130,12 +130,12 @@ namespace Zalnetra {
     /// </summary>
     private void StartVideoWizard(object sender, System.EventArgs e) {
       if(this.modeLabel.Text == "Normal Mode") {
-        this.Converter.UpdateProfileGeometry(this.fileLabel.Text, this.formatCombo.Text, "VideoWizard", this.outputFileNameBox.Text, this.outputNameBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
+        this.Converter.StartConversion(this.fileLabel.Text, this.formatCombo.Text, "VideoWizard", this.outputFileNameBox.Text, this.outputNameBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
         this.ShowInterstitial("CN");
         this.StartModeWizard("normal");
       }
       if(this.modeLabel.Text == "Power Mode") {
-        this.Converter.UpdateProfileGeometry(this.fileNameBox.Text, this.deviceCombo.Text, this.profileCombo.Text, this.outputTitleBox.Text, this.targetPathBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
+        this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, this.profileCombo.Text, this.outputTitleBox.Text, this.targetPathBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
         this.ShowInterstitial("CPC");
         this.StartModeWizard("power");
         // In power mode, if no wizard page has been loaded, the result tab is shown instead of an
@@ -178,7 +178,7 @@ namespace Zalnetra {
           try {
             int index = this.audioFileList.SelectedItems[0].Index;
             this.audioFileList.Items.Remove(this.audioFileList.SelectedItems[0]);
-            this.Converter.DemoteEntry(index);
+            this.Converter.RemoveDownload(index);
           } catch(Exception) {
             MessageBox.Show("The file could not be removed from the list. Please try re-selecting it and performing the operation again.", "Cannot Remove File", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return;
@@ -204,7 +204,7 @@ namespace Zalnetra {
         }
         int index = this.audioFileList.SelectedItems[0].Index;
         this.audioFileList.SelectedItems[0].SubItems[3].Text = "Cancelled";
-        this.Converter.PromoteEntry(index);
+        this.Converter.CancelDownload(index);
       }
     }
 
@@ -229,7 +229,7 @@ namespace Zalnetra {
         // is cleared here even if it never reached 100%.
         if(this.audioFileList.Items[i].SubItems[4].Text == "100%" || this.audioFileList.Items[i].SubItems[3].Text != "Downloading..." || this.audioFileList.Items[i].SubItems[4].Text == "") {
           this.audioFileList.Items.RemoveAt(i);
-          this.Converter.DemoteEntry(i);
+          this.Converter.RemoveDownload(i);
         }
       }
       this.audioFileList.Invalidate();
@@ -262,14 +262,14 @@ namespace Zalnetra {
     private void ApplySourceFolder(object sender, System.EventArgs e) {
       this.queueInputBox.Text = this.BrowseFolder(this.queueInputBox.Text);
       if(this.queueInputBox.Text != "") {
-        this.Converter.RemoveAudioFile(this.queueInputBox.Text);
+        this.Converter.LoadPcFolder(this.queueInputBox.Text);
       }
     }
 
     private void ApplyTargetFolder(object sender, System.EventArgs e) {
       this.queueOutputBox.Text = this.BrowseFolder(this.queueOutputBox.Text);
       if(this.queueOutputBox.Text != "") {
-        this.Converter.ResetAudioFile(this.queueOutputBox.Text);
+        this.Converter.LoadDeviceFolder(this.queueOutputBox.Text);
       }
     }
 
@@ -295,10 +295,10 @@ namespace Zalnetra {
     private void TransferSelectedFile(object sender, System.EventArgs e) {
       if(this.deviceLabel.Text == "DeviceN" || this.indexLabel.Text == "IndexN") return;
       if(this.deviceLabel.Text == "PC") {
-        this.Converter.SetOutputName(this.queueInputBox.Text, int.Parse(this.indexLabel.Text), this.deviceNameBox.Text);
+        this.Converter.RenamePcFile(this.queueInputBox.Text, int.Parse(this.indexLabel.Text), this.deviceNameBox.Text);
       }
       if(this.deviceLabel.Text == "Device") {
-        this.Converter.SetSourceName(this.queueOutputBox.Text, int.Parse(this.indexLabel.Text), this.deviceNameBox.Text);
+        this.Converter.RenameDeviceFile(this.queueOutputBox.Text, int.Parse(this.indexLabel.Text), this.deviceNameBox.Text);
       }
     }
 
@@ -319,10 +319,10 @@ namespace Zalnetra {
       if((!computer && !device) || (computer && device != false)) return;
       string path = "";
       if(computer) {
-        path = this.Converter.GetOutputName(this.indexList.SelectedItems[0].Index);
+        path = this.Converter.GetPcFilePath(this.indexList.SelectedItems[0].Index);
       }
       if(device) {
-        path = this.Converter.GetSourceName(this.deviceList.SelectedItems[0].Index);
+        path = this.Converter.GetDeviceFilePath(this.deviceList.SelectedItems[0].Index);
       }
       if(path == "") return;
       string filename = Path.GetFileName(path);
@@ -362,14 +362,14 @@ namespace Zalnetra {
         for(int i = 0; i < this.indexList.SelectedItems.Count; i++) {
           indices[i] = this.indexList.SelectedItems[i].Index;
         }
-        this.Converter.SetOutputIndices(this.queueInputBox.Text, indices);
+        this.Converter.DeletePcFiles(this.queueInputBox.Text, indices);
       }
       if(hasDeviceSelection) {
         int[] indices = new int[this.deviceList.SelectedItems.Count];
         for(int i = 0; i < this.deviceList.SelectedItems.Count; i++) {
           indices[i] = this.deviceList.SelectedItems[i].Index;
         }
-        this.Converter.SetSourceIndices(this.queueOutputBox.Text, indices);
+        this.Converter.DeleteDeviceFiles(this.queueOutputBox.Text, indices);
       }
       this.ResetDeviceFields();
     }
@@ -381,7 +381,7 @@ namespace Zalnetra {
       for(int i = 0; i < this.deviceList.SelectedItems.Count; i++) {
         indices[i] = this.deviceList.SelectedItems[i].Index;
       }
-      this.Converter.SetSourceIndicesByName(this.queueOutputBox.Text, this.queueInputBox.Text, indices);
+      this.Converter.MoveDeviceFilesToPc(this.queueOutputBox.Text, this.queueInputBox.Text, indices);
       this.ResetDeviceFields();
     }
 
@@ -392,7 +392,7 @@ namespace Zalnetra {
       for(int i = 0; i < this.deviceList.SelectedItems.Count; i++) {
         indices[i] = this.deviceList.SelectedItems[i].Index;
       }
-      this.Converter.SetOutputIndicesByName(this.queueOutputBox.Text, this.queueInputBox.Text, indices);
+      this.Converter.CopyDeviceFilesToPc(this.queueOutputBox.Text, this.queueInputBox.Text, indices);
     }
 
     private void CopySelectedPcFilesToDevice(object sender, System.EventArgs e) {
@@ -402,7 +402,7 @@ namespace Zalnetra {
       for(int i = 0; i < this.indexList.SelectedItems.Count; i++) {
         indices[i] = this.indexList.SelectedItems[i].Index;
       }
-      this.Converter.SetTrackIndices(this.queueInputBox.Text, this.queueOutputBox.Text, indices);
+      this.Converter.MovePcFilesToDevice(this.queueInputBox.Text, this.queueOutputBox.Text, indices);
       this.ResetDeviceFields();
     }
 
@@ -413,17 +413,17 @@ namespace Zalnetra {
       for(int i = 0; i < this.indexList.SelectedItems.Count; i++) {
         indices[i] = this.indexList.SelectedItems[i].Index;
       }
-      this.Converter.SetTrackOutputIndices(this.queueInputBox.Text, this.queueOutputBox.Text, indices);
+      this.Converter.CopyPcFilesToDevice(this.queueInputBox.Text, this.queueOutputBox.Text, indices);
     }
 
     private void SaveCurrentProfile(object sender, System.EventArgs e) {
-      this.Converter.ConfigureProfile(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
+      this.Converter.SaveSettings(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
     }
 
     private void OnPrimaryProfileChanged(object sender, System.EventArgs e) {
       if(this.Converter == null) return;
       this.bitrateCombo.Items.Clear();
-      this.Converter.InsertFile(this.formatCombo.SelectedItem.ToString());
+      this.Converter.LoadPrimaryProfiles(this.formatCombo.SelectedItem.ToString());
     }
 
     private void NormalizeLibraryPath(object sender, System.EventArgs e) {
@@ -434,7 +434,7 @@ namespace Zalnetra {
       this.commentBox.Text = this.BrowseFolder(this.commentBox.Text);
       this.queueOutputBox.Text = this.commentBox.Text;
       if(this.queueOutputBox.Text != "") {
-        this.Converter.ResetAudioFile(this.queueOutputBox.Text);
+        this.Converter.LoadDeviceFolder(this.queueOutputBox.Text);
       }
     }
 
@@ -443,14 +443,14 @@ namespace Zalnetra {
     }
 
     private void SaveProfileSettingsOnChange(object sender, System.EventArgs e) {
-      this.Converter.ConfigureProfile(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
+      this.Converter.SaveSettings(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
 
     }
 
     private void OnProfileTypeChanged(object sender, System.EventArgs e) {
       if(this.Converter == null) return;
       this.powerRateCombo.Items.Clear();
-      this.Converter.AppendFile(this.filterBox.SelectedItem.ToString());
+      this.Converter.LoadProfiles(this.filterBox.SelectedItem.ToString());
     }
 
     /// <summary>
@@ -496,7 +496,7 @@ namespace Zalnetra {
       }
       DialogResult r = MessageBox.Show("Are you sure you want to delete the profile: " + this.powerRateCombo.SelectedItem.ToString(), "Delete Profile", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
       if(r == DialogResult.No) return;
-      this.Converter.SetOutputPath(this.filterBox.SelectedItem.ToString(), this.powerRateCombo.SelectedItem.ToString());
+      this.Converter.DeleteProfile(this.filterBox.SelectedItem.ToString(), this.powerRateCombo.SelectedItem.ToString());
       string previousProfile;
       int profileIndex;
       // profileCombo holds the profiles for the group in deviceCombo, so it only needs updating
@@ -524,7 +524,7 @@ namespace Zalnetra {
         if(this.bitrateCombo.Items.Count == primaryIndex) primaryIndex--;
         if(this.powerRateCombo.Text == previousPrimaryProfile) {
           this.bitrateCombo.SelectedIndex = primaryIndex;
-          this.Converter.ConfigureProfile(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
+          this.Converter.SaveSettings(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
         }
       }
       // This runs last because the two blocks above still read powerRateCombo.SelectedItem and
@@ -536,7 +536,7 @@ namespace Zalnetra {
     }
 
     private void ApplySettingsChange(object sender, System.EventArgs e) {
-      this.Converter.ConfigureProfile(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
+      this.Converter.SaveSettings(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
     }
 
     /// <summary>
@@ -606,7 +606,7 @@ namespace Zalnetra {
     public void ShowLibraryWindow()
     {
       FirstRunForm firstRunForm = new FirstRunForm(this.Converter);
-      this.Converter.SetLogger(firstRunForm);
+      this.Converter.SetFirstRunForm(firstRunForm);
       firstRunForm.Show(this);
       this.Shown += delegate { this.Enabled = !firstRunForm.Visible; };
     }

@@ -28,32 +28,32 @@ namespace Zalnetra {
             string profileGroup = formatCombo.Text;
             string presetName = "VideoWizard";
             // Audio settings
-            string audioFormat = Converter.GetAudioFormat(profileGroup, presetName);
-            string audioBitrate = Converter.GetAudioBitrate(profileGroup, presetName);
-            string audioSampleRate = Converter.GetAudioSampleRate(profileGroup, presetName);
-            bool audioEnabled = Converter.IsAudioEnabled(profileGroup, presetName);
-            bool audioNormalized = Converter.IsAudioNormalized(profileGroup, presetName);
-            string audioVolume = Converter.GetAudioVolume(profileGroup, presetName);
-            bool audioCopy = Converter.IsAudioCopy(profileGroup, presetName);
-            string audioProfile = Converter.GetAudioProfile(profileGroup, presetName);
-            string codecOptions = Converter.GetAudioCodecOptions(profileGroup, presetName);
+            string audioFormat = Converter.GetEncoderFlow(profileGroup, presetName);
+            string audioBitrate = Converter.GetPosition(profileGroup, presetName);
+            string audioSampleRate = Converter.GetDuration(profileGroup, presetName);
+            bool audioEnabled = Converter.IsVideoAviSynthEnabled(profileGroup, presetName);
+            bool audioNormalized = Converter.IsVideoAviSynthAutoFps(profileGroup, presetName);
+            string audioVolume = Converter.GetVideoAviSynthManualFps(profileGroup, presetName);
+            bool audioCopy = Converter.IsVideoAviSynthConvertFps(profileGroup, presetName);
+            string audioProfile = Converter.GetAudioCodec(profileGroup, presetName);
+            string codecOptions = Converter.GetAudioEncodeMode(profileGroup, presetName);
             string bitrateLabel = Converter.GetAudioBitrateLabel(profileGroup, presetName);
             string channelLabel = Converter.GetAudioChannelLabel(profileGroup, presetName);
-            string qualityLabel = Converter.GetAudioQualityLabel(profileGroup, presetName);
-            string audioDepth = Converter.GetAudioDepth(profileGroup, presetName);
-            string audioName = Converter.GetAudioName(profileGroup, presetName);
+            string qualityLabel = Converter.GetAudioSampleRateLabel(profileGroup, presetName);
+            string audioDepth = Converter.GetAudioVolume(profileGroup, presetName);
+            string audioName = Converter.GetAudioCli(profileGroup, presetName);
 
             // These four overwrite the values just read from the stored preset, so only the
             // format, end and related fields come from the form. The other eleven values are
             // written back as they were read.
-            audioEnabled = Converter.HasEntry(finishedFormatCombo.Text);
-            audioNormalized = Converter.IsQueued(finishedFormatCombo.Text);
-            audioCopy = Converter.IsCompleted(finishedFormatCombo.Text);
-            audioSampleRate = Converter.GetEntryStatus(endBox.Text);
+            audioEnabled = Converter.UsesAlternateDecoder(finishedFormatCombo.Text);
+            audioNormalized = Converter.IsAlternateDecoderOneSelected(finishedFormatCombo.Text);
+            audioCopy = Converter.IsAlternateDecoderOneActive(finishedFormatCombo.Text);
+            audioSampleRate = Converter.GetClipLengthSeconds(endBox.Text);
 
             // presetName is passed twice and the arguments are positional, so their order must
-            // match the parameter list of SaveAudioConversion.
-            Converter.SaveAudioConversion(profileGroup, presetName, presetName, audioFormat, audioBitrate, audioSampleRate, audioEnabled, audioNormalized, audioVolume, audioCopy, audioProfile, codecOptions, bitrateLabel, channelLabel, qualityLabel, audioDepth, audioName);
+            // match the parameter list of SaveProfile.
+            Converter.SaveProfile(profileGroup, presetName, presetName, audioFormat, audioBitrate, audioSampleRate, audioEnabled, audioNormalized, audioVolume, audioCopy, audioProfile, codecOptions, bitrateLabel, channelLabel, qualityLabel, audioDepth, audioName);
         }
 
         /// <summary>
@@ -323,7 +323,7 @@ namespace Zalnetra {
                     bitrateCombo.SelectedIndex = uIndex;
                     // When the selected profile was renamed, the profile configuration is pushed
                     // again using the new bitrateCombo text.
-                    Converter.ConfigureProfile(defaultNameBox.Text, formatCombo.Text, bitrateCombo.Text, commentBox.Text, channelsCombo.Text, powerOptionCheck.Checked, nameBox.Text, normalOptionCheck.Checked, finishedTypeCombo.Text, deviceBox.Text, formatBox.Text, autoStartCheck.Checked);
+                    Converter.SaveSettings(defaultNameBox.Text, formatCombo.Text, bitrateCombo.Text, commentBox.Text, channelsCombo.Text, powerOptionCheck.Checked, nameBox.Text, normalOptionCheck.Checked, finishedTypeCombo.Text, deviceBox.Text, formatBox.Text, autoStartCheck.Checked);
                 }
             }
         }
@@ -406,14 +406,14 @@ namespace Zalnetra {
         {
             // When the path is not valid, the active name is used instead. If that is empty, the
             // download window is shown and the method stops without loading.
-            if (Converter.IsValidPath(filePath) == false) {
-                string uLang = Converter.GetActiveName();
+            if (Converter.IsKnownModel(filePath) == false) {
+                string uLang = Converter.GetSoleDeviceName();
                 if (uLang != "") { filePath = uLang; }
                 else { ShowDownloadMoreWindow(); return; }
             }
 
-            SetTitleText(Converter.GetExtension(filePath));
-            if (Converter.TryLogMessage(filePath) == false) { NavigateStart(); }
+            SetTitleText(Converter.MakerNameFromModel(filePath));
+            if (Converter.TryLoadFirstRunDevice(filePath) == false) { NavigateStart(); }
         }
 
         public void NavigateStart()
@@ -423,7 +423,7 @@ namespace Zalnetra {
 
         private string GetPlatformPath()
         {
-            return Converter.FormatPath(formatCombo.Text);
+            return Converter.LowerModelFromDisplayName(formatCombo.Text);
         }
 
         private string GetVersionQuery()

@@ -287,7 +287,7 @@ namespace Zalnetra
 				// The bridge receives this form, so it must be created after InitializeComponent;
 				// anything it calls back into on the form already exists by then.
 				Converter = new Core.ConversionBridge(this);
-				Converter.RemoveSource( inputPath );
+				Converter.LoadDevice( inputPath );
 				isBusy = false;
 				soundPlayer = new System.Media.SoundPlayer();
 				// The handler is attached before any load is started, so a completed load is never
@@ -388,12 +388,12 @@ namespace Zalnetra
 			// Empty values are not passed to the bridge.
 			if ( queueInputBox.Text != "" )
 			{
-				Converter.RemoveAudioFile(queueInputBox.Text);
+				Converter.LoadPcFolder(queueInputBox.Text);
 			}
 			queueOutputBox.Text = commentBox.Text;
 			if ( queueOutputBox.Text != "" )
 			{
-				Converter.ResetAudioFile( queueOutputBox.Text );
+				Converter.LoadDeviceFolder( queueOutputBox.Text );
 			}
 		}
 
@@ -502,7 +502,7 @@ namespace Zalnetra
 				Uri download_uri;
 				if ( Uri.TryCreate(download_url, UriKind.Absolute, out download_uri) && ( download_uri.Scheme == Uri.UriSchemeHttp || download_uri.Scheme == Uri.UriSchemeHttps ) )
 				{
-					Converter.RenameEntry(download_url, Path.GetFileName(download_uri.LocalPath));
+					Converter.StartDownload(download_url, Path.GetFileName(download_uri.LocalPath));
 				}
 			}
 		}
@@ -575,13 +575,13 @@ namespace Zalnetra
 			// Only an explicit Yes clears the conversion; No or closing the box leaves it running.
 			if ( result == System.Windows.Forms.DialogResult.Yes)
 			{
-				Converter.ClearAll();
+				Converter.CancelConversion();
         	}
         }
 		
 		private void SetOutputFormat(object sender, System.EventArgs e)
 		{
-			Converter.RemoveByName( progressFormatCombo.Text );
+			Converter.SetConversionPriority( progressFormatCombo.Text );
 		}
 
 		//Video Wizard Clicks
@@ -756,7 +756,7 @@ namespace Zalnetra
 				inputFileNameBox.Text = Path.GetFileName( openFileDialog1.FileName );
 				outputNameBox.Text = defaultNameBox.Text;
 				outputFileNameBox.Text = Path.GetFileNameWithoutExtension( openFileDialog1.FileName );
-				Converter.SelectByName( openFileDialog1.FileName );
+				Converter.ShowVideoInfo( openFileDialog1.FileName );
 			}
         }
 		
@@ -771,7 +771,7 @@ namespace Zalnetra
 			SaveSettings();
 			// Settings are saved before the profile is updated, so the conversion uses what the
 			// user has just set.
-			Converter.UpdateProfile( fileLabel.Text , formatCombo.Text , "WAV Conversion" , "ConvertedAudio" , outputNameBox.Text );
+			Converter.StartConversion( fileLabel.Text , formatCombo.Text , "WAV Conversion" , "ConvertedAudio" , outputNameBox.Text );
 			videoBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/normal/4.php" + GetVersionQuery() ); 
 			mainTabs2.SelectedTab = resultTab;
 		}
@@ -786,7 +786,7 @@ namespace Zalnetra
 				// fill the list again.
 				profileCombo.Items.Clear();
 				// SelectedItem is null when nothing is selected, and ToString would then throw.
-				Converter.AddFile( deviceCombo.SelectedItem.ToString() );
+				Converter.LoadConversionProfiles( deviceCombo.SelectedItem.ToString() );
 			}
 		}
 

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace Zalnetra {
     /// <summary>
     /// The profile editor that New Profile and Edit Profile open. Its lists are filled through the
-    /// bridge, which calls back AddFile (encoder flows), AddFolder (codecs), RemoveFile (encode
-    /// modes), RemoveFolder (bitrates), AddItem (channels) and RemoveItem (sample rates).
+    /// bridge, which calls back AddEncoderFlow (encoder flows), AddCodec (codecs), AddEncodeMode (encode
+    /// modes), AddBitrate (bitrates), AddChannelChoice (channels) and AddSampleRate (sample rates).
     /// </summary>
     public class Playlist : Form {
         #region Class Level
@@ -194,8 +194,8 @@ namespace Zalnetra {
             this.Text = (isNew ? "New Profile - " : "Edit Profile - ") + device;
         }
         private void Playlist_Load(object sender, EventArgs e) {
-            this.zalnetraGUI.ClearAudioConversions();
-            this.zalnetraGUI.RemoveAudioConversion(this.device);
+            this.zalnetraGUI.ShowEncoderFlows();
+            this.zalnetraGUI.ShowCodecOptions(this.device);
 
             if(this.isNew) {
                 if(this.cmbEncoder.Items.Count > 0) this.cmbEncoder.SelectedIndex = 0;
@@ -203,22 +203,21 @@ namespace Zalnetra {
                 return;
             }
 
-            // The getters are named for other things; each comment says which value it returns.
             this.txtName.Text = this.profileName;
-            SelectText(this.cmbEncoder, this.zalnetraGUI.GetAudioFormat(this.device, this.profileName));
-            this.numPosition.Value = decimal.Parse(this.zalnetraGUI.GetAudioBitrate(this.device, this.profileName));      // position
-            this.numDuration.Value = decimal.Parse(this.zalnetraGUI.GetAudioSampleRate(this.device, this.profileName));   // duration
-            this.chkAviSynth.Checked = this.zalnetraGUI.IsAudioEnabled(this.device, this.profileName);
-            this.chkAutoFps.Checked = this.zalnetraGUI.IsAudioNormalized(this.device, this.profileName);
-            this.numFps.Value = decimal.Parse(this.zalnetraGUI.GetAudioVolume(this.device, this.profileName));            // manual fps
-            this.chkConvertFps.Checked = this.zalnetraGUI.IsAudioCopy(this.device, this.profileName);
-            SelectText(this.cmbCodec, this.zalnetraGUI.GetAudioProfile(this.device, this.profileName));                   // codec, refills the lists below
-            SelectText(this.cmbMode, this.zalnetraGUI.GetAudioCodecOptions(this.device, this.profileName));
+            SelectText(this.cmbEncoder, this.zalnetraGUI.GetEncoderFlow(this.device, this.profileName));
+            this.numPosition.Value = decimal.Parse(this.zalnetraGUI.GetPosition(this.device, this.profileName));
+            this.numDuration.Value = decimal.Parse(this.zalnetraGUI.GetDuration(this.device, this.profileName));
+            this.chkAviSynth.Checked = this.zalnetraGUI.IsVideoAviSynthEnabled(this.device, this.profileName);
+            this.chkAutoFps.Checked = this.zalnetraGUI.IsVideoAviSynthAutoFps(this.device, this.profileName);
+            this.numFps.Value = decimal.Parse(this.zalnetraGUI.GetVideoAviSynthManualFps(this.device, this.profileName));
+            this.chkConvertFps.Checked = this.zalnetraGUI.IsVideoAviSynthConvertFps(this.device, this.profileName);
+            SelectText(this.cmbCodec, this.zalnetraGUI.GetAudioCodec(this.device, this.profileName));  // refills the lists below
+            SelectText(this.cmbMode, this.zalnetraGUI.GetAudioEncodeMode(this.device, this.profileName));
             this.cmbBitrate.Text = this.zalnetraGUI.GetAudioBitrateLabel(this.device, this.profileName);
             SelectText(this.cmbChannels, this.zalnetraGUI.GetAudioChannelLabel(this.device, this.profileName));
-            SelectText(this.cmbSampleRate, this.zalnetraGUI.GetAudioQualityLabel(this.device, this.profileName));
-            this.numVolume.Value = decimal.Parse(this.zalnetraGUI.GetAudioDepth(this.device, this.profileName));          // volume
-            this.txtCli.Text = this.zalnetraGUI.GetAudioName(this.device, this.profileName);                             // audio command line
+            SelectText(this.cmbSampleRate, this.zalnetraGUI.GetAudioSampleRateLabel(this.device, this.profileName));
+            this.numVolume.Value = decimal.Parse(this.zalnetraGUI.GetAudioVolume(this.device, this.profileName));
+            this.txtCli.Text = this.zalnetraGUI.GetAudioCli(this.device, this.profileName);
         }
         /// <summary>
         /// A stored value the current lists don't offer is added, so saving keeps it unchanged.
@@ -242,7 +241,7 @@ namespace Zalnetra {
             this.cmbChannels.Items.Clear();
             this.cmbSampleRate.Items.Clear();
 
-            this.zalnetraGUI.RenameAudioConversion(this.device, this.cmbCodec.Text);
+            this.zalnetraGUI.ShowEncodeOptions(this.device, this.cmbCodec.Text);
 
             KeepOrFirst(this.cmbMode, mode);
             KeepOrFirst(this.cmbChannels, channels);
@@ -259,13 +258,12 @@ namespace Zalnetra {
             string name = this.txtName.Text;
             string bitrate = this.cmbBitrate.Text;
 
-            // IsAudioNameTaken is the bitrate check: true when the bitrate is "Original" or at most 320.
-            if(!this.zalnetraGUI.IsAudioNameTaken(this.device, bitrate)) {
+            // True when the bitrate is "Original" or at most 320.
+            if(!this.zalnetraGUI.IsBitrateSupported(this.device, bitrate)) {
                 MessageBox.Show("The bitrate must be Original or a number no higher than 320.", "Cannot Save Profile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            // HasAudioConversion is the name check.
-            if((this.isNew || name != this.profileName) && this.zalnetraGUI.HasAudioConversion(this.device, name)) {
+            if((this.isNew || name != this.profileName) && this.zalnetraGUI.HasProfile(this.device, name)) {
                 MessageBox.Show("A profile named \"" + name + "\" already exists for this device.", "Cannot Save Profile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
@@ -274,20 +272,20 @@ namespace Zalnetra {
             // AviSynth enabled, auto fps, manual fps, convert fps, codec, encode mode, bitrate,
             // channels, sample rate, volume, command line.
             if(this.isNew) {
-                this.zalnetraGUI.QueueAudioConversion(this.device, name, name, this.cmbEncoder.Text,
+                this.zalnetraGUI.AddProfile(this.device, name, name, this.cmbEncoder.Text,
                     Math.Round(this.numPosition.Value).ToString(), Math.Round(this.numDuration.Value).ToString(),
                     this.chkAviSynth.Checked, this.chkAutoFps.Checked, this.numFps.Value.ToString(), this.chkConvertFps.Checked,
                     this.cmbCodec.Text, this.cmbMode.Text, bitrate, this.cmbChannels.Text, this.cmbSampleRate.Text,
                     Math.Round(this.numVolume.Value).ToString(), this.txtCli.Text);
-                this.zalnetraGUI.SetErrorText(name);
+                this.zalnetraGUI.ShowAddedProfile(name);
             } else {
-                this.zalnetraGUI.SaveAudioConversion(this.device, this.profileName, name, this.cmbEncoder.Text,
+                this.zalnetraGUI.SaveProfile(this.device, this.profileName, name, this.cmbEncoder.Text,
                     Math.Round(this.numPosition.Value).ToString(), Math.Round(this.numDuration.Value).ToString(),
                     this.chkAviSynth.Checked, this.chkAutoFps.Checked, this.numFps.Value.ToString(), this.chkConvertFps.Checked,
                     this.cmbCodec.Text, this.cmbMode.Text, bitrate, this.cmbChannels.Text, this.cmbSampleRate.Text,
                     Math.Round(this.numVolume.Value).ToString(), this.txtCli.Text);
                 if(name != this.profileName) {
-                    this.zalnetraGUI.SetStatusText(name);
+                    this.zalnetraGUI.ShowRenamedProfile(name);
                 }
             }
             this.Close();
@@ -296,33 +294,33 @@ namespace Zalnetra {
             this.Close();
         }
         private void Playlist_FormClosed(object sender, FormClosedEventArgs e) {
-            this.zalnetraGUI.HideProgress();
+            this.zalnetraGUI.ClearBusy();
         }
         #endregion
 
         #region Bridge callbacks
         /// <summary>Adds an encoder flow name.</summary>
-        public void AddFile(string text) {
+        public void AddEncoderFlow(string text) {
             this.cmbEncoder.Items.Add(text);
         }
         /// <summary>Adds a codec.</summary>
-        public void AddFolder(string text) {
+        public void AddCodec(string text) {
             this.cmbCodec.Items.Add(text);
         }
         /// <summary>Adds an encode mode.</summary>
-        public void RemoveFile(string text) {
+        public void AddEncodeMode(string text) {
             this.cmbMode.Items.Add(text);
         }
         /// <summary>Adds a bitrate.</summary>
-        public void RemoveFolder(string text) {
+        public void AddBitrate(string text) {
             this.cmbBitrate.Items.Add(text);
         }
         /// <summary>Adds a channel choice.</summary>
-        public void AddItem(string text) {
+        public void AddChannelChoice(string text) {
             this.cmbChannels.Items.Add(text);
         }
         /// <summary>Adds a sample rate.</summary>
-        public void RemoveItem(string text) {
+        public void AddSampleRate(string text) {
             this.cmbSampleRate.Items.Add(text);
         }
         #endregion

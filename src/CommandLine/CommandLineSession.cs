@@ -41,27 +41,27 @@ namespace Zalnetra.CommandLine
         //***********************************     GUI SHORTCUTS
         public void ShowMessage(string label)
         {
-            _zalnetraGUI.SetDownloadFolder(label);
+            _zalnetraGUI.AppendLog(label);
         }
 
         public void ShowError(string label)
         {
-            _zalnetraGUI.SetDownloadStatus(label);
+            _zalnetraGUI.AppendLogLine(label);
         }
 
         public void LogStatus(string info)
         {
-            _zalnetraGUI.SetDownloadUrl(info);
+            _zalnetraGUI.AppendBoldLog(info);
         }
 
         public void LogError(string info)
         {
-            _zalnetraGUI.SetDownloadUrl(info);
+            _zalnetraGUI.AppendBoldLog(info);
         }
 
         public void AddHistoryEntry(string pathToExec, string arguements, string command, string console)
         {
-            _zalnetraGUI.SetItemDetails(pathToExec, arguements, command, console);
+            _zalnetraGUI.ShowMessage(pathToExec, arguements, command, console);
         }
 
         //***********************************     NEW PASS SANITY 
@@ -137,7 +137,7 @@ namespace Zalnetra.CommandLine
         //***********************************     GUI CONTROL METHODS
         public string GetCurrentFile()
         {
-            return _zalnetraGUI.GetSelectedFolder();
+            return _zalnetraGUI.GetStartupPath();
         }
 
         public void ReportFileInfo(string outputDir, string conversionEndDelta, string conversionStartDelta, string trimEndPos, string trimStartPos, string encodingDuration, string prefferedDuration)

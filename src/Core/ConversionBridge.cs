@@ -7,8 +7,7 @@ namespace Zalnetra.Core
 {
     /// <summary>
     /// Forwards calls from the main window to MainController and pushes controller updates back to
-    /// the form. Most UI-facing names say nothing about what they do. Read the target call before
-    /// changing a caller.
+    /// the form.
     /// </summary>
     public class ConversionBridge
     {
@@ -28,12 +27,12 @@ namespace Zalnetra.Core
 
             controller = new MainController(this);
         }
-        public void RemoveSource(string deviceName)
+        public void LoadDevice(string deviceName)
         {
             controller.LoadDevice(deviceName);
         }
 
-        public void SetLogger(FirstRunForm form)
+        public void SetFirstRunForm(FirstRunForm form)
         {
             firstRunForm = form;
         }
@@ -45,38 +44,38 @@ namespace Zalnetra.Core
 
 
         /// <summary>
-        /// AddFile, AppendFile and InsertFile differ only in the mode number (0, 1, 2) passed with
+        /// LoadConversionProfiles, LoadProfiles and LoadPrimaryProfiles differ only in the mode number (0, 1, 2) passed with
         /// the model id. The display name is mapped to a model first, because the controller takes
         /// model ids.
         /// </summary>
-        public void AddFile(string url)
+        public void LoadConversionProfiles(string device)
         {
-            url = DeviceCatalog.ModelFromDisplayName(url);
-            controller.ShowProfilesForDevice(url, 0);
+            device = DeviceCatalog.ModelFromDisplayName(device);
+            controller.ShowProfilesForDevice(device, 0);
         }
 
-        public void AppendFile(string path)
+        public void LoadProfiles(string device)
         {
-            path = DeviceCatalog.ModelFromDisplayName(path);
-            controller.ShowProfilesForDevice(path, 1);
+            device = DeviceCatalog.ModelFromDisplayName(device);
+            controller.ShowProfilesForDevice(device, 1);
         }
 
-        public void InsertFile(string directory)
+        public void LoadPrimaryProfiles(string device)
         {
-            directory = DeviceCatalog.ModelFromDisplayName(directory);
-            controller.ShowProfilesForDevice(directory, 2);
+            device = DeviceCatalog.ModelFromDisplayName(device);
+            controller.ShowProfilesForDevice(device, 2);
         }
 
         /// <summary>
-        /// Returns false and does nothing until SetLogger has supplied a form, so callers can tell
+        /// Returns false and does nothing until SetFirstRunForm has supplied a form, so callers can tell
         /// whether the command was delivered.
         /// </summary>
-        public bool TryLogMessage(string command)
+        public bool TryLoadFirstRunDevice(string model)
         {
             if (firstRunForm == null)
                 return false;
 
-            firstRunForm.LoadDevice(command);
+            firstRunForm.LoadDevice(model);
             return true;
         }
 
@@ -84,77 +83,77 @@ namespace Zalnetra.Core
         /// Saves first and then refreshes the selection controls. Passing null settings makes
         /// ShowConversionItem leave the comment and genre fields alone.
         /// </summary>
-        public void AddItem(string topRingtone, string sourceType, string sourceType2)
+        public void SaveDevice(string argument, string model, string profileName)
         {
-            controller.SaveDevice(topRingtone, sourceType, sourceType2);
-            ShowConversionItem(sourceType, sourceType2, null);
+            controller.SaveDevice(argument, model, profileName);
+            ShowConversionItem(model, profileName, null);
         }
 
         /// <summary>
         /// Writes the comment and genre into the shared settings and persists them before the view
         /// is refreshed. The form then shows exactly what was saved.
         /// </summary>
-        public void AddItemWithProfile(string topRingtone, string sourceType, string sourceType2, string ringtoneOutput, 
-            string singleOutput)
+        public void SaveDeviceWithSettings(string argument, string model, string profileName, string deviceFolder, 
+            string firmware)
         {
-            controller.SaveDevice(topRingtone, sourceType, sourceType2);
+            controller.SaveDevice(argument, model, profileName);
 
 
             AppSettings settings = controller.GetAppSettings();
-            settings.GetAdvancedSettings().GetOutput().SetDeviceFolder(ringtoneOutput);
-            settings.GetAdvancedSettings().GetFirmware().SetFirmware(singleOutput);
+            settings.GetAdvancedSettings().GetOutput().SetDeviceFolder(deviceFolder);
+            settings.GetAdvancedSettings().GetFirmware().SetFirmware(firmware);
 
             controller.SaveAppSettings();
-            ShowConversionItem(sourceType, sourceType2, settings);
+            ShowConversionItem(model, profileName, settings);
         }
 
-        public string[] GetFileNames()
+        public string[] GetDeviceDisplayNames()
         {
             return controller.GetDeviceDisplayNames();
         }
 
-        public string[] GetSupportedFormats()
+        public string[] GetModelIds()
         {
             return DeviceCatalog.GetModelIds();
         }
 
         /// <summary>
-        /// NormalizePath through IsValidPath are thin wrappers over DeviceCatalog lookups between
+        /// ModelFromDisplayName through IsKnownModel are thin wrappers over DeviceCatalog lookups between
         /// display names, model ids and maker names.
         /// </summary>
-        public string NormalizePath(string url)
+        public string ModelFromDisplayName(string displayName)
         {
-            return DeviceCatalog.ModelFromDisplayName(url);
+            return DeviceCatalog.ModelFromDisplayName(displayName);
         }
 
-        public string ResolveName(string url)
+        public string DisplayNameFromModel(string model)
         {
-            return DeviceCatalog.DisplayNameFromModel(url);
+            return DeviceCatalog.DisplayNameFromModel(model);
         }
 
-        public string FormatPath(string path)
+        public string LowerModelFromDisplayName(string displayName)
         {
-            return DeviceCatalog.LowerModelFromDisplayName(path);
+            return DeviceCatalog.LowerModelFromDisplayName(displayName);
         }
 
-        public string GetDisplayName(string path)
+        public string LowerModelFromModel(string model)
         {
-            return DeviceCatalog.LowerModelFromModel(path);
+            return DeviceCatalog.LowerModelFromModel(model);
         }
 
-        public string GetExtension(string text)
+        public string MakerNameFromModel(string model)
         {
-            return DeviceCatalog.MakerNameFromModel(text);
+            return DeviceCatalog.MakerNameFromModel(model);
         }
 
-        public bool IsValidPath(string text)
+        public bool IsKnownModel(string model)
         {
-            return DeviceCatalog.IsKnownModel(text);
+            return DeviceCatalog.IsKnownModel(model);
         }
 
-        public void UpdateEntry(int index, string title, string number, string drader)
+        public void UpdateQueuedEncode(int index, string device, string profileName, string title)
         {
-            controller.UpdateQueuedEncode(index, title, number, drader);
+            controller.UpdateQueuedEncode(index, device, profileName, title);
         }
 
         public void RemoveAt(int index)
@@ -162,262 +161,262 @@ namespace Zalnetra.Core
             controller.RemoveQueuedEncode(index);
         }
 
-        public void MoveEntry(int index)
+        public void MoveQueuedEncodeUp(int index)
         {
             controller.MoveQueuedEncodeUp(index);
         }
 
-        public void SetActiveIndex(int index)
+        public void MoveQueuedEncodeDown(int index)
         {
             controller.MoveQueuedEncodeDown(index);
         }
 
-        public void ClearAll()
+        public void CancelConversion()
         {
             controller.CancelCurrentEncode();
         }
 
-        public void RemoveByName(string setting)
+        public void SetConversionPriority(string priority)
         {
-            controller.SetEncodePriority(setting);
+            controller.SetEncodePriority(priority);
         }
 
-        public void SelectByName(string fileExtensionType)
+        public void ShowVideoInfo(string sourceFilePath)
         {
-            controller.ShowVideoInfo(fileExtensionType);
+            controller.ShowVideoInfo(sourceFilePath);
         }
 
-        public bool HasEntry(string search)
+        public bool UsesAlternateDecoder(string decoderMode)
         {
-            return controller.UsesAlternateDecoder(search);
+            return controller.UsesAlternateDecoder(decoderMode);
         }
 
-        public bool IsQueued(string sourceType)
+        public bool IsAlternateDecoderOneSelected(string decoderMode)
         {
-            return controller.IsAlternateDecoderOneSelected(sourceType);
+            return controller.IsAlternateDecoderOneSelected(decoderMode);
         }
 
-        public bool IsCompleted(string ext)
+        public bool IsAlternateDecoderOneActive(string decoderMode)
         {
-            return controller.IsAlternateDecoderOneActive(ext);
+            return controller.IsAlternateDecoderOneActive(decoderMode);
         }
 
-        public string GetEntryStatus(string whatWanted)
+        public string GetClipLengthSeconds(string clipLength)
         {
-            return controller.GetClipLengthSeconds(whatWanted);
+            return controller.GetClipLengthSeconds(clipLength);
         }
 
-        public void DeleteEntry(string sourceType)
+        public void QueueDefaultEncode(string sourceFilePath)
         {
-            controller.QueueDefaultEncode(sourceType);
+            controller.QueueDefaultEncode(sourceFilePath);
         }
 
         /// <summary>
         /// The device arrives as a display name and is converted to a model id before it reaches
         /// the controller.
         /// </summary>
-        public void UpdateProfile(string sourceType, string url, string title, string number, string drader)
+        public void StartConversion(string sourceFilePath, string device, string profileName, string title, string outputFolder)
         {
-            url = DeviceCatalog.ModelFromDisplayName(url);
-            controller.QueueProfileEncode(sourceType, url, title, number, drader);
+            device = DeviceCatalog.ModelFromDisplayName(device);
+            controller.QueueProfileEncode(sourceFilePath, device, profileName, title, outputFolder);
         }
 
-        public void UpdateProfileGeometry(string sourceType, string url, string title, string number, string drader, double pitch,
-			double tempo, double bas, double mid, double tre, double gain)
+        public void StartConversion(string sourceFilePath, string device, string profileName, string title, string outputFolder, double start,
+			double duration, double fadeIn, double fadeOut, double gap, double volume)
         {
-            url = DeviceCatalog.ModelFromDisplayName(url);
-            controller.QueueProfileEncode(sourceType, url, title, number, drader, pitch, tempo, bas, mid, tre, gain);
+            device = DeviceCatalog.ModelFromDisplayName(device);
+            controller.QueueProfileEncode(sourceFilePath, device, profileName, title, outputFolder, start, duration, fadeIn, fadeOut, gap, volume);
         }
 
-        public void RenameEntry(string fileExtensionType, string fileExtension)
+        public void StartDownload(string url, string fileName)
         {
-            controller.StartDownload(fileExtensionType, fileExtension);
+            controller.StartDownload(url, fileName);
         }
 
-        public void PromoteEntry(int index)
+        public void CancelDownload(int index)
         {
             controller.CancelDownload(index);
         }
 
-        public void DemoteEntry(int index)
+        public void RemoveDownload(int index)
         {
             controller.RemoveDownload(index);
         }
 
-        public void SetOutputPath(string url, string drader)
+        public void DeleteProfile(string device, string profileName)
         {
-            url = DeviceCatalog.ModelFromDisplayName(url);
-            controller.DeleteProfile(url, drader);
+            device = DeviceCatalog.ModelFromDisplayName(device);
+            controller.DeleteProfile(device, profileName);
         }
 
         /// <summary>
         /// Turns the UI strings into an AudioProfile and adds it for the device. "Original" for
-        /// channels or max file size becomes 0. int.Parse and double.Parse throw on any other
-        /// non-numeric text, and nothing is added then. fileExt is not used here.
+        /// the bitrate or sample rate becomes 0. int.Parse and double.Parse throw on any other
+        /// non-numeric text, and nothing is added then. unusedName is not used here.
         /// </summary>
-        public void QueueAudioConversion(string single, string fileExt, string fileExtType, string convertType, string codec, string bitRate, bool adjustVolume,
-			bool maxVolume, string volPer, bool resample, string sampleRate, string vbr, string channels, string channelOutput,
-			string maxFileSize, string tag, string tagSong)
+        public void AddProfile(string device, string unusedName, string name, string encoderFlow, string position, string duration, bool videoAviSynthEnabled,
+			bool videoAviSynthAutoFps, string videoAviSynthManualFps, bool videoAviSynthConvertFps, string audioCodec, string audioEncodeMode, string audioBitrate, string audioChannels,
+			string audioSampleRate, string audioVolume, string audioCli)
 		{
-			int tempChannel = 0;
-			single = DeviceCatalog.ModelFromDisplayName(single);
+			int channelCount = 0;
+			device = DeviceCatalog.ModelFromDisplayName(device);
 
-			if (channels == "Original")
-				channels = "0";
+			if (audioBitrate == "Original")
+				audioBitrate = "0";
 
 			// The channel output label maps to a count: Mono becomes 1, Stereo becomes 2, and any
 			// other text stays 0.
-			if (channelOutput == "Mono")
-				tempChannel = 1;
-			if (channelOutput == "Stereo")
-				tempChannel = 2;
+			if (audioChannels == "Mono")
+				channelCount = 1;
+			if (audioChannels == "Stereo")
+				channelCount = 2;
 
-			if (maxFileSize == "Original")
-				maxFileSize = "0";
+			if (audioSampleRate == "Original")
+				audioSampleRate = "0";
 
-			AudioProfile setting = new AudioProfile(fileExtType, convertType, int.Parse(codec),
-				int.Parse(bitRate), adjustVolume, maxVolume, double.Parse(volPer), resample, sampleRate, vbr, int.Parse(channels), tempChannel,
-				int.Parse(maxFileSize), int.Parse(tag), tagSong);
+			AudioProfile setting = new AudioProfile(name, encoderFlow, int.Parse(position),
+				int.Parse(duration), videoAviSynthEnabled, videoAviSynthAutoFps, double.Parse(videoAviSynthManualFps), videoAviSynthConvertFps, audioCodec, audioEncodeMode, int.Parse(audioBitrate), channelCount,
+				int.Parse(audioSampleRate), int.Parse(audioVolume), audioCli);
 
-			controller.AddProfile(single, setting);
+			controller.AddProfile(device, setting);
 		}
 
 		/// <summary>
-		/// Edits an existing profile in place when the name is unchanged (fileExt equals
-		/// fileExtType). Otherwise it builds a new profile under fileExtType and renames from
-		/// fileExt. Parsing follows the same rules as QueueAudioConversion.
+		/// Edits an existing profile in place when the name is unchanged (oldName equals
+		/// name). Otherwise it builds a new profile under name and renames from
+		/// oldName. Parsing follows the same rules as AddProfile.
 		/// </summary>
-		public void SaveAudioConversion(string single, string fileExt, string fileExtType, string convertType, string codec, string bitRate, bool adjustVolume,
-			bool maxVolume, string volPer, bool resample, string sampleRate, string vbr, string channels, string channelOutput,
-			string maxFileSize, string tag, string tagSong)
+		public void SaveProfile(string device, string oldName, string name, string encoderFlow, string position, string duration, bool videoAviSynthEnabled,
+			bool videoAviSynthAutoFps, string videoAviSynthManualFps, bool videoAviSynthConvertFps, string audioCodec, string audioEncodeMode, string audioBitrate, string audioChannels,
+			string audioSampleRate, string audioVolume, string audioCli)
 		{
-			int tempChannel = 0;
-			single = DeviceCatalog.ModelFromDisplayName(single);
+			int channelCount = 0;
+			device = DeviceCatalog.ModelFromDisplayName(device);
 
-			if (channels == "Original")
-				channels = "0";
+			if (audioBitrate == "Original")
+				audioBitrate = "0";
 
-			if (channelOutput == "Mono")
-				tempChannel = 1;
-			if (channelOutput == "Stereo")
-				tempChannel = 2;
+			if (audioChannels == "Mono")
+				channelCount = 1;
+			if (audioChannels == "Stereo")
+				channelCount = 2;
 
-			if (maxFileSize == "Original")
-				maxFileSize = "0";
+			if (audioSampleRate == "Original")
+				audioSampleRate = "0";
 
-			if (fileExt == fileExtType)
+			if (oldName == name)
 			{
 				// Update is called on the result without a null check, so the profile must already
 				// exist for this device and name.
-				AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+				AudioProfile setting = controller.GetAudioProfile(device, name);
 				
-                setting.Update(convertType, int.Parse(codec), int.Parse(bitRate), adjustVolume, maxVolume, double.Parse(volPer), resample,
-                    sampleRate, vbr, int.Parse(channels), tempChannel, int.Parse(maxFileSize), int.Parse(tag), tagSong);
-				controller.SaveProfile(single, setting);
+                setting.Update(encoderFlow, int.Parse(position), int.Parse(duration), videoAviSynthEnabled, videoAviSynthAutoFps, double.Parse(videoAviSynthManualFps), videoAviSynthConvertFps,
+                    audioCodec, audioEncodeMode, int.Parse(audioBitrate), channelCount, int.Parse(audioSampleRate), int.Parse(audioVolume), audioCli);
+				controller.SaveProfile(device, setting);
 				return;
 			}
 
-			AudioProfile set = new AudioProfile(fileExtType, convertType, int.Parse(codec),
-				int.Parse(bitRate), adjustVolume, maxVolume, double.Parse(volPer), resample, sampleRate, vbr, int.Parse(channels), tempChannel,
-				int.Parse(maxFileSize), int.Parse(tag), tagSong);
-			controller.RenameProfile(single, fileExt, set);
+			AudioProfile set = new AudioProfile(name, encoderFlow, int.Parse(position),
+				int.Parse(duration), videoAviSynthEnabled, videoAviSynthAutoFps, double.Parse(videoAviSynthManualFps), videoAviSynthConvertFps, audioCodec, audioEncodeMode, int.Parse(audioBitrate), channelCount,
+				int.Parse(audioSampleRate), int.Parse(audioVolume), audioCli);
+			controller.RenameProfile(device, oldName, set);
 		}
 
 		/// <summary>
 		/// Only this getter checks for a missing profile. The getters below dereference the lookup
 		/// result directly and expect the profile to exist.
 		/// </summary>
-		public bool HasAudioConversion(string single, string fileExt)
+		public bool HasProfile(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-			if (controller.GetAudioProfile(single, fileExt) == null)
+			device = DeviceCatalog.ModelFromDisplayName(device);
+			if (controller.GetAudioProfile(device, profileName) == null)
 				return false;
 
 			return true;
 		}
 
-		public void ClearAudioConversions()
+		public void ShowEncoderFlows()
 		{
 			controller.ShowEncoderFlows();
 		}
 
-		public void RemoveAudioConversion(string single)
+		public void ShowCodecOptions(string device)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-			controller.ShowCodecOptions(single);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+			controller.ShowCodecOptions(device);
 		}
 
-		public void RenameAudioConversion(string single, string fileExtType)
+		public void ShowEncodeOptions(string device, string codec)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-			controller.ShowEncodeOptions(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+			controller.ShowEncodeOptions(device, codec);
 		}
 
-		public string GetAudioFormat(string single, string fileExtType)
+		public string GetEncoderFlow(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 
 			return setting.EncoderFlow();
 		}
 
-		public string GetAudioBitrate(string single, string fileExtType)
+		public string GetPosition(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 
 			return setting.Position().ToString();
 		}
 
-		public string GetAudioSampleRate(string single, string fileExtType)
+		public string GetDuration(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 			return setting.Duration().ToString();
 		}
 
-		public bool IsAudioEnabled(string single, string fileExtType)
+		public bool IsVideoAviSynthEnabled(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 			return setting.VideoAviSynthEnabled();
 		}
 
-		public bool IsAudioNormalized(string single, string fileExtType)
+		public bool IsVideoAviSynthAutoFps(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 
 
 
 			return setting.VideoAviSynthAutoFps();
 		}
 
-		public string GetAudioVolume(string single, string fileExtType)
+		public string GetVideoAviSynthManualFps(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 			return setting.VideoAviSynthManualFps().ToString();
 		}
 
-		public bool IsAudioCopy(string single, string fileExtType)
+		public bool IsVideoAviSynthConvertFps(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 			return setting.VideoAviSynthConvertFps();
 		}
 
-		public string GetAudioProfile(string single, string fileExtType)
+		public string GetAudioCodec(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 			return setting.AudioCodec();
 		}
 
-		public string GetAudioCodecOptions(string single, string fileExtType)
+		public string GetAudioEncodeMode(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 			return setting.AudioEncodeMode();
 		}
 
@@ -425,10 +424,10 @@ namespace Zalnetra.Core
 		/// A stored bitrate of 0 is shown as "Original", which mirrors how the save path stores
 		/// "Original".
 		/// </summary>
-		public string GetAudioBitrateLabel(string single, string fileExtType)
+		public string GetAudioBitrateLabel(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 
 			if (setting.AudioBitrate() == 0)
 				return "Original";
@@ -439,10 +438,10 @@ namespace Zalnetra.Core
 		/// <summary>
 		/// Any channel count other than 1 or 2, including 0, is shown as "Original".
 		/// </summary>
-		public string GetAudioChannelLabel(string single, string fileExtType)
+		public string GetAudioChannelLabel(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 			if (setting.AudioChannels() == 1)
 				return "Mono";
 			if (setting.AudioChannels() == 2)
@@ -454,126 +453,126 @@ namespace Zalnetra.Core
 		/// <summary>
 		/// A sample rate of 0 is shown as "Original".
 		/// </summary>
-		public string GetAudioQualityLabel(string single, string fileExtType)
+		public string GetAudioSampleRateLabel(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 			if (setting.AudioSampleRate() == 0)
 				return "Original";
 
 			return setting.AudioSampleRate().ToString();
 		}
 
-		public string GetAudioDepth(string single, string fileExtType)
+		public string GetAudioVolume(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 			return setting.AudioVolume().ToString();
 		}
 
-		public string GetAudioName(string single, string fileExtType)
+		public string GetAudioCli(string device, string profileName)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-            AudioProfile setting = controller.GetAudioProfile(single, fileExtType);
+			device = DeviceCatalog.ModelFromDisplayName(device);
+            AudioProfile setting = controller.GetAudioProfile(device, profileName);
 			return setting.AudioCli();
 		}
 
-		public bool IsAudioNameTaken(string single, string fileExtType)
+		public bool IsBitrateSupported(string device, string bitrate)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
-			if (controller.IsBitrateSupported(single, fileExtType))
+			device = DeviceCatalog.ModelFromDisplayName(device);
+			if (controller.IsBitrateSupported(device, bitrate))
 				return true;
 
 			return false;
 		}
 
-		public void RemoveAudioFile(string single)
+		public void LoadPcFolder(string folder)
 		{
-			controller.LoadSongLibrary(single);
+			controller.LoadSongLibrary(folder);
 		}
 
-		public void ResetAudioFile(string single)
+		public void LoadDeviceFolder(string folder)
 		{
-			controller.LoadRingtoneLibrary(single);
+			controller.LoadRingtoneLibrary(folder);
 		}
 
 		/// <summary>
-		/// The boolean chooses the library: false for the output name, true for the source name.
+		/// The boolean chooses the library: false for the PC library, true for the device library.
 		/// The same flag drives the paired rename, remove and transfer calls below.
 		/// </summary>
-		public string GetOutputName(int index)
+		public string GetPcFilePath(int index)
 		{
 			return controller.GetLibraryItemPath(false, index);
 		}
 
-		public string GetSourceName(int index)
+		public string GetDeviceFilePath(int index)
 		{
 			return controller.GetLibraryItemPath(true, index);
 		}
 
-		public void SetOutputName(string ext, int index, string fileExtType)
+		public void RenamePcFile(string folder, int index, string newName)
 		{
-			controller.RenameLibraryItem(false, ext, index, fileExtType);
+			controller.RenameLibraryItem(false, folder, index, newName);
 		}
 
-		public void SetSourceName(string ext, int index, string fileExtType)
+		public void RenameDeviceFile(string folder, int index, string newName)
 		{
-			controller.RenameLibraryItem(true, ext, index, fileExtType);
+			controller.RenameLibraryItem(true, folder, index, newName);
 		}
 
-		public void SetOutputIndices(string ext, int[] iSetting)
+		public void DeletePcFiles(string folder, int[] indices)
 		{
-			controller.RemoveLibraryItems(false, ext, iSetting);
+			controller.RemoveLibraryItems(false, folder, indices);
 		}
 
-		public void SetSourceIndices(string ext, int[] iSetting)
+		public void DeleteDeviceFiles(string folder, int[] indices)
 		{
-			controller.RemoveLibraryItems(true, ext, iSetting);
+			controller.RemoveLibraryItems(true, folder, indices);
 		}
 
-		public void SetSourceIndicesByName(string fileExtType, string ext, int[] iSetting)
+		public void MoveDeviceFilesToPc(string deviceFolder, string pcFolder, int[] indices)
 		{
-			controller.TransferRingtones(true, fileExtType, ext, iSetting);
+			controller.TransferRingtones(true, deviceFolder, pcFolder, indices);
 		}
 
-		public void SetOutputIndicesByName(string fileExtType, string ext, int[] iSetting)
+		public void CopyDeviceFilesToPc(string deviceFolder, string pcFolder, int[] indices)
 		{
-			controller.TransferRingtones(false, fileExtType, ext, iSetting);
+			controller.TransferRingtones(false, deviceFolder, pcFolder, indices);
 		}
 
-		public void SetTrackIndices(string ext, string fileExtType, int[] iSettings)
+		public void MovePcFilesToDevice(string pcFolder, string deviceFolder, int[] indices)
 		{
-			controller.TransferSongs(true, ext, fileExtType, iSettings);
+			controller.TransferSongs(true, pcFolder, deviceFolder, indices);
 		}
 
-		public void SetTrackOutputIndices(string ext, string fileExtType, int[] iSetting)
+		public void CopyPcFilesToDevice(string pcFolder, string deviceFolder, int[] indices)
 		{
-			controller.TransferSongs(false, ext, fileExtType, iSetting);
+			controller.TransferSongs(false, pcFolder, deviceFolder, indices);
 		}
 
 		/// <summary>
 		/// Copies every field into the shared settings, saves the device choice, then persists the
 		/// settings. The settings are written only after all fields are set.
 		/// </summary>
-		public void ConfigureProfile(string url, string single, string fileExt, string fileExtType, string ring, bool bRingList, string inName,
-			bool bInputName, string inFix, string outSub, string outPre, bool bOutName)
+		public void SaveSettings(string outputFolder, string device, string profileName, string deviceFolder, string processPriority, bool autoItunesAdd, string downloadFolder,
+			bool downloadAutoConvert, string firmware, string videoFileSteps, string videoFileMode, bool hideToSystemTray)
 		{
-			single = DeviceCatalog.ModelFromDisplayName(single);
+			device = DeviceCatalog.ModelFromDisplayName(device);
             AppSettings settings = controller.GetAppSettings();
-            settings.GetAdvancedSettings().GetOutput().SetProcessPriority(ring);
-            settings.GetAdvancedSettings().GetOutput().SetOutputFolder(url);
-            settings.GetAdvancedSettings().GetOutput().SetDeviceFolder(fileExtType);
-            settings.GetAdvancedSettings().GetOutput().SetAutoItunesAdd(bRingList);
-            settings.GetAdvancedSettings().GetDownload().SetDownloadFolder(inName);
-            settings.GetAdvancedSettings().GetDownload().SetDownloadAutoConvert(bInputName);
-            settings.GetAdvancedSettings().GetFirmware().SetFirmware(inFix);
+            settings.GetAdvancedSettings().GetOutput().SetProcessPriority(processPriority);
+            settings.GetAdvancedSettings().GetOutput().SetOutputFolder(outputFolder);
+            settings.GetAdvancedSettings().GetOutput().SetDeviceFolder(deviceFolder);
+            settings.GetAdvancedSettings().GetOutput().SetAutoItunesAdd(autoItunesAdd);
+            settings.GetAdvancedSettings().GetDownload().SetDownloadFolder(downloadFolder);
+            settings.GetAdvancedSettings().GetDownload().SetDownloadAutoConvert(downloadAutoConvert);
+            settings.GetAdvancedSettings().GetFirmware().SetFirmware(firmware);
 
-            settings.GetGeneralSettings().GetVideo().GetVideoFile().SetVideoFileSteps(outSub);
-            settings.GetGeneralSettings().GetVideo().GetVideoFile().SetVideoFileMode(outPre);
-            settings.GetGeneralSettings().GetTray().SetHideToSystemTray(bOutName);
+            settings.GetGeneralSettings().GetVideo().GetVideoFile().SetVideoFileSteps(videoFileSteps);
+            settings.GetGeneralSettings().GetVideo().GetVideoFile().SetVideoFileMode(videoFileMode);
+            settings.GetGeneralSettings().GetTray().SetHideToSystemTray(hideToSystemTray);
 
 
-			controller.SaveDevice(single, fileExt);
+			controller.SaveDevice(device, profileName);
 			controller.SaveAppSettings();
 		}
 
@@ -597,7 +596,7 @@ namespace Zalnetra.Core
 			controller.SaveAppSettings();
 		}
 
-		public string GetActiveName()
+		public string GetSoleDeviceName()
 		{
 			return controller.GetSoleDeviceName();
 		}
@@ -607,44 +606,43 @@ namespace Zalnetra.Core
 			mainForm.SetTrayCaption(text);
 		}
 
-		public void ShowError(string text)
+		public void AddDeviceName(string displayName)
 		{
-			mainForm.AddProfileName(text);
+			mainForm.AddProfileName(displayName);
 		}
 
 		/// <summary>
 		/// Picks the form list by kind: 0 for items, 1 for ringtones, 2 for profiles. Any other
 		/// value is ignored.
 		/// </summary>
-		public void ReportByKind(string id, int i)
+		public void ReportByKind(string profileName, int kind)
 		{
-			if (i == 0)
-				mainForm.AddItem(id);
-			if (i == 1)
-				mainForm.AddRingtone(id);
-			if (i == 2)
-				mainForm.AddProfile(id);
+			if (kind == 0)
+				mainForm.AddItem(profileName);
+			if (kind == 1)
+				mainForm.AddRingtone(profileName);
+			if (kind == 2)
+				mainForm.AddProfile(profileName);
 		}
 
-		public void ResetView()
+		public void ShowFirstRunWindow()
 		{
 			mainForm.ShowLibraryWindow();
 		}
 
-		public void SetBusy(bool b)
+		public void SetMainFormEnabled(bool enabled)
 		{
-			mainForm.SetFormEnabled(b);
+			mainForm.SetFormEnabled(enabled);
 		}
 
 		/// <summary>
 		/// Selects the device before reading its profile name and settings, because both depend on
 		/// the current selection. The form is loaded with the selected device afterwards.
 		/// </summary>
-		public void LoadProfile(string s)
+		public void SelectDevice(string device)
 		{
-			controller.SelectDeviceByDisplayName(s);
-			string ring = controller.GetDeviceProfileName();
-			ApplyProfile(s, ring, controller.GetAppSettings());
+			controller.SelectDeviceByDisplayName(device);
+			ApplyProfile(device, controller.GetDeviceProfileName(), controller.GetAppSettings());
 			mainForm.LoadFile(controller.GetSelectedDevice());
 		}
 
@@ -653,7 +651,7 @@ namespace Zalnetra.Core
 			mainForm.SetStatusMessage(text);
 		}
 
-		public void SetTitle(string text)
+		public void SetTimeLeftText(string text)
 		{
 			mainForm.SetFirstStatText(text);
 		}
@@ -663,32 +661,32 @@ namespace Zalnetra.Core
 			mainForm.SetProgressValue(num);
 		}
 
-		public void SetSourcePath(string text)
+		public void SetFileSizeText(string text)
 		{
 			mainForm.SetSecondStatText(text);
 		}
 
-		public void SetDuration(string text)
+		public void SetBitrateText(string text)
 		{
 			mainForm.SetThirdStatText(text);
 		}
 
-		public void SetCodecName(string text)
+		public void SetElapsedTimeText(string text)
 		{
 			mainForm.SetFourthStatText(text);
 		}
 
-		public void SetBitrateText(string text)
+		public void SetProcessedTimeText(string text)
 		{
 			mainForm.SetFifthStatText(text);
 		}
 
-		public void SetChannelText(string text)
+		public void SetAudioLengthText(string text)
 		{
 			mainForm.SetSixthStatText(text);
 		}
 
-		public void ResetDisplay()
+		public void LogConversionStats()
 		{
 			mainForm.LogConversionStats();
 		}
@@ -709,177 +707,177 @@ namespace Zalnetra.Core
 			mainForm.SetSixthStatText("");
 		}
 
-		public void ShowConversionDetails(string label, string x, string y, string fname, 
-			string bitRate, string context, string samplingRate)
+		public void ShowConversionDetails(string container, string videoCodec, string audioCodec, string length, 
+			string width, string height, string aspect)
 		{
-			mainForm.NavigateToWizardStep(label, x, y,
-				fname, bitRate, context, samplingRate);
+			mainForm.NavigateToWizardStep(container, videoCodec, audioCodec,
+				length, width, height, aspect);
 		}
 
-		public void SetLogText(string text)
+		public void ShowConvertPage(string filePath)
 		{
-			mainForm.ShowConvertPage(text);
+			mainForm.ShowConvertPage(filePath);
 		}
 
-		public void AppendLogText(string text)
+		public void PlaySound(string filePath)
 		{
-			mainForm.PlaySound(text);
+			mainForm.PlaySound(filePath);
 		}
 
-		public void ShowDownload(Zalnetra.Download.DownloadItem destinationFileInformation)
+		public void ShowDownload(Zalnetra.Download.DownloadItem download)
 		{
 			mainForm.AddQueueRow(
-				destinationFileInformation.GetFileName(),
-				destinationFileInformation.GetSize(),
-				destinationFileInformation.GetDownloaded(),
-				destinationFileInformation.GetStatus(),
-				destinationFileInformation.GetProgressText(),
-				destinationFileInformation.GetRateText(),
-				destinationFileInformation.GetRemainingTime()
+				download.GetFileName(),
+				download.GetSize(),
+				download.GetDownloaded(),
+				download.GetStatus(),
+				download.GetProgressText(),
+				download.GetRateText(),
+				download.GetRemainingTime()
 				);
 		}
 
-		public void UpdateDownload(int lastRingtone, Zalnetra.Download.DownloadItem destinationFileInformation)
+		public void UpdateDownload(int index, Zalnetra.Download.DownloadItem download)
 		{
-			mainForm.UpdateQueueRow(lastRingtone,
-				destinationFileInformation.GetFileName(), destinationFileInformation.GetSize(),
-				destinationFileInformation.GetDownloaded(),
-				destinationFileInformation.GetStatus(),
-				destinationFileInformation.GetProgressText(),
-				destinationFileInformation.GetRateText(),
-				destinationFileInformation.GetRemainingTime());
+			mainForm.UpdateQueueRow(index,
+				download.GetFileName(), download.GetSize(),
+				download.GetDownloaded(),
+				download.GetStatus(),
+				download.GetProgressText(),
+				download.GetRateText(),
+				download.GetRemainingTime());
 		}
 
-		public void SetDownloadFolder(string totalTime)
+		public void AppendLog(string text)
 		{
-			mainForm.AppendLog(totalTime);
+			mainForm.AppendLog(text);
 		}
 
-		public void SetDownloadStatus(string playerpath)
+		public void AppendLogLine(string text)
 		{
-			mainForm.AppendLine(playerpath);
+			mainForm.AppendLine(text);
 		}
 
-		public void SetDownloadUrl(string text)
+		public void AppendBoldLog(string text)
 		{
 			mainForm.AppendBoldLog(text);
 		}
 
-		public void ShowBalloon(string type)
+		public void AppendErrorLog(string text)
 		{
-			mainForm.AppendErrorLog(type);
+			mainForm.AppendErrorLog(text);
 		}
 
 		/// <summary>
 		/// The playlist loops require SetPlaylist to have been called. A null playlist throws on
 		/// the first element, and an empty array does nothing.
 		/// </summary>
-		public void AddPlaylistFiles(string[] files)
+		public void AddEncoderFlows(string[] flowNames)
 		{
-			foreach (string file in files)
+			foreach (string flowName in flowNames)
 			{
-				playlist.AddFile(file);
+				playlist.AddEncoderFlow(flowName);
 			}
 		}
 
-		public void AddPlaylistFolders(string[] files)
+		public void AddCodecs(string[] codecs)
 		{
-			foreach (string file in files)
+			foreach (string codec in codecs)
 			{
-				playlist.AddFolder(file);
+				playlist.AddCodec(codec);
 			}
 		}
 
-		public void RemovePlaylistFiles(string[] files)
+		public void AddEncodeModes(string[] modes)
 		{
-			foreach (string file in files)
+			foreach (string mode in modes)
 			{
-				playlist.RemoveFile(file);
+				playlist.AddEncodeMode(mode);
 			}
 		}
 
-		public void RemovePlaylistFolders(string[] files)
+		public void AddBitrates(string[] bitrates)
 		{
-			foreach (string file in files)
+			foreach (string bitrate in bitrates)
 			{
-				playlist.RemoveFolder(file);
+				playlist.AddBitrate(bitrate);
 			}
 		}
 
-		public void AddPlaylistItems(string[] files)
+		public void AddChannelChoices(string[] choices)
 		{
-			foreach (string file in files)
+			foreach (string choice in choices)
 			{
-				playlist.AddItem(file);
+				playlist.AddChannelChoice(choice);
 			}
 		}
 
-		public void RemovePlaylistItems(string[] files)
+		public void AddSampleRates(string[] sampleRates)
 		{
-			foreach (string file in files)
+			foreach (string sampleRate in sampleRates)
 			{
-				playlist.RemoveItem(file);
+				playlist.AddSampleRate(sampleRate);
 			}
 		}
 
-		public void SetErrorText(string error)
+		public void ShowAddedProfile(string profileName)
 		{
-			mainForm.AddRingtoneItem(error);
+			mainForm.AddRingtoneItem(profileName);
 		}
 
-		public void SetStatusText(string text)
+		public void ShowRenamedProfile(string newName)
 		{
-			mainForm.RenameRingtone(text);
+			mainForm.RenameRingtone(newName);
 		}
 
-		public void HideProgress()
+		public void ClearBusy()
 		{
 			mainForm.ClearBusy();
 		}
 
-		public void ShowCompleted()
+		public void ClearPcLibrary()
 		{
 			mainForm.ClearIndexList();
 		}
 
-		public void AddLibraryTrack(Zalnetra.Library.Audio.AudioFileInfo destinationFileInformation)
+		public void AddPcLibraryTrack(Zalnetra.Library.Audio.AudioFileInfo track)
 		{
-			mainForm.AddIndexRow(destinationFileInformation.GetName(),
-				destinationFileInformation.GetSize(), destinationFileInformation.GetDate());
+			mainForm.AddIndexRow(track.GetName(),
+				track.GetSize(), track.GetDate());
 		}
 
-		public void ClearLibrary()
+		public void ClearDeviceLibrary()
 		{
 			mainForm.ClearDeviceList();
 		}
 
-		public void UpdateLibraryTrack(Zalnetra.Library.Audio.AudioFileInfo destinationFileInformation)
+		public void AddDeviceLibraryTrack(Zalnetra.Library.Audio.AudioFileInfo track)
 		{
-			mainForm.AddDeviceRow(destinationFileInformation.GetName(),
-				destinationFileInformation.GetSize(), destinationFileInformation.GetDate());
+			mainForm.AddDeviceRow(track.GetName(),
+				track.GetSize(), track.GetDate());
 		}
 
-		public bool CanAcceptFiles(string[] browseFolderName)
+		public bool DeleteFiles(string[] paths)
 		{
-			return mainForm.ShellAddFiles(browseFolderName);
+			return mainForm.ShellAddFiles(paths);
 		}
 
-		public bool CanMoveFiles(string[] extensionList, string[] file)
+		public bool MoveFiles(string[] sourcePaths, string[] destinationPaths)
 		{
-			return mainForm.ShellCopyFiles(extensionList, file);
+			return mainForm.ShellCopyFiles(sourcePaths, destinationPaths);
 		}
 
-		public bool CanCopyFiles(string[] names, string[] extensions)
+		public bool CopyFiles(string[] sourcePaths, string[] destinationPaths)
 		{
-			return mainForm.ShellMoveFiles(names, extensions);
+			return mainForm.ShellMoveFiles(sourcePaths, destinationPaths);
 		}
 
-		public void SetItemDetails(string path, string title, string context, string drader)
+		public void ShowMessage(string caption, string text, string buttons, string icon)
 		{
-			mainForm.ShowMessage(path, title, context, drader);
+			mainForm.ShowMessage(caption, text, buttons, icon);
 		}
 
-		public string GetSelectedItem()
+		public string GetVersion()
 		{
 			return mainForm.GetVersion();
 		}
@@ -888,14 +886,12 @@ namespace Zalnetra.Core
 		/// The form returns a display name, and it is converted to a model id before being
 		/// returned.
 		/// </summary>
-		public string GetSelectedPath()
+		public string GetSelectedModel()
 		{
-			string url = mainForm.GetPlatform();
-			url = DeviceCatalog.ModelFromDisplayName(url);
-			return url;
+			return DeviceCatalog.ModelFromDisplayName(mainForm.GetPlatform());
 		}
 
-		public string GetSelectedFolder()
+		public string GetStartupPath()
 		{
 			return mainForm.GetStartupPath();
 		}
@@ -907,20 +903,20 @@ namespace Zalnetra.Core
 
 		/// <summary>
 		/// Pushes the saved window bounds, output, naming, tag and device defaults into the form.
-		/// topRing is a model id and is shown by its display name.
+		/// model is a model id and is shown by its display name.
 		/// </summary>
-		public void ApplyProfile(string topRing, string secondRing,
+		public void ApplyProfile(string model, string profileName,
 			AppSettings settings)
 		{
-			string fName = DeviceCatalog.DisplayNameFromModel(topRing);
+			string displayName = DeviceCatalog.DisplayNameFromModel(model);
 
 
 			mainForm.SetTop(settings.GetGeneralSettings().GetWindow().GetWindowTop());
 			mainForm.SetLeft(settings.GetGeneralSettings().GetWindow().GetWindowLeft());
 			mainForm.SetWidth(settings.GetGeneralSettings().GetWindow().GetWindowWidth());
 			mainForm.SetHeight(settings.GetGeneralSettings().GetWindow().GetWindowHeight());
-			mainForm.SelectPlatform(fName);
-			mainForm.SelectProfile(secondRing);
+			mainForm.SelectPlatform(displayName);
+			mainForm.SelectProfile(profileName);
 			mainForm.SelectQuality(settings.GetAdvancedSettings().GetOutput().GetProcessPriority());
 			mainForm.SetTitle(settings.GetAdvancedSettings().GetOutput().GetOutputFolder());
 			mainForm.SetComment(settings.GetAdvancedSettings().GetOutput().GetDeviceFolder());
@@ -928,10 +924,10 @@ namespace Zalnetra.Core
 			mainForm.SetName(settings.GetAdvancedSettings().GetDownload().GetDownloadFolder());
 			mainForm.SetOptionChecked(settings.GetAdvancedSettings().GetDownload().GetDownloadAutoConvert());
 			mainForm.SetGenre(settings.GetAdvancedSettings().GetFirmware().GetFirmware());
-			mainForm.SelectMediaType(fName);
-			mainForm.SelectFilter(secondRing);
-			mainForm.SelectFilterType(fName);
-			mainForm.SelectRingtone(secondRing);
+			mainForm.SelectMediaType(displayName);
+			mainForm.SelectFilter(profileName);
+			mainForm.SelectFilterType(displayName);
+			mainForm.SelectRingtone(profileName);
 			mainForm.SelectDevice(
 			settings.GetGeneralSettings().GetVideo().GetVideoFile().GetVideoFileSteps());
 			mainForm.SelectFormat(settings.GetGeneralSettings().GetVideo().GetVideoFile().
@@ -944,15 +940,15 @@ namespace Zalnetra.Core
 		/// Refreshes only the device and profile selectors, plus comment and genre when settings
 		/// are given, then returns the form to its start page.
 		/// </summary>
-		public void ShowConversionItem(string topRing, string secondRing, AppSettings settings)
+		public void ShowConversionItem(string model, string profileName, AppSettings settings)
 		{
-			string fName = DeviceCatalog.DisplayNameFromModel(topRing);
-			mainForm.SelectPlatform(fName);
-			mainForm.SelectProfile(secondRing);
-			mainForm.SelectMediaType(fName);
-			mainForm.SelectFilter(secondRing);
-			mainForm.SelectFilterType(fName);
-			mainForm.SelectRingtone(secondRing);
+			string displayName = DeviceCatalog.DisplayNameFromModel(model);
+			mainForm.SelectPlatform(displayName);
+			mainForm.SelectProfile(profileName);
+			mainForm.SelectMediaType(displayName);
+			mainForm.SelectFilter(profileName);
+			mainForm.SelectFilterType(displayName);
+			mainForm.SelectRingtone(profileName);
 
 			if (settings != null)
 			{

@@ -123,9 +123,9 @@ namespace Zalnetra.Core
             {
                 // A device counts as available only if an icon file with its model id exists under
                 // the application's Icons folder.
-                if (ShellRunner.FileExists(this.zalnetraGUI.GetSelectedFolder() + "\\Icons\\" + deviceName + ".ico"))
+                if (ShellRunner.FileExists(this.zalnetraGUI.GetStartupPath() + "\\Icons\\" + deviceName + ".ico"))
                 {
-                    this.zalnetraGUI.ShowError( DeviceCatalog.DisplayNameFromModel( deviceName ) );
+                    this.zalnetraGUI.AddDeviceName( DeviceCatalog.DisplayNameFromModel( deviceName ) );
                 }
             }
         }
@@ -160,7 +160,7 @@ namespace Zalnetra.Core
                         {
                             this.startFirstTimeInstall();
                             
-                            this.zalnetraGUI.ResetView();
+                            this.zalnetraGUI.ShowFirstRunWindow();
                             // Only the first matching entry is checked; further entries with the
                             // same argument are ignored.
                             break;
@@ -174,7 +174,7 @@ namespace Zalnetra.Core
                 if ((!foundDevice) && (currentDevice != ""))
                 {
                     this.startFirstTimeInstall();
-                    this.zalnetraGUI.ResetView();
+                    this.zalnetraGUI.ShowFirstRunWindow();
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace Zalnetra.Core
             {
                 // Profiles are loaded only for devices that have an icon, the same filter
                 // loadIcons uses, so the list of devices and the list of profiles agree.
-                if (!ShellRunner.FileExists( zalnetraGUI.GetSelectedFolder() + "\\Icons\\" + device + ".ico" ))
+                if (!ShellRunner.FileExists( zalnetraGUI.GetStartupPath() + "\\Icons\\" + device + ".ico" ))
                 {
                     continue;
                 }
@@ -303,7 +303,7 @@ namespace Zalnetra.Core
             string userAppdataPath = Environment.GetFolderPath( Environment.SpecialFolder.ApplicationData );
             
             string subFolder = "\\EvteNor\\RingtoneMakerApp2";
-            string applicationPath = this.zalnetraGUI.GetSelectedFolder();
+            string applicationPath = this.zalnetraGUI.GetStartupPath();
             
             // Parent folders come before their children in this list, so each one exists before
             // the next is created.
@@ -376,7 +376,7 @@ namespace Zalnetra.Core
             }
             else
             {
-                return this.zalnetraGUI.GetSelectedFolder();
+                return this.zalnetraGUI.GetStartupPath();
             }
         }
         
@@ -649,7 +649,7 @@ namespace Zalnetra.Core
         
         public void ShowEncoderFlows()
         {
-            this.zalnetraGUI.AddPlaylistFiles( EncoderFlowFactory.GetFlowNames() );
+            this.zalnetraGUI.AddEncoderFlows( EncoderFlowFactory.GetFlowNames() );
         }
         
         public void ShowCodecOptions( string device )
@@ -677,7 +677,7 @@ namespace Zalnetra.Core
                 codecList = aacMp3CodecList;
             }
             
-            this.zalnetraGUI.AddPlaylistFolders( codecList );
+            this.zalnetraGUI.AddCodecs( codecList );
         }
         
         public void ShowEncodeOptions( string device, string audioCodec )
@@ -694,10 +694,10 @@ namespace Zalnetra.Core
                 encodeMode[0] = "VBR";
             }
 
-            this.zalnetraGUI.RemovePlaylistFiles( encodeMode );
-            this.zalnetraGUI.RemovePlaylistFolders( bitRateList );
-            this.zalnetraGUI.AddPlaylistItems( channelList );
-            this.zalnetraGUI.RemovePlaylistItems( sampleRateList );
+            this.zalnetraGUI.AddEncodeModes( encodeMode );
+            this.zalnetraGUI.AddBitrates( bitRateList );
+            this.zalnetraGUI.AddChannelChoices( channelList );
+            this.zalnetraGUI.AddSampleRates( sampleRateList );
         }
 
 
@@ -787,7 +787,7 @@ namespace Zalnetra.Core
 
         public void LoadSongLibrary( string path )
         {
-            zalnetraGUI.ShowCompleted();
+            zalnetraGUI.ClearPcLibrary();
             // The library is rebuilt from scratch on every load, so indexes handed out earlier
             // stop being valid after a reload.
             libraryManager = new AudioLibrary();
@@ -810,14 +810,14 @@ namespace Zalnetra.Core
                     fileInfo = ShellRunner.GetFileSizeAndDate( filename );
                     ringtone = libraryManager.AddTrack( filename, fileInfo[0], fileInfo[1] );
 
-                    zalnetraGUI.AddLibraryTrack( ringtone );
+                    zalnetraGUI.AddPcLibraryTrack( ringtone );
                 }
             }
         }
 
         public void LoadRingtoneLibrary( string path )
         {
-            zalnetraGUI.ClearLibrary();
+            zalnetraGUI.ClearDeviceLibrary();
             deviceLibraryManager = new AudioLibrary();
 
             if (!ShellRunner.DirectoryExists( path ))
@@ -835,7 +835,7 @@ namespace Zalnetra.Core
                     fileInfo = ShellRunner.GetFileSizeAndDate( filename );
                     ringtone = deviceLibraryManager.AddTrack( filename, fileInfo[0], fileInfo[1] );
 
-                    zalnetraGUI.UpdateLibraryTrack( ringtone );
+                    zalnetraGUI.AddDeviceLibraryTrack( ringtone );
                 }
             }
         }
@@ -916,7 +916,7 @@ namespace Zalnetra.Core
             string[] finalDFPaths = new string[destinationFilePaths.Count];
             destinationFilePaths.CopyTo( finalDFPaths );
 
-            zalnetraGUI.CanMoveFiles( finalSFPaths, finalDFPaths );
+            zalnetraGUI.MoveFiles( finalSFPaths, finalDFPaths );
 
             if (deviceSide)
             {
@@ -950,7 +950,7 @@ namespace Zalnetra.Core
             string[] finalSFPaths = new string[sourceFilePaths.Count];
             sourceFilePaths.CopyTo( finalSFPaths );
 
-            zalnetraGUI.CanAcceptFiles( finalSFPaths );
+            zalnetraGUI.DeleteFiles( finalSFPaths );
 
             if (deviceSide)
             {
@@ -995,11 +995,11 @@ namespace Zalnetra.Core
 
             if (isMove)
             {
-                zalnetraGUI.CanMoveFiles( finalSFPaths, finalDFPaths );
+                zalnetraGUI.MoveFiles( finalSFPaths, finalDFPaths );
             }
             else
             {
-                zalnetraGUI.CanCopyFiles( finalSFPaths, finalDFPaths );
+                zalnetraGUI.CopyFiles( finalSFPaths, finalDFPaths );
             }
 
             // Only a move changes the source folder, so only then is the song list reloaded. The
@@ -1045,11 +1045,11 @@ namespace Zalnetra.Core
 
             if (isMove)
             {
-                zalnetraGUI.CanMoveFiles( finalSFPaths, finalDFPaths );
+                zalnetraGUI.MoveFiles( finalSFPaths, finalDFPaths );
             }
             else
             {
-                zalnetraGUI.CanCopyFiles( finalSFPaths, finalDFPaths );
+                zalnetraGUI.CopyFiles( finalSFPaths, finalDFPaths );
             }
 
             if (isMove)

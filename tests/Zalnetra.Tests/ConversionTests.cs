@@ -114,7 +114,7 @@ namespace Zalnetra.Tests
         {
             F<Label>("modeLabel").Text = "Power Mode";
             F<TextBox>("targetPathBox").Text = folder;
-            F<ConversionBridge>("Converter").SetLogText(wav);
+            F<ConversionBridge>("Converter").ShowConvertPage(wav);
         }
 
         /// <summary>Records every "name=text" that the control and the controls in it show.</summary>
@@ -323,14 +323,14 @@ namespace Zalnetra.Tests
                 Assert.Contains("missing.wav: no such file or directory", log.Text);
                 Assert.False(EditorOpen);
 
-                F<ConversionBridge>("Converter").SetDownloadStatus("frame=   25 fps=0.0 q=0.0 size=       0kB");
+                F<ConversionBridge>("Converter").AppendLogLine("frame=   25 fps=0.0 q=0.0 size=       0kB");
                 Click(F<Button>("startPreviewButton"));
                 Assert.Contains("missing.wav: no such file or directory", Clipboard.GetText());
                 Assert.DoesNotContain("frame=", Clipboard.GetText());
                 Click(F<Button>("startButton"));
                 Assert.Equal("", log.Text);
                 // Frame lines alone leave nothing to copy; the clipboard keeps what it had.
-                F<ConversionBridge>("Converter").SetDownloadStatus("frame=   50 fps=0.0 q=0.0 size=       0kB");
+                F<ConversionBridge>("Converter").AppendLogLine("frame=   50 fps=0.0 q=0.0 size=       0kB");
                 Click(F<Button>("startPreviewButton"));
                 Assert.Contains("missing.wav", Clipboard.GetText());
 

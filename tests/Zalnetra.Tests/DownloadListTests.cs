@@ -97,7 +97,7 @@ namespace Zalnetra.Tests
 
         private void Start(string file)
         {
-            ProgramHome.Get<Core.ConversionBridge>(form, "Converter").RenameEntry(prefix + file, file);
+            ProgramHome.Get<Core.ConversionBridge>(form, "Converter").StartDownload(prefix + file, file);
         }
 
         [Fact]

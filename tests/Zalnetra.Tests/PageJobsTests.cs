@@ -124,7 +124,7 @@ namespace Zalnetra.Tests
             Process.Start("ffmpeg", "-loglevel error -f lavfi -i sine=duration=3 \"" + tone + "\"").WaitForExit();
             F<Label>("fileLabel").Text = tone;
             F<TextBox>("outputNameBox").Text = folder;
-            ProgramHome.Get<Core.ConversionBridge>(form, "Converter").SelectByName(tone);
+            ProgramHome.Get<Core.ConversionBridge>(form, "Converter").ShowVideoInfo(tone);
             WaitFor(() => Video.DocumentTitle == "VideoWizard - Normal - 2");
             Assert.Contains("/normal/2.php" + Version + "&length=3&con=wav&vco=", Video.Url.ToString());
             Assert.Equal(Color.AliceBlue, F<Panel>("powerPanel").BackColor);

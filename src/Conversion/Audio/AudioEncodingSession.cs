@@ -62,27 +62,27 @@ namespace Zalnetra.Conversion.Audio
         //***********************************     GUI SHORTCUTS
         public void LogInfo(string text)
         {
-            _zalnetraGUI.SetDownloadFolder(text);
+            _zalnetraGUI.AppendLog(text);
         }
 
         public void ShowError(string text)
         {
-            _zalnetraGUI.SetDownloadStatus(text);
+            _zalnetraGUI.AppendLogLine(text);
         }
 
         public void LogWarning(string text)
         {
-            _zalnetraGUI.SetDownloadUrl(text);
+            _zalnetraGUI.AppendBoldLog(text);
         }
 
         public void LogStatus(string text)
         {
-            _zalnetraGUI.SetDownloadUrl(text);
+            _zalnetraGUI.AppendBoldLog(text);
         }
         
         public void AddHistoryEntry(string exec, string text, string command, string console)
         {
-            _zalnetraGUI.SetItemDetails(exec, text, command, console);
+            _zalnetraGUI.ShowMessage(exec, text, command, console);
         }
         //***********************************     NEW PASS SANITY 
         public string GetExecutable(int pass)
@@ -179,22 +179,22 @@ namespace Zalnetra.Conversion.Audio
         //***********************************     GUI CONTROL METHODS
         public string GetCurrentFile()
         {
-            return _zalnetraGUI.GetSelectedFolder();
+            return _zalnetraGUI.GetStartupPath();
         }
 
         public string GetDestinationPath()
         {
-            return _zalnetraGUI.GetSelectedItem();
+            return _zalnetraGUI.GetVersion();
         }
 
         public string GetFileName()
         {
-            return _zalnetraGUI.GetSelectedPath();
+            return _zalnetraGUI.GetSelectedModel();
         }
 
         public void ResetProgress()
         {
-            _zalnetraGUI.ResetDisplay();
+            _zalnetraGUI.LogConversionStats();
         }
 
         public void FinishProgress()
@@ -214,12 +214,12 @@ namespace Zalnetra.Conversion.Audio
 
         public void SetStatusText(string value)
         {
-            _zalnetraGUI.SetSourcePath(value);
+            _zalnetraGUI.SetFileSizeText(value);
         }
 
         public void SetDuration(string value)
         {
-            _zalnetraGUI.SetDuration(value);
+            _zalnetraGUI.SetBitrateText(value);
         }
 
         /// <summary>
@@ -231,22 +231,22 @@ namespace Zalnetra.Conversion.Audio
             if (encodingCanceled)
                 return;
 
-            _zalnetraGUI.SetCodecName(value);
+            _zalnetraGUI.SetElapsedTimeText(value);
         }
 
         public void SetInfoText(string value)
         {
-            _zalnetraGUI.SetBitrateText(value);
+            _zalnetraGUI.SetProcessedTimeText(value);
         }
 
         public void SetFooter(string value)
         {
-            _zalnetraGUI.SetChannelText(value);
+            _zalnetraGUI.SetAudioLengthText(value);
         }
 
         public void SetHeader(string value)
         {
-            _zalnetraGUI.SetTitle(value);
+            _zalnetraGUI.SetTimeLeftText(value);
         }
 
         public void SetCaption(string value)
@@ -256,12 +256,12 @@ namespace Zalnetra.Conversion.Audio
 
         public void AppendLog(string value)
         {
-            _zalnetraGUI.SetLogText(value);
+            _zalnetraGUI.ShowConvertPage(value);
         }
 
         public void AppendError(string value)
         {
-            _zalnetraGUI.AppendLogText(value);
+            _zalnetraGUI.PlaySound(value);
         }
         //End Of Class
     }
