@@ -44,7 +44,7 @@ namespace Zalnetra.CommandLine
             _zalnetraGUI.AppendLog(label);
         }
 
-        public void ShowError(string label)
+        public void LogLine(string label)
         {
             _zalnetraGUI.AppendLogLine(label);
         }
@@ -59,9 +59,9 @@ namespace Zalnetra.CommandLine
             _zalnetraGUI.AppendBoldLog(info);
         }
 
-        public void AddHistoryEntry(string pathToExec, string arguements, string command, string console)
+        public void ShowMessageBox(string caption, string text, string buttons, string icon)
         {
-            _zalnetraGUI.ShowMessage(pathToExec, arguements, command, console);
+            _zalnetraGUI.ShowMessage(caption, text, buttons, icon);
         }
 
         //***********************************     NEW PASS SANITY 
@@ -129,20 +129,20 @@ namespace Zalnetra.CommandLine
             _consoleSession.Cancel();
         }
 
-        public void SendInput(string command)
+        public void SetProcessPriority(string priority)
         {
-            _consoleSession.SendInput(command);
+            _consoleSession.SetProcessPriority(priority);
         }
 
         //***********************************     GUI CONTROL METHODS
-        public string GetCurrentFile()
+        public string GetStartupPath()
         {
             return _zalnetraGUI.GetStartupPath();
         }
 
-        public void ReportFileInfo(string outputDir, string conversionEndDelta, string conversionStartDelta, string trimEndPos, string trimStartPos, string encodingDuration, string prefferedDuration)
+        public void ReportFileInfo(string container, string videoCodec, string audioCodec, string length, string width, string height, string aspect)
         {
-            _zalnetraGUI.ShowConversionDetails(outputDir, conversionEndDelta, conversionStartDelta, trimEndPos, trimStartPos, encodingDuration, prefferedDuration);
+            _zalnetraGUI.ShowConversionDetails(container, videoCodec, audioCodec, length, width, height, aspect);
         }
     }
 }

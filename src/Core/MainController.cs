@@ -444,7 +444,7 @@ namespace Zalnetra.Core
                 return;
             }
 
-            this.encodingSession.SendInput(priority);
+            this.encodingSession.SetProcessPriority(priority);
         }
         
         /// <summary>

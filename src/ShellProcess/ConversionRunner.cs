@@ -20,10 +20,10 @@ namespace Zalnetra.ShellProcess
             m_session.SetTitle("Starting Conversion");
             // The first process starts from the constructor, so creating a runner begins the
             // conversion at once.
-            ConvertNextFile();
+            StartCommandLineProcess();
         }
 
-        private void ConvertNextFile()
+        private void StartCommandLineProcess()
         {
             string executable = "";
             string arguements = "";
@@ -48,9 +48,9 @@ namespace Zalnetra.ShellProcess
 
         private void m_launcher_OnData(object sender, TextEventArgs e)
         {
-            ConsoleProcess data = (ConsoleProcess)sender;
-            m_session.ShowError(e.Text);
-            m_session.ParseOutput(m_state, data.ExecutablePath, e.Text);
+            ConsoleProcess process = (ConsoleProcess)sender;
+            m_session.LogLine(e.Text);
+            m_session.ParseOutput(m_state, process.ExecutablePath, e.Text);
         }
 
         private void m_launcher_OnExit(object sender, EventArgs e)
@@ -67,7 +67,7 @@ namespace Zalnetra.ShellProcess
                 }
                 else
                 {
-                    ConvertNextFile();
+                    StartCommandLineProcess();
                 }
             }
         }
@@ -80,7 +80,7 @@ namespace Zalnetra.ShellProcess
             this.m_session.OnEncodingCanceled();
             this.m_session.FinishProgress();
             this.m_session.SetTitle("Conversion Canceled");
-            this.m_session.Release();
+            this.m_session.StartNextEncode();
             this.m_session.SetCaption("Converter Queue Empty");
         }
 
@@ -92,11 +92,11 @@ namespace Zalnetra.ShellProcess
             }
         }
 
-        public void WriteInput( string new_input )
+        public void SetProcessPriority( string priority )
         {
             if (m_launcher != null)
             {
-                m_launcher.PassCommandLine(new_input);
+                m_launcher.PassCommandLine(priority);
             }
         }
 
@@ -104,12 +104,12 @@ namespace Zalnetra.ShellProcess
         {
             this.m_state = 0;
             this.m_session.OnEncodingFinished();
-            this.m_session.ResetProgress();
+            this.m_session.LogConversionStats();
             this.m_session.FinishProgress();
             this.m_session.SetTitle("Conversion Complete");
-            this.m_session.Release();
-            // The queue caption is only reset when the session is still configured after Release.
-            if (this.m_session.IsConfigured())
+            this.m_session.StartNextEncode();
+            // The queue caption is only reset when the queue is empty after StartNextEncode.
+            if (this.m_session.IsQueueEmpty())
             {
                 this.m_session.SetCaption("Converter Queue Empty");
             }
@@ -131,7 +131,7 @@ namespace Zalnetra.ShellProcess
                 }
                 else
                 {
-                    ConvertNextFile();
+                    StartCommandLineProcess();
                 }
             }
         }

@@ -58,25 +58,25 @@ namespace Zalnetra.ShellProcess
             }
         }
 
-        public void SendInput(string c)
+        public void SetProcessPriority(string priority)
         {
             if (_jobprocess != null)
             {
-                _jobprocess.PassCommandLine(c);
+                _jobprocess.PassCommandLine(priority);
             }
         }
 
         /// <summary>
         /// Returns 0 to finish, -1 to do nothing, and any other value to launch that pass.
         /// </summary>
-        public void ChangeState(int sp)
+        public void ChangeState(int pass)
         {
-            sessionPass = _flowSession.ChangeState(sp);
+            sessionPass = _flowSession.ChangeState(pass);
             if (sessionPass != -1)
             {
                 if (sessionPass == 0)
                 {
-                    RanCommandSure();
+                    CompleteSession();
                     return;
                 }
                 StartCommandLineProcess();
@@ -85,7 +85,7 @@ namespace Zalnetra.ShellProcess
 
         private void jobProcess_ConsoleUpdate(object sender, TextEventArgs e)
         {
-            _flowSession.ShowError(e.Text);
+            _flowSession.LogLine(e.Text);
             // The current pass and executable are passed along so the flow knows which tool wrote
             // the line.
             _flowSession.ParseOutput(sessionPass,_jobprocess.ExecutablePath, e.Text);
@@ -100,7 +100,7 @@ namespace Zalnetra.ShellProcess
             {
                 if (sessionPass == 0)
                 {
-                    RanCommandSure();
+                    CompleteSession();
                     return;
                 }
                 StartCommandLineProcess();
@@ -117,7 +117,7 @@ namespace Zalnetra.ShellProcess
             _flowSession.Release();
         }
 
-        private void RanCommandSure()
+        private void CompleteSession()
         {
             sessionPass = 0;
             _flowSession.OnFinished();

@@ -18,8 +18,8 @@ namespace Zalnetra.ShellProcess {
         }
         #endregion
         #region Class Function Helpers
-        public static string[] FindFiles(string FilePath, string mask) {
-            return Directory.GetFiles(FilePath, mask);
+        public static string[] FindFiles(string folderPath, string mask) {
+            return Directory.GetFiles(folderPath, mask);
         }
         public static string GetFileNameWithoutExtension(string FilePath) {
             return Path.GetFileNameWithoutExtension(FilePath);
@@ -33,14 +33,14 @@ namespace Zalnetra.ShellProcess {
         public static string GetDirectoryName(string FilePath) {
             return Path.GetDirectoryName(FilePath);
         }
-        public static bool DirectoryExists(string FilePath) {
-            return Directory.Exists(FilePath);
+        public static bool DirectoryExists(string folderPath) {
+            return Directory.Exists(folderPath);
         }
-        public static string[] ListFiles(string FilePath) {
-            return Directory.GetFiles(FilePath);
+        public static string[] ListFiles(string folderPath) {
+            return Directory.GetFiles(folderPath);
         }
-        public static void CreateDirectory(string FilePath) {
-            Directory.CreateDirectory(FilePath);
+        public static void CreateDirectory(string folderPath) {
+            Directory.CreateDirectory(folderPath);
         }
         /// <summary>
         /// volume must match DriveInfo.Name exactly, e.g. "C:\" with the trailing backslash. No
@@ -92,7 +92,7 @@ namespace Zalnetra.ShellProcess {
             // A new NumberFormatInfo keeps "." as the decimal separator so the ".00" added by "n"
             // can be stripped; group separators stay, e.g. 1,048,575 bytes gives "1,023 KB".
             System.Globalization.NumberFormatInfo nfi = new System.Globalization.NumberFormatInfo();
-            long size = 0, rest = 0;
+            long size = 0, megabytes = 0;
             if(length < 1024) {
                 if(length == 0) {
                     mysize = "0";
@@ -104,8 +104,8 @@ namespace Zalnetra.ShellProcess {
                 mysize = size.ToString("n", nfi);
                 mysize = mysize.Replace(".00", "");
                 if(length >= 1048576) {
-                    rest = size / 1024;
-                    mysize = rest.ToString("n", nfi);
+                    megabytes = size / 1024;
+                    mysize = megabytes.ToString("n", nfi);
                     mysize = mysize.Replace(".00", "");
                     return mysize + " MB";
                 }

@@ -155,35 +155,35 @@ namespace Zalnetra.Conversion.Audio
         }
         public AudioConversionJob Add(string file, string device, string profile)
         {
-            AudioConversionJob pMusicItem = new AudioConversionJob(file, device, profile);
+            AudioConversionJob job = new AudioConversionJob(file, device, profile);
 
-            jobs.Add(pMusicItem);
+            jobs.Add(job);
 
-            return pMusicItem;
+            return job;
         }
         public AudioConversionJob Add(string file, string device, string profile, string title, string output)
         {
-            AudioConversionJob pMusicItem = new AudioConversionJob(file, device, profile, title, output);
+            AudioConversionJob job = new AudioConversionJob(file, device, profile, title, output);
 
-            jobs.Add(pMusicItem);
+            jobs.Add(job);
 
-            return pMusicItem;
+            return job;
         }
         public AudioConversionJob Add(string file, string device, string profile, string title, string output, double start, double duration, double fadeIn, double fadeOut, double gap, double volume)
         {
-            AudioConversionJob pMusicItem = new AudioConversionJob(file, device, profile, title, output, start, duration, fadeIn, fadeOut, gap, volume);
+            AudioConversionJob job = new AudioConversionJob(file, device, profile, title, output, start, duration, fadeIn, fadeOut, gap, volume);
 
-            jobs.Add(pMusicItem);
+            jobs.Add(job);
 
-            return pMusicItem;
+            return job;
         }
         public void Update(int index, string device, string profile, string title)
         {
-            AudioConversionJob pMusicItem = (AudioConversionJob)jobs[index];
+            AudioConversionJob job = (AudioConversionJob)jobs[index];
 
-            pMusicItem.SetDevice(device);
-            pMusicItem.SetProfile(profile);
-            pMusicItem.SetTitle(title);
+            job.SetDevice(device);
+            job.SetProfile(profile);
+            job.SetTitle(title);
         }
         public void Remove(int index)
         {
@@ -195,9 +195,9 @@ namespace Zalnetra.Conversion.Audio
         /// </summary>
         public void MoveUp(int index)
         {
-            AudioConversionJob pMusicItem = (AudioConversionJob)jobs[index];
+            AudioConversionJob job = (AudioConversionJob)jobs[index];
 
-            jobs.Insert(index - 1, pMusicItem);
+            jobs.Insert(index - 1, job);
             jobs.RemoveAt(index + 1);
         }
         /// <summary>
@@ -206,9 +206,9 @@ namespace Zalnetra.Conversion.Audio
         /// </summary>
         public void MoveDown(int index)
         {
-            AudioConversionJob pMusicItem = (AudioConversionJob)jobs[index];
+            AudioConversionJob job = (AudioConversionJob)jobs[index];
             
-            jobs.Insert(index + 2, pMusicItem);
+            jobs.Insert(index + 2, job);
             jobs.RemoveAt(index);
         }
     }

@@ -65,7 +65,7 @@ namespace Zalnetra.Conversion.Audio
             _zalnetraGUI.AppendLog(text);
         }
 
-        public void ShowError(string text)
+        public void LogLine(string text)
         {
             _zalnetraGUI.AppendLogLine(text);
         }
@@ -80,9 +80,9 @@ namespace Zalnetra.Conversion.Audio
             _zalnetraGUI.AppendBoldLog(text);
         }
         
-        public void AddHistoryEntry(string exec, string text, string command, string console)
+        public void ShowMessageBox(string caption, string text, string buttons, string icon)
         {
-            _zalnetraGUI.ShowMessage(exec, text, command, console);
+            _zalnetraGUI.ShowMessage(caption, text, buttons, icon);
         }
         //***********************************     NEW PASS SANITY 
         public string GetExecutable(int pass)
@@ -96,12 +96,12 @@ namespace Zalnetra.Conversion.Audio
         }
 
         //***********************************     SESSION PASS STARTUP
-        public void Release()
+        public void StartNextEncode()
         {
             _zalnetraSettings.StartNextEncode();
         }
 
-        public bool IsConfigured()
+        public bool IsQueueEmpty()
         {
             return _zalnetraSettings.IsEncoderIdle();
         }
@@ -131,12 +131,12 @@ namespace Zalnetra.Conversion.Audio
             _encodingFlow.ParseConsoleLine(pass, exec, console);
         }
 
-        public bool IsSourceValid()
+        public bool IsAutoItunesAddEnabled()
         {
             return _zalnetraSettings.IsAutoItunesAddEnabled();
         }
 
-        public double GetProgress()
+        public double GetFirmwareVersion()
         {
             return _zalnetraSettings.GetFirmwareVersion();
         }
@@ -153,7 +153,7 @@ namespace Zalnetra.Conversion.Audio
 
         /// <summary>
         /// The flag is set before stopping the runner so that detail text arriving during shutdown
-        /// is dropped by SetDetail.
+        /// is dropped by SetTimeElapsed.
         /// </summary>
         public void Cancel()
         {
@@ -171,28 +171,28 @@ namespace Zalnetra.Conversion.Audio
             _encodingFlow.FinishedEncoding();
         }
         //***********************************     CONTROLS
-        public void SendInput(string console)
+        public void SetProcessPriority(string priority)
         {
-            _jobprocess.WriteInput(console);
+            _jobprocess.SetProcessPriority(priority);
         }
 
         //***********************************     GUI CONTROL METHODS
-        public string GetCurrentFile()
+        public string GetStartupPath()
         {
             return _zalnetraGUI.GetStartupPath();
         }
 
-        public string GetDestinationPath()
+        public string GetVersion()
         {
             return _zalnetraGUI.GetVersion();
         }
 
-        public string GetFileName()
+        public string GetDeviceModel()
         {
             return _zalnetraGUI.GetSelectedModel();
         }
 
-        public void ResetProgress()
+        public void LogConversionStats()
         {
             _zalnetraGUI.LogConversionStats();
         }
@@ -212,12 +212,12 @@ namespace Zalnetra.Conversion.Audio
             _zalnetraGUI.SetProgress(value);
         }
 
-        public void SetStatusText(string value)
+        public void SetFileSize(string value)
         {
             _zalnetraGUI.SetFileSizeText(value);
         }
 
-        public void SetDuration(string value)
+        public void SetBitrate(string value)
         {
             _zalnetraGUI.SetBitrateText(value);
         }
@@ -226,7 +226,7 @@ namespace Zalnetra.Conversion.Audio
         /// Ignored once Cancel has run, so late console output cannot overwrite the display after
         /// cancelling.
         /// </summary>
-        public void SetDetail(string value)
+        public void SetTimeElapsed(string value)
         {
             if (encodingCanceled)
                 return;
@@ -234,17 +234,17 @@ namespace Zalnetra.Conversion.Audio
             _zalnetraGUI.SetElapsedTimeText(value);
         }
 
-        public void SetInfoText(string value)
+        public void SetTimeProcessed(string value)
         {
             _zalnetraGUI.SetProcessedTimeText(value);
         }
 
-        public void SetFooter(string value)
+        public void SetAudioLength(string value)
         {
             _zalnetraGUI.SetAudioLengthText(value);
         }
 
-        public void SetHeader(string value)
+        public void SetTimeLeft(string value)
         {
             _zalnetraGUI.SetTimeLeftText(value);
         }
@@ -254,12 +254,12 @@ namespace Zalnetra.Conversion.Audio
             _zalnetraGUI.DisplayStatus(value);
         }
 
-        public void AppendLog(string value)
+        public void ShowConvertPage(string value)
         {
             _zalnetraGUI.ShowConvertPage(value);
         }
 
-        public void AppendError(string value)
+        public void LoadPreviewSound(string value)
         {
             _zalnetraGUI.PlaySound(value);
         }

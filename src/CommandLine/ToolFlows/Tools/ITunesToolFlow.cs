@@ -27,7 +27,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
                 case 1:
                     // The helper path is built from the session's current file plus a fixed Tools
                     // subfolder, so that value must be the install folder.
-                    return_val = m_session.GetCurrentFile() + "\\Tools\\AddToItunes\\AddToItunes.exe";
+                    return_val = m_session.GetStartupPath() + "\\Tools\\AddToItunes\\AddToItunes.exe";
                     break;
                 default:
                     break;
@@ -117,7 +117,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
             {
                 string msg = "Your converted video could not be added to your iTunes Library.\n";
                 msg += "Please see the Troubleshooting section in the Help menu for more details.\n";
-                m_session.AddHistoryEntry( "Failed to Add Video to iTunes", msg,  "OK", "Exclamation" );
+                m_session.ShowMessageBox( "Failed to Add Video to iTunes", msg,  "OK", "Exclamation" );
             }
         }
 

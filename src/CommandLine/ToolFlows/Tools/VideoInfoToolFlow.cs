@@ -20,7 +20,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
         private string m_videocodecid;
         private string m_audiocodecid;
         private bool m_capture_props;
-        private bool m_quene_done;
+        private bool m_out_of_order;
 
         public VideoInfoToolFlow(CommandLineSession session) : base()
         {
@@ -37,7 +37,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
             m_videocodecid = "-1";
             m_audiocodecid = "-1";
             m_capture_props = false;
-            m_quene_done = false;
+            m_out_of_order = false;
         }
 
         public override string getExecutable( int state )
@@ -46,7 +46,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
             switch (state)
             {
                 case 1:
-                    return_val = m_session.GetCurrentFile() + "\\Tools\\VideoInfo\\VideoInfo.exe";
+                    return_val = m_session.GetStartupPath() + "\\Tools\\VideoInfo\\VideoInfo.exe";
                     break;
                 default:
                     break;
@@ -76,10 +76,10 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
                 case 1:
                     // Output events and the exit event can arrive in either order. If the process
                     // exits before DONE is parsed, return -1 to pause the runner and set
-                    // m_quene_done so DONE can restart it later.
+                    // m_out_of_order so DONE can restart it later.
                     if (!m_capture_props)
                     {
-                        m_quene_done = true;
+                        m_out_of_order = true;
                         return_val = -1;
                     }
                     else
@@ -163,7 +163,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
                 }
                 catch (Exception)
                 {
-                    m_session.ShowError("MSG - VideoInfo - Container could not be read");
+                    m_session.LogLine("MSG - VideoInfo - Container could not be read");
                     m_container = "0";
                 }
             }
@@ -178,7 +178,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
                 }
                 catch (Exception)
                 {
-                    m_session.ShowError("MSG - VideoInfo - Video Codec ID could not be read");
+                    m_session.LogLine("MSG - VideoInfo - Video Codec ID could not be read");
                     m_videocodecid = "0";
                 }
             }
@@ -197,7 +197,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
                 }
                 catch (Exception)
                 {
-                    m_session.ShowError("MSG - VideoInfo - Video Duration could not be read");
+                    m_session.LogLine("MSG - VideoInfo - Video Duration could not be read");
                     m_length = 0;
                 }
             }
@@ -212,7 +212,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
                 }
                 catch (Exception)
                 {
-                    m_session.ShowError("MSG - VideoInfo - Video Width could not be read");
+                    m_session.LogLine("MSG - VideoInfo - Video Width could not be read");
                     m_width = 0;
                 }
             }
@@ -227,7 +227,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
                 }
                 catch (Exception)
                 {
-                    m_session.ShowError("MSG - VideoInfo - Video Height could not be read");
+                    m_session.LogLine("MSG - VideoInfo - Video Height could not be read");
                     m_height = 0;
                 }
             }
@@ -238,13 +238,13 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
 
                 try
                 {
-                    // The fraction digits are scaled to a value below 1 by SingleDigitDivisor; for
+                    // The fraction digits are scaled to a value below 1 by ToFraction; for
                     // example "1.78" gives 1 + 0.78 = 1.78.
-                    m_aspect_ratio = Double.Parse(data_match.Groups[1].Value) + SingleDigitDivisor(data_match.Groups[2].Value);
+                    m_aspect_ratio = Double.Parse(data_match.Groups[1].Value) + ToFraction(data_match.Groups[2].Value);
                 }
                 catch (Exception)
                 {
-                    m_session.ShowError("MSG - VideoInfo - Video Display Aspect Ratio could not be read");
+                    m_session.LogLine("MSG - VideoInfo - Video Display Aspect Ratio could not be read");
                     m_aspect_ratio = 0;
                 }
             }
@@ -255,11 +255,11 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
 
                 try
                 {
-                    m_framerate = Double.Parse(data_match.Groups[1].Value) + SingleDigitDivisor(data_match.Groups[2].Value);
+                    m_framerate = Double.Parse(data_match.Groups[1].Value) + ToFraction(data_match.Groups[2].Value);
                 }
                 catch (Exception)
                 {
-                    m_session.ShowError("MSG - VideoInfo - Video Framerate could not be read");
+                    m_session.LogLine("MSG - VideoInfo - Video Framerate could not be read");
                     m_framerate = 0;
                 }
             }
@@ -274,7 +274,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
                 }
                 catch (Exception)
                 {
-                    m_session.ShowError("MSG - VideoInfo - Audio Codec ID could not be read");
+                    m_session.LogLine("MSG - VideoInfo - Audio Codec ID could not be read");
                     m_audiocodecid = "0";
                 }
             }
@@ -296,21 +296,21 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
                 {
                     // A parse failure here overwrites any length already read from the video
                     // duration.
-                    m_session.ShowError("MSG - VideoInfo - Audio Duration could not be read");
+                    m_session.LogLine("MSG - VideoInfo - Audio Duration could not be read");
                     m_length = 0;
                 }
             }
 
             if (line.StartsWith("DONE"))
             {
-                m_session.ShowError("MSG - VideoInfo - Length: " + m_length.ToString() + "s");
-                m_session.ShowError("MSG - VideoInfo - Width: " + m_width.ToString() + " pixels");
-                m_session.ShowError("MSG - VideoInfo - Height: " + m_height.ToString() + " pixels");
-                m_session.ShowError("MSG - VideoInfo - Aspect Ratio: " + m_aspect_ratio.ToString());
-                m_session.ShowError("MSG - VideoInfo - Framerate: " + m_framerate.ToString() + " fps");
-                m_session.ShowError("MSG - VideoInfo - Container: " + m_container);
-                m_session.ShowError("MSG - VideoInfo - Video Codec: " + m_videocodecid);
-                m_session.ShowError("MSG - VideoInfo - Audio Codec: " + m_audiocodecid);
+                m_session.LogLine("MSG - VideoInfo - Length: " + m_length.ToString() + "s");
+                m_session.LogLine("MSG - VideoInfo - Width: " + m_width.ToString() + " pixels");
+                m_session.LogLine("MSG - VideoInfo - Height: " + m_height.ToString() + " pixels");
+                m_session.LogLine("MSG - VideoInfo - Aspect Ratio: " + m_aspect_ratio.ToString());
+                m_session.LogLine("MSG - VideoInfo - Framerate: " + m_framerate.ToString() + " fps");
+                m_session.LogLine("MSG - VideoInfo - Container: " + m_container);
+                m_session.LogLine("MSG - VideoInfo - Video Codec: " + m_videocodecid);
+                m_session.LogLine("MSG - VideoInfo - Audio Codec: " + m_audiocodecid);
 
                 // Fields still at -1 at DONE were never reported and are passed on as 0.
                 if (m_length == -1)
@@ -359,10 +359,10 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
                 // and returns 0 to finish.
                 m_capture_props = true;
 
-                if (m_quene_done)
+                if (m_out_of_order)
                 {
-                    m_session.ShowError("MSG - Converter - Out of Order Execution Detected");
-                    m_quene_done = false;
+                    m_session.LogLine("MSG - Converter - Out of Order Execution Detected");
+                    m_out_of_order = false;
                     // The process already exited and the runner paused at -1, so it is restarted
                     // at state 1 to complete.
                     m_session.ChangeProcessState(1);
@@ -374,7 +374,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
         /// Divides the digits by 10 to the power of their count, so "78" gives 0.78 and a leading
         /// zero counts: "05" gives 0.05.
         /// </summary>
-        private double SingleDigitDivisor(string data)
+        private double ToFraction(string data)
         {
             return Double.Parse(data) / Math.Pow(10d, data.Length);
         }

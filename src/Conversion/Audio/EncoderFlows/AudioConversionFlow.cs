@@ -158,17 +158,17 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             // If the tool is not found at this path, the same path with the nested application
             // folders removed is tried. If neither exists, an error is reported, but the path is
             // still returned.
-            string text = session.GetCurrentFile() + "\\Tools\\FFmpeg\\ffmpeg.exe";
-            string text2 = text.Replace("Sample Studio\\Video Converter App\\Tools\\", "");
+            string text = session.GetStartupPath() + "\\Tools\\FFmpeg\\ffmpeg.exe";
+            string fallbackPath = text.Replace("Sample Studio\\Video Converter App\\Tools\\", "");
             if (!ShellRunner.FileExists(text))
             {
-                text = text2;
+                text = fallbackPath;
             }
             if (!ShellRunner.FileExists(text))
             {
-                string by = "The conversion core could not be found.";
-                session.ShowError("MSG - Converter - Error Code: 100010");
-                session.AddHistoryEntry("Failed to Convert Video (Error Code: 100010)", by, "OK", "Exclamation");
+                string message = "The conversion core could not be found.";
+                session.LogLine("MSG - Converter - Error Code: 100010");
+                session.ShowMessageBox("Failed to Convert Video (Error Code: 100010)", message, "OK", "Exclamation");
             }
             return text;
         }
@@ -188,15 +188,15 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                     text += "Your video could not be converted due to a bad bitrate, framerate or resolution setting.\n";
                 }
                 text += "Please check the Troubleshooting area in the Help section for more details.\n";
-                session.ShowError("MSG - Converter - Error Code: " + errorCode);
-                session.AddHistoryEntry("Failed to Convert Video (Error Code: " + errorCode + ")", text, "OK", "Exclamation");
+                session.LogLine("MSG - Converter - Error Code: " + errorCode);
+                session.ShowMessageBox("Failed to Convert Video (Error Code: " + errorCode + ")", text, "OK", "Exclamation");
             }
             if (iTunesFailed)
             {
-                string by = "Your converted video could not be added to your iTunes Library.\n";
-                by += "Please see the Troubleshooting section in the Help menu for more details.\n";
-                session.ShowError("MSG - Converter - Error Code: 400000");
-                session.AddHistoryEntry("Failed to Add Video to iTunes", by, "OK", "Exclamation");
+                string message = "Your converted video could not be added to your iTunes Library.\n";
+                message += "Please see the Troubleshooting section in the Help menu for more details.\n";
+                session.LogLine("MSG - Converter - Error Code: 400000");
+                session.ShowMessageBox("Failed to Add Video to iTunes", message, "OK", "Exclamation");
             }
         }
 
@@ -213,7 +213,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             array[3] = "m ";
             array[4] = timeSpan.Seconds.ToString("00");
             array[5] = "s";
-            obj.SetDetail(string.Concat(array));
+            obj.SetTimeElapsed(string.Concat(array));
         }
 
         public string BuildInputArgument()
@@ -229,7 +229,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             return "-i";
         }
 
-        public string BuildConversionArguments(string inputFile, int passNumber)
+        public string BuildConversionArguments(string flowName, int passNumber)
         {
             string text = "";
             text = "-y -i \"<%inputfile%>\" ";
@@ -365,14 +365,14 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
         {
             session.SetTitle("Editing Audio - Please Wait");
             durationSeconds = 0d;
-            string text = session.GetTempPath() + "\\EditedAudio.wav";
-            string text2 = "";
-            text2 = "\"<%inputfile%>\" ";
-            text2 += "\"<%outputfile%>\" ";
-            text2 += "trim <%start%> <%duration%> ";
+            string editedFile = session.GetTempPath() + "\\EditedAudio.wav";
+            string arguments = "";
+            arguments = "\"<%inputfile%>\" ";
+            arguments += "\"<%outputfile%>\" ";
+            arguments += "trim <%start%> <%duration%> ";
             if (session.GetQueueItem().GetVolume() != 0d)
             {
-                text2 += "vol <%volume%> ";
+                arguments += "vol <%volume%> ";
             }
             if (session.GetQueueItem().GetFadeIn() != 0d)
             {
@@ -380,36 +380,36 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 {
                     // The fade-out is placed at the trim duration, so it ends at the end of the
                     // clip.
-                    text2 += "fade p <%fadein%> <%duration%> <%fadeout%> ";
+                    arguments += "fade p <%fadein%> <%duration%> <%fadeout%> ";
                 }
                 else
                 {
-                    text2 += "fade p <%fadein%> ";
+                    arguments += "fade p <%fadein%> ";
                 }
             }
             else if (session.GetQueueItem().GetFadeOut() != 0d)
             {
-                text2 += "fade p 0 <%duration%> <%fadeout%> ";
+                arguments += "fade p 0 <%duration%> <%fadeout%> ";
             }
             if (session.GetQueueItem().GetGap() != 0d)
             {
-                text2 += "pad 0 <%gap%>";
+                arguments += "pad 0 <%gap%>";
             }
             else
             {
                 // When no pad is added, the trailing space is removed from the last option.
-                text2 = text2.Substring(0, text2.Length - 1);
+                arguments = arguments.Substring(0, arguments.Length - 1);
             }
             System.Globalization.CultureInfo provider = new System.Globalization.CultureInfo("en-US");
-            text2 = text2.Replace("<%inputfile%>", session.GetQueueItem().GetFile());
-            text2 = text2.Replace("<%outputfile%>", text);
-            text2 = text2.Replace("<%start%>", session.GetQueueItem().GetStart().ToString(provider));
-            text2 = text2.Replace("<%duration%>", session.GetQueueItem().GetDuration().ToString(provider));
-            text2 = text2.Replace("<%fadein%>", session.GetQueueItem().GetFadeIn().ToString(provider));
-            text2 = text2.Replace("<%fadeout%>", session.GetQueueItem().GetFadeOut().ToString(provider));
-            text2 = text2.Replace("<%gap%>", session.GetQueueItem().GetGap().ToString(provider));
-            text2 = text2.Replace("<%volume%>", session.GetQueueItem().GetVolume().ToString(provider));
-            return text2;
+            arguments = arguments.Replace("<%inputfile%>", session.GetQueueItem().GetFile());
+            arguments = arguments.Replace("<%outputfile%>", editedFile);
+            arguments = arguments.Replace("<%start%>", session.GetQueueItem().GetStart().ToString(provider));
+            arguments = arguments.Replace("<%duration%>", session.GetQueueItem().GetDuration().ToString(provider));
+            arguments = arguments.Replace("<%fadein%>", session.GetQueueItem().GetFadeIn().ToString(provider));
+            arguments = arguments.Replace("<%fadeout%>", session.GetQueueItem().GetFadeOut().ToString(provider));
+            arguments = arguments.Replace("<%gap%>", session.GetQueueItem().GetGap().ToString(provider));
+            arguments = arguments.Replace("<%volume%>", session.GetQueueItem().GetVolume().ToString(provider));
+            return arguments;
         }
 
         public string BuildAddArguments()
@@ -436,7 +436,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 }
                 catch (Exception)
                 {
-                    session.ShowError("MSG - VideoInfo - Video Duration could not be read");
+                    session.LogLine("MSG - VideoInfo - Video Duration could not be read");
                     durationSeconds = 0d;
                 }
                 if (session.GetAudioProfile().Duration() != 0)
@@ -455,7 +455,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 }
                 catch (Exception)
                 {
-                    session.ShowError("MSG - VideoInfo - Video Framerate could not be read");
+                    session.LogLine("MSG - VideoInfo - Video Framerate could not be read");
                     frameRate = 0d;
                 }
             }
@@ -473,7 +473,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 }
                 catch (Exception)
                 {
-                    session.ShowError("MSG - VideoInfo - Audio Duration could not be read");
+                    session.LogLine("MSG - VideoInfo - Audio Duration could not be read");
                     durationSeconds = 0d;
                 }
             }
@@ -481,12 +481,12 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             {
                 session.SetTitle("Converting " + session.GetQueueItem().GetTitle());
                 session.SetPercent(0);
-                session.ShowError("MSG - OS - Version: " + Environment.OSVersion.ToString());
-                session.ShowError("MSG - Converter - Version: " + session.GetDestinationPath());
-                session.ShowError("MSG - Converter - Device: " + session.GetFileName());
-                session.ShowError("MSG - Converter - Profile: " + session.GetAudioProfile().Name());
-                session.ShowError("MSG - VideoInfo - Length: " + durationSeconds + "s");
-                session.ShowError("MSG - VideoInfo - Framerate: " + frameRate + " fps");
+                session.LogLine("MSG - OS - Version: " + Environment.OSVersion.ToString());
+                session.LogLine("MSG - Converter - Version: " + session.GetVersion());
+                session.LogLine("MSG - Converter - Device: " + session.GetDeviceModel());
+                session.LogLine("MSG - Converter - Profile: " + session.GetAudioProfile().Name());
+                session.LogLine("MSG - VideoInfo - Length: " + durationSeconds + "s");
+                session.LogLine("MSG - VideoInfo - Framerate: " + frameRate + " fps");
                 // Sentinels of -1 are normalised to 0 here, and later code treats 0 as unknown,
                 // for example when deciding whether the encoder's Duration line should be read.
                 if (durationSeconds == -1d)
@@ -499,7 +499,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 }
                 if (durationSeconds != 0d)
                 {
-                    session.SetFooter(durationSeconds + "s");
+                    session.SetAudioLength(durationSeconds + "s");
                 }
                 if (session.GetAudioProfile().VideoAviSynthEnabled())
                 {
@@ -511,7 +511,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 done = true;
                 if (outOfOrder)
                 {
-                    session.ShowError("MSG - Converter - Out of Order Execution Detected");
+                    session.LogLine("MSG - Converter - Out of Order Execution Detected");
                     outOfOrder = false;
                     session.RunShellCommand(1);
                 }
@@ -545,11 +545,11 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                     array = array[2].Split('-');
                     string value = array[1].Substring(1);
                     ffmpegRevision = int.Parse(value);
-                    session.ShowError("MSG - FFmpeg - Revision: " + ffmpegRevision);
+                    session.LogLine("MSG - FFmpeg - Revision: " + ffmpegRevision);
                 }
                 catch (Exception)
                 {
-                    session.ShowError("MSG - FFmpeg - Revision could not be read from FFmpeg");
+                    session.LogLine("MSG - FFmpeg - Revision could not be read from FFmpeg");
                 }
             }
         }
@@ -583,7 +583,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 }
                 catch (Exception)
                 {
-                    session.ShowError("MSG - FFmpeg - Video Length could not be read from FFmpeg");
+                    session.LogLine("MSG - FFmpeg - Video Length could not be read from FFmpeg");
                     // When the length cannot be parsed, 7200 seconds (two hours) is assumed so the
                     // percentage and estimate still have a nonzero divisor.
                     durationSeconds = 7200d;
@@ -596,38 +596,38 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                 }
                 if (durationSeconds != 0d)
                 {
-                    session.SetFooter(durationSeconds + "s");
+                    session.SetAudioLength(durationSeconds + "s");
                 }
-                session.ShowError("MSG - FFmpeg - Video Length is " + durationSeconds + "s");
+                session.LogLine("MSG - FFmpeg - Video Length is " + durationSeconds + "s");
             }
             if (line.StartsWith("size"))
             {
                 try
                 {
                     Match match = Regex.Match(line, "size=\\s*(\\d+)kB", RegexOptions.Compiled);
-                    session.SetStatusText(match.Groups[1].Value + " KB");
+                    session.SetFileSize(match.Groups[1].Value + " KB");
                     match = Regex.Match(line, "time=\\s*(\\d+).(\\d)", RegexOptions.Compiled);
-                    session.SetInfoText(match.Groups[1].Value + "." + match.Groups[2].Value + "s");
+                    session.SetTimeProcessed(match.Groups[1].Value + "." + match.Groups[2].Value + "s");
                     // Only one fractional digit is captured, so "time=12.48" becomes 12 + 4 * 0.1
                     // = 12.4 seconds. The dot in the pattern matches any character.
-                    double num = double.Parse(match.Groups[1].Value) + double.Parse(match.Groups[2].Value) * 0.1;
+                    double processedSeconds = double.Parse(match.Groups[1].Value) + double.Parse(match.Groups[2].Value) * 0.1;
                     match = Regex.Match(line, "bitrate=\\s*(\\d+).(\\d)kbits/s", RegexOptions.Compiled);
-                    session.SetDuration(match.Groups[1].Value + "." + match.Groups[2].Value + " kbps");
-                    if (num > durationSeconds)
+                    session.SetBitrate(match.Groups[1].Value + "." + match.Groups[2].Value + " kbps");
+                    if (processedSeconds > durationSeconds)
                     {
-                        num = durationSeconds;
+                        processedSeconds = durationSeconds;
                     }
                     // Percent is processed time over total duration, capped above so it never
                     // exceeds 100: 12.5 s of 40 s gives 31. With durationSeconds at 0 the division
                     // yields NaN or infinity before the cast.
-                    int num2 = (int)(num / durationSeconds * 100.0);
+                    int percent = (int)(processedSeconds / durationSeconds * 100.0);
                     // 100 is shown as 99 so the bar only reaches completion once the run has
                     // actually finished rather than on the last progress line.
-                    if (num2 == 100)
+                    if (percent == 100)
                     {
-                        num2 = 99;
+                        percent = 99;
                     }
-                    session.SetPercent(num2);
+                    session.SetPercent(percent);
                     string text = "Converting: ";
                     if (session.GetQueueItem().GetTitle().Length > 30)
                     {
@@ -637,32 +637,32 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                     {
                         text += session.GetQueueItem().GetTitle();
                     }
-                    text = text + " - " + num2 + "%";
+                    text = text + " - " + percent + "%";
                     session.SetCaption(text);
                     DateTime now;
                     now = DateTime.Now;
-                    TimeSpan timeSpan = now.Subtract(startTime);
-                    double num3 = durationSeconds - num;
+                    TimeSpan elapsed = now.Subtract(startTime);
+                    double remainingSeconds = durationSeconds - processedSeconds;
                     // The estimate scales elapsed time by remaining/processed media time: 30 s
                     // processed of 40 s after 15 s elapsed gives 10 / 30 * 15 = 5 s left. When the
                     // time value parses as 0 the division gives infinity or NaN, and the int cast
                     // of that is undefined, so the shown header can be meaningless on the first
                     // progress line.
-                    int value = (int)(num3 / num * timeSpan.TotalSeconds);
-                    TimeSpan timeSpan2 = new TimeSpan(0, 0, value);
+                    int secondsLeft = (int)(remainingSeconds / processedSeconds * elapsed.TotalSeconds);
+                    TimeSpan timeLeft = new TimeSpan(0, 0, secondsLeft);
                     AudioEncodingSession obj = session;
                     string[] array = new string[6];
-                    array[0] = timeSpan2.Hours.ToString("00");
+                    array[0] = timeLeft.Hours.ToString("00");
                     array[1] = "h ";
-                    array[2] = timeSpan2.Minutes.ToString("00");
+                    array[2] = timeLeft.Minutes.ToString("00");
                     array[3] = "m ";
-                    array[4] = timeSpan2.Seconds.ToString("00");
+                    array[4] = timeLeft.Seconds.ToString("00");
                     array[5] = "s";
-                    obj.SetHeader(string.Concat(array));
+                    obj.SetTimeLeft(string.Concat(array));
                 }
                 catch (Exception ex)
                 {
-                    session.ShowError("Error Code: 000400 - Exception raised: " + ex.ToString());
+                    session.LogLine("Error Code: 000400 - Exception raised: " + ex.ToString());
                 }
             }
             else
@@ -691,44 +691,44 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
 
         private void WriteAviSynthScript()
         {
-            string value = outputPath;
-            string[] array = new string[5];
-            value = value.Substring(0, value.Length - 4) + ".avs";
-            array[0] = "DirectShowSource(\"" + session.GetQueueItem().GetFile() + "\"";
+            string scriptPath = outputPath;
+            string[] lines = new string[5];
+            scriptPath = scriptPath.Substring(0, scriptPath.Length - 4) + ".avs";
+            lines[0] = "DirectShowSource(\"" + session.GetQueueItem().GetFile() + "\"";
             System.Globalization.CultureInfo provider = new System.Globalization.CultureInfo("en-US");
             System.Globalization.NumberFormatInfo numberFormat = provider.NumberFormat;
-            string text2 = frameRate.ToString(numberFormat);
+            string fps = frameRate.ToString(numberFormat);
             // The probed rate is used only when it is known (nonzero), and a nonzero fixed rate
             // from the profile is used only when the source rate is not selected. The en-US format
             // forces a '.' decimal separator in the script.
             if (session.GetAudioProfile().VideoAviSynthAutoFps() && frameRate != 0d)
             {
-                array[0] += ", fps=" + text2;
+                lines[0] += ", fps=" + fps;
             }
             if (!session.GetAudioProfile().VideoAviSynthAutoFps() && session.GetAudioProfile().VideoAviSynthManualFps() != 0d)
             {
-                text2 = session.GetAudioProfile().VideoAviSynthManualFps().ToString(numberFormat);
-                array[0] += ", fps=" + text2;
+                fps = session.GetAudioProfile().VideoAviSynthManualFps().ToString(numberFormat);
+                lines[0] += ", fps=" + fps;
             }
             if (session.GetAudioProfile().VideoAviSynthConvertFps())
             {
-                array[0] += ", convertfps=true";
+                lines[0] += ", convertfps=true";
             }
-            array[0] += ")";
-            array[1] = "";
-            session.LogWarning("WRITE: " + value);
-            StreamWriter streamWriter = new StreamWriter(value);
+            lines[0] += ")";
+            lines[1] = "";
+            session.LogWarning("WRITE: " + scriptPath);
+            StreamWriter streamWriter = new StreamWriter(scriptPath);
             // Empty entries and the unused array slots are skipped, so only the DirectShowSource
             // line is written.
-            for (int num2 = 0; num2 < array.Length; num2++)
+            for (int i = 0; i < lines.Length; i++)
             {
-                if (!string.IsNullOrEmpty(array[num2]))
+                if (!string.IsNullOrEmpty(lines[i]))
                 {
-                    session.ShowError("Line: " + array[num2]);
+                    session.LogLine("Line: " + lines[i]);
                 }
-                if (!string.IsNullOrEmpty(array[num2]))
+                if (!string.IsNullOrEmpty(lines[i]))
                 {
-                    streamWriter.WriteLine(array[num2]);
+                    streamWriter.WriteLine(lines[i]);
                 }
             }
             streamWriter.Close();
@@ -1084,7 +1084,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             }
             if (errorCode > 0)
             {
-                session.ShowError("MSG - FFmpeg - Conversion Failed (Code: " + errorCode + ")");
+                session.LogLine("MSG - FFmpeg - Conversion Failed (Code: " + errorCode + ")");
             }
         }
     }

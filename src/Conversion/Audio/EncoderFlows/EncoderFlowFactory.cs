@@ -16,22 +16,22 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
         static private string[] encoderNames = { "Generic - FFmpeg VI", "Generic - Sox FFmpeg", "Generic - Sox", "iPhone - Sox FFmpeg" };
         private const string VI_FFMPEG = "Generic - FFmpeg VI";
         private const string FFMPEG_SOX = "Generic - Sox FFmpeg";
-        private const string FFMPEG = "Generic - Sox";
+        private const string SOX = "Generic - Sox";
         private const string IP_FFMPEG_SOX = "iPhone - Sox FFmpeg";
 
         // Creates an encoder flow based on the name
-        static public EncoderFlowBase Create(string profile, AudioEncodingSession session)
+        static public EncoderFlowBase Create(string flowName, AudioEncodingSession session)
         {
             // An unknown profile name returns null; callers must check.
             EncoderFlowBase encoder = null;
 
-            if (profile == VI_FFMPEG)
+            if (flowName == VI_FFMPEG)
                 encoder = new GenericEncoderFlow(session);
-            if (profile == FFMPEG_SOX)
+            if (flowName == FFMPEG_SOX)
                 encoder = new SoxFfmpegEncoderFlow(session);
-            if (profile == FFMPEG)
+            if (flowName == SOX)
                 encoder = new SoxEncoderFlow(session);
-            if (profile == IP_FFMPEG_SOX)
+            if (flowName == IP_FFMPEG_SOX)
                 encoder = new iPhoneSoxFfmpegEncoderFlow(session);
             
             return encoder;

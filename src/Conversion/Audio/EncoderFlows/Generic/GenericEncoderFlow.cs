@@ -12,12 +12,12 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic
 
 		private AudioEncodingSession _applicationSession;
 
-		private AudioConversionFlow _encoderSession;
+		private AudioConversionFlow _conversionFlow;
 
 		public GenericEncoderFlow(AudioEncodingSession session)
 		{
 			_applicationSession = session;
-			_encoderSession = new AudioConversionFlow(session);
+			_conversionFlow = new AudioConversionFlow(session);
 		}
 
 		public override string getExecutable(int state)
@@ -43,17 +43,17 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic
 		public override void CanceledEncoding()
 		{
 			// A canceled run leaves a partial output file, so it is removed here.
-			_encoderSession.DeleteOutputFile();
+			_conversionFlow.DeleteOutputFile();
 		}
 
 		public override void FinishedEncoding()
 		{
 			// Cleanup runs before the error check, and the output path is logged only when the
 			// error code is 0.
-			_encoderSession.CleanUp();
-			if (_encoderSession.GetErrorCode() == 0)
+			_conversionFlow.CleanUp();
+			if (_conversionFlow.GetErrorCode() == 0)
 			{
-				_applicationSession.AppendLog(_encoderSession.GetOutputPath());
+				_applicationSession.ShowConvertPage(_conversionFlow.GetOutputPath());
 			}
 		}
 
@@ -63,12 +63,12 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic
 			switch (state)
 			{
 			case 1:
-				// Tool paths are built under the folder returned by GetCurrentFile, so that folder
+				// Tool paths are built under the folder returned by GetStartupPath, so that folder
 				// must contain the Tools subfolder.
-				result = _applicationSession.GetCurrentFile() + "\\Tools\\VideoInfo\\VideoInfo.exe";
+				result = _applicationSession.GetStartupPath() + "\\Tools\\VideoInfo\\VideoInfo.exe";
 				break;
 			case 2:
-				result = _applicationSession.GetCurrentFile() + "\\Tools\\FFmpeg\\ffmpeg.exe";
+				result = _applicationSession.GetStartupPath() + "\\Tools\\FFmpeg\\ffmpeg.exe";
 				break;
 			}
 			return result;
@@ -81,7 +81,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic
 			{
 			case 1:
 			case 2:
-				result = Encoder_sGEA(state);
+				result = Encoder_buildArguments(state);
 				break;
 			}
 			return result;
@@ -97,9 +97,9 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic
 			switch (state)
 			{
 			case 1:
-				if (!_encoderSession.IsDone())
+				if (!_conversionFlow.IsDone())
 				{
-					_encoderSession.SetOutOfOrder(true);
+					_conversionFlow.SetOutOfOrder(true);
 					result = -1;
 				}
 				else
@@ -113,14 +113,14 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic
 			return result;
 		}
 
-		private string Encoder_sGEA(int state)
+		private string Encoder_buildArguments(int state)
 		{
 			switch (state)
 			{
 			case 1:
-				return _encoderSession.BuildInputArgument();
+				return _conversionFlow.BuildInputArgument();
 			case 2:
-				return _encoderSession.BuildConversionArguments(CONST_FLOWNAME, 0);
+				return _conversionFlow.BuildConversionArguments(CONST_FLOWNAME, 0);
 			default:
 				return "";
 			}
@@ -137,14 +137,14 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic
 			switch (state)
 			{
 			case 1:
-				_encoderSession.ParseVideoInfo(line);
+				_conversionFlow.ParseVideoInfo(line);
 				break;
 			case 2:
-				_encoderSession.ParseProgressOutput(line, 0);
+				_conversionFlow.ParseProgressOutput(line, 0);
 				break;
 			}
 			// Elapsed time is reported after every console line, including lines no state handles.
-			_encoderSession.ReportElapsedTime();
+			_conversionFlow.ReportElapsedTime();
 		}
 	}
 }

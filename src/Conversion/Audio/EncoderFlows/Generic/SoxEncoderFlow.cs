@@ -35,7 +35,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
         }
         public override void FinishedEncoding() {
             this.executables.CleanUp();
-            this.zalnetraGUI.AppendError(this.executables.GetOutputPath());
+            this.zalnetraGUI.LoadPreviewSound(this.executables.GetOutputPath());
         }
         #endregion
         #region States
@@ -43,9 +43,9 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
             string exe = "";
             switch(state) {
                 case 1: //Sox
-                    // The tool path is GetCurrentFile plus a fixed relative folder, so sox.exe
+                    // The tool path is GetStartupPath plus a fixed relative folder, so sox.exe
                     // must sit under Tools\Sox there.
-                    exe = this.zalnetraGUI.GetCurrentFile() + @"\Tools\Sox\sox.exe";
+                    exe = this.zalnetraGUI.GetStartupPath() + @"\Tools\Sox\sox.exe";
                     break;
             }
             return exe;
@@ -54,7 +54,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
             string arg = "";
             switch(state) {
                 case 1: //Sox
-                    arg = this.state1_mapArgs(state);
+                    arg = this.mapArguments(state);
                     break;
             }
             return arg;
@@ -73,7 +73,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
         }
         #endregion
         #region Sox
-        private string state1_mapArgs(int state) {
+        private string mapArguments(int state) {
             switch(state) {
                 case 1: //Sox
                     return this.executables.BuildEditArguments();

@@ -35,18 +35,18 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
             this.executables.DeleteOutputFile();
         }
         public override void FinishedEncoding() {
-            string FilePath = zalnetraGUI.GetTempPath();
+            string tempPath = zalnetraGUI.GetTempPath();
 
             // Both deletes share one try, so if the first throws the second is skipped and both
             // files are logged as not deleted.
             try {
-                zalnetraGUI.LogWarning("DELETE: " + FilePath + @"\ConvertedAudio.wav");
-                zalnetraGUI.LogWarning("DELETE: " + FilePath + @"\EditedAudio.wav");
-                ShellProcess.ShellRunner.DeleteFile(FilePath + @"\ConvertedAudio.wav");
-                ShellProcess.ShellRunner.DeleteFile(FilePath + @"\EditedAudio.wav");
+                zalnetraGUI.LogWarning("DELETE: " + tempPath + @"\ConvertedAudio.wav");
+                zalnetraGUI.LogWarning("DELETE: " + tempPath + @"\EditedAudio.wav");
+                ShellProcess.ShellRunner.DeleteFile(tempPath + @"\ConvertedAudio.wav");
+                ShellProcess.ShellRunner.DeleteFile(tempPath + @"\EditedAudio.wav");
             }catch(Exception myerror) {
-                zalnetraGUI.LogStatus("Error Code: 000401 - Could not delete the following file: " + FilePath + @"\ConvertedAudio.wav");
-                zalnetraGUI.LogStatus("Error Code: 000401 - Could not delete the following file: " + FilePath + @"\EditedAudio.wav");
+                zalnetraGUI.LogStatus("Error Code: 000401 - Could not delete the following file: " + tempPath + @"\ConvertedAudio.wav");
+                zalnetraGUI.LogStatus("Error Code: 000401 - Could not delete the following file: " + tempPath + @"\EditedAudio.wav");
                 zalnetraGUI.LogStatus("Exception raised: " + Environment.NewLine + myerror);
             }
             // Runs even when a delete failed, because the exception is caught above.
@@ -58,7 +58,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
             string exe = "";
             switch(state) {
                 case 1: //Sox
-                    exe = this.zalnetraGUI.GetCurrentFile() + @"\Tools\Sox\sox.exe";
+                    exe = this.zalnetraGUI.GetStartupPath() + @"\Tools\Sox\sox.exe";
                     break;
                 case 2:
                     exe = this.executables.ResolveConverterPath();
@@ -73,13 +73,13 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
             string arg = "";
             switch(state) {
                 case 1: //Sox
-                    arg = this.state1_mapArgs(state);
+                    arg = this.mapArguments(state);
                     break;
                 case 2:
-                    arg = this.state1_mapArgs(state);
+                    arg = this.mapArguments(state);
                     break;
                 case 3:
-                    arg = this.state1_mapArgs(state);
+                    arg = this.mapArguments(state);
                     break;
             }
             return arg;
@@ -99,7 +99,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
         }
         #endregion
         #region Sox
-        private string state1_mapArgs(int state) {
+        private string mapArguments(int state) {
             switch(state) {
                 case 1: //Sox
                     return this.executables.BuildEditArguments();

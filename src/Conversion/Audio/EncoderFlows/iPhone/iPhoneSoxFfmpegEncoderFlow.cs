@@ -36,18 +36,18 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
             this.executables.DeleteOutputFile();
         }
         public override void FinishedEncoding() {
-          string FilePath = zalnetraGUI.GetTempPath();
+          string tempPath = zalnetraGUI.GetTempPath();
 
           // Both deletes share one try, so if the first throws the second is skipped and both
           // files are logged as not deleted.
           try {
-            zalnetraGUI.LogWarning("DELETE: " + FilePath + @"\ConvertedAudio.wav");
-            zalnetraGUI.LogWarning("DELETE: " + FilePath + @"\EditedAudio.wav");
-            ShellProcess.ShellRunner.DeleteFile(FilePath + @"\ConvertedAudio.wav");
-            ShellProcess.ShellRunner.DeleteFile(FilePath + @"\EditedAudio.wav");
+            zalnetraGUI.LogWarning("DELETE: " + tempPath + @"\ConvertedAudio.wav");
+            zalnetraGUI.LogWarning("DELETE: " + tempPath + @"\EditedAudio.wav");
+            ShellProcess.ShellRunner.DeleteFile(tempPath + @"\ConvertedAudio.wav");
+            ShellProcess.ShellRunner.DeleteFile(tempPath + @"\EditedAudio.wav");
           }catch(Exception myerror) {
-            zalnetraGUI.LogStatus("Error Code: 000401 - Could not delete the following file: " + FilePath + @"\ConvertedAudio.wav");
-            zalnetraGUI.LogStatus("Error Code: 000401 - Could not delete the following file: " + FilePath + @"\EditedAudio.wav");
+            zalnetraGUI.LogStatus("Error Code: 000401 - Could not delete the following file: " + tempPath + @"\ConvertedAudio.wav");
+            zalnetraGUI.LogStatus("Error Code: 000401 - Could not delete the following file: " + tempPath + @"\EditedAudio.wav");
             zalnetraGUI.LogStatus("Exception raised: " + Environment.NewLine + myerror);
           }
           // Runs even when a delete failed, because the exception is caught above.
@@ -59,7 +59,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
             string exe = "";
             switch(state) {
                 case 1: //Sox
-                    exe = this.zalnetraGUI.GetCurrentFile() + @"\Tools\Sox\sox.exe";
+                    exe = this.zalnetraGUI.GetStartupPath() + @"\Tools\Sox\sox.exe";
                     break;
                 case 2:
                     exe = this.executables.ResolveConverterPath();
@@ -68,7 +68,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
                     exe = this.executables.ResolveConverterPath();
                     break;
                 case 4:
-                    exe = this.zalnetraGUI.GetCurrentFile() + @"\Tools\AddToItunes\AddToItunes.exe";
+                    exe = this.zalnetraGUI.GetStartupPath() + @"\Tools\AddToItunes\AddToItunes.exe";
                     break;
             }
             return exe;
@@ -77,16 +77,16 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
             string arg = "";
             switch(state) {
                 case 1: //Sox
-                    arg = this.state1_mapArgs(state);
+                    arg = this.mapArguments(state);
                     break;
                 case 2:
-                    arg = this.state1_mapArgs(state);
+                    arg = this.mapArguments(state);
                     break;
                 case 3:
-                    arg = this.state1_mapArgs(state);
+                    arg = this.mapArguments(state);
                     break;
                 case 4:
-                    arg = this.state1_mapArgs(state);
+                    arg = this.mapArguments(state);
                     break;
             }
             return arg;
@@ -118,9 +118,9 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
                             }
                         }
                         
-                        // Step 4 only runs for a valid source; otherwise the flow ends after
+                        // Step 4 only runs when adding to iTunes is on; otherwise the flow ends after
                         // conversion.
-                        if(this.zalnetraGUI.IsSourceValid()) {
+                        if(this.zalnetraGUI.IsAutoItunesAddEnabled()) {
                             return 4;
                         }else {
                             return 0;
@@ -129,7 +129,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
                 case 4:
                     // The output is checked again after AddToItunes; this step ends the flow
                     // either way, setting 300000 or 300001 on failure.
-                    if(this.zalnetraGUI.IsSourceValid()) {
+                    if(this.zalnetraGUI.IsAutoItunesAddEnabled()) {
                         //Let's see if everything went properly
                         if(!File.Exists(this.executables.GetOutputPath())) {
                             this.executables.SetErrorCode(300000);
@@ -148,7 +148,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
         }
         #endregion
         #region Sox
-        private string state1_mapArgs(int state) {
+        private string mapArguments(int state) {
             switch(state) {
                 case 1: //Sox
                     return this.executables.BuildEditArguments();
