@@ -77,7 +77,7 @@ namespace Zalnetra
 
         private Skybound.Gecko.GeckoWebBrowser webHome;
         private Zalnetra.Core.ConversionBridge zalnetraGUI;
-        private String _dPlatform;
+        private String _deviceModel;
 
         protected override void Dispose(bool disposing)
         {
@@ -281,7 +281,7 @@ namespace Zalnetra
             this.cmdApple.TabIndex = 2;
             this.cmdApple.Text = "Finish";
             this.cmdApple.UseVisualStyleBackColor = true;
-            this.cmdApple.Click += new System.EventHandler(this.AppleGetOptions);
+            this.cmdApple.Click += new System.EventHandler(this.FinishApple);
             // 
             // tabHTC
             // 
@@ -303,7 +303,7 @@ namespace Zalnetra
             this.cmdHTC.TabIndex = 8;
             this.cmdHTC.Text = "Finish";
             this.cmdHTC.UseVisualStyleBackColor = true;
-            this.cmdHTC.Click += new System.EventHandler(this.HtcGetOptions);
+            this.cmdHTC.Click += new System.EventHandler(this.FinishHtc);
             // 
             // grpHTC
             // 
@@ -344,7 +344,7 @@ namespace Zalnetra
             this.cmdLG.TabIndex = 8;
             this.cmdLG.Text = "Finish";
             this.cmdLG.UseVisualStyleBackColor = true;
-            this.cmdLG.Click += new System.EventHandler(this.LgGetOptions);
+            this.cmdLG.Click += new System.EventHandler(this.FinishLg);
             // 
             // grpLG
             // 
@@ -385,7 +385,7 @@ namespace Zalnetra
             this.cmdMicrosoft.TabIndex = 8;
             this.cmdMicrosoft.Text = "Finish";
             this.cmdMicrosoft.UseVisualStyleBackColor = true;
-            this.cmdMicrosoft.Click += new System.EventHandler(this.MicrosoftGetOptions);
+            this.cmdMicrosoft.Click += new System.EventHandler(this.FinishMicrosoft);
             // 
             // grpMicrosoft
             // 
@@ -426,7 +426,7 @@ namespace Zalnetra
             this.cmdMotorola.TabIndex = 8;
             this.cmdMotorola.Text = "Finish";
             this.cmdMotorola.UseVisualStyleBackColor = true;
-            this.cmdMotorola.Click += new System.EventHandler(this.MotorolaGetOptions);
+            this.cmdMotorola.Click += new System.EventHandler(this.FinishMotorola);
             // 
             // grpMotorola
             // 
@@ -467,7 +467,7 @@ namespace Zalnetra
             this.cmdNintendo.TabIndex = 8;
             this.cmdNintendo.Text = "Finish";
             this.cmdNintendo.UseVisualStyleBackColor = true;
-            this.cmdNintendo.Click += new System.EventHandler(this.NintendoGetOptions);
+            this.cmdNintendo.Click += new System.EventHandler(this.FinishNintendo);
             // 
             // grpNintendo
             // 
@@ -508,7 +508,7 @@ namespace Zalnetra
             this.cmdNokia.TabIndex = 8;
             this.cmdNokia.Text = "Finish";
             this.cmdNokia.UseVisualStyleBackColor = true;
-            this.cmdNokia.Click += new System.EventHandler(this.NokiaGetOptions);
+            this.cmdNokia.Click += new System.EventHandler(this.FinishNokia);
             // 
             // grpNokia
             // 
@@ -549,7 +549,7 @@ namespace Zalnetra
             this.cmdPalm.TabIndex = 10;
             this.cmdPalm.Text = "Finish";
             this.cmdPalm.UseVisualStyleBackColor = true;
-            this.cmdPalm.Click += new System.EventHandler(this.PalmGetOptions);
+            this.cmdPalm.Click += new System.EventHandler(this.FinishPalm);
             // 
             // grpPalm
             // 
@@ -590,7 +590,7 @@ namespace Zalnetra
             this.cmdRim.TabIndex = 8;
             this.cmdRim.Text = "Finish";
             this.cmdRim.UseVisualStyleBackColor = true;
-            this.cmdRim.Click += new System.EventHandler(this.RimGetOptions);
+            this.cmdRim.Click += new System.EventHandler(this.FinishRim);
             // 
             // grpRim
             // 
@@ -631,7 +631,7 @@ namespace Zalnetra
             this.cmdSamsung.TabIndex = 8;
             this.cmdSamsung.Text = "Finish";
             this.cmdSamsung.UseVisualStyleBackColor = true;
-            this.cmdSamsung.Click += new System.EventHandler(this.SamsungGetOptions);
+            this.cmdSamsung.Click += new System.EventHandler(this.FinishSamsung);
             // 
             // grpSamsung
             // 
@@ -673,7 +673,7 @@ namespace Zalnetra
             this.cmdSony.TabIndex = 6;
             this.cmdSony.Text = "Finish";
             this.cmdSony.UseVisualStyleBackColor = true;
-            this.cmdSony.Click += new System.EventHandler(this.SonyGetOptions);
+            this.cmdSony.Click += new System.EventHandler(this.FinishSony);
             // 
             // grpSony
             // 
@@ -976,7 +976,7 @@ namespace Zalnetra
             InitializeComponent();
             WireBrowserEvents();
             this.zalnetraGUI = zalnetraGUI;
-            this._dPlatform = "iPhone_1G";
+            this._deviceModel = "iPhone_1G";
         }
 
         public void WireBrowserEvents()
@@ -1118,112 +1118,112 @@ namespace Zalnetra
             this.grpPSP.Visible = false;
         }
 
-        private void AppleGetOptions(object sender, System.EventArgs e)
+        private void FinishApple(object sender, System.EventArgs e)
         {
             this.FirstRunFinish(this.cmbApple.Text);
         }
 
-        private void HtcGetOptions(object sender, System.EventArgs e)
+        private void FinishHtc(object sender, System.EventArgs e)
         {
             this.FirstRunFinish(this.cmbHTC.Text);
         }
 
-        private void LgGetOptions(object sender, System.EventArgs e)
+        private void FinishLg(object sender, System.EventArgs e)
         {
             this.FirstRunFinish(this.cmbLG.Text);
         }
 
-        private void MicrosoftGetOptions(object sender, System.EventArgs e)
+        private void FinishMicrosoft(object sender, System.EventArgs e)
         {
             this.FirstRunFinish(this.cmbMicrosoft.Text);
         }
 
-        private void MotorolaGetOptions(object sender, System.EventArgs e)
+        private void FinishMotorola(object sender, System.EventArgs e)
         {
             this.FirstRunFinish(this.cmbMotorola.Text);
         }
 
-        private void NintendoGetOptions(object sender, System.EventArgs e)
+        private void FinishNintendo(object sender, System.EventArgs e)
         {
             this.FirstRunFinish(this.cmbNintendo.Text);
         }
 
-        private void NokiaGetOptions(object sender, System.EventArgs e)
+        private void FinishNokia(object sender, System.EventArgs e)
         {
             this.FirstRunFinish(this.cmbNokia.Text);
         }
 
-        private void PalmGetOptions(object sender, System.EventArgs e)
+        private void FinishPalm(object sender, System.EventArgs e)
         {
             this.FirstRunFinish(this.cmbPalm.Text);
         }
 
-        private void RimGetOptions(object sender, System.EventArgs e)
+        private void FinishRim(object sender, System.EventArgs e)
         {
             this.FirstRunFinish(this.cmbRim.Text);
         }
 
-        private void SamsungGetOptions(object sender, System.EventArgs e)
+        private void FinishSamsung(object sender, System.EventArgs e)
         {
             this.FirstRunFinish(this.cmbSamsung.Text);
         }
 
-        private void SonyGetOptions(object sender, System.EventArgs e)
+        private void FinishSony(object sender, System.EventArgs e)
         {
             this.FirstRunFinish(this.cmbSony.Text);
         }
 
         public void LoadDevice(string platform)
         {
-            this._dPlatform = platform;
+            this._deviceModel = platform;
             this.tabFirstRun.TabPages.Clear();
             this.tabFirstRun.Dock = DockStyle.Fill;
-            if (DeviceCatalog.IsKnownModel(this._dPlatform)) {
-                this.webHome.Navigate("http://www.vendor.example/software/ringtonemaker2/" + GetPasscode() + "/firstrun/index.php");
-                if (DeviceCatalog.IsModelOfManufacturer(this._dPlatform, "Apple")) {
+            if (DeviceCatalog.IsKnownModel(this._deviceModel)) {
+                this.webHome.Navigate("http://www.vendor.example/software/ringtonemaker2/" + GetPlatformPath() + "/firstrun/index.php");
+                if (DeviceCatalog.IsModelOfManufacturer(this._deviceModel, "Apple")) {
                     this.CreateDeviceList("Apple");
                     this.tabFirstRun.TabPages.Add(this.tabApple);
-                    this.cmbApple.Text = DeviceCatalog.DisplayNameFromModel(this._dPlatform);
+                    this.cmbApple.Text = DeviceCatalog.DisplayNameFromModel(this._deviceModel);
                 }
-                if (DeviceCatalog.IsModelOfManufacturer(this._dPlatform, "HTC")) {
+                if (DeviceCatalog.IsModelOfManufacturer(this._deviceModel, "HTC")) {
                     this.CreateDeviceList("HTC");
                     this.tabFirstRun.TabPages.Add(this.tabHTC);
-                    this.cmbHTC.Text = DeviceCatalog.DisplayNameFromModel(this._dPlatform);
+                    this.cmbHTC.Text = DeviceCatalog.DisplayNameFromModel(this._deviceModel);
                 }
-                if (DeviceCatalog.IsModelOfManufacturer(this._dPlatform, "LG")) {
+                if (DeviceCatalog.IsModelOfManufacturer(this._deviceModel, "LG")) {
                     this.CreateDeviceList("LG");
                     this.tabFirstRun.TabPages.Add(this.tabLG);
-                    this.cmbLG.Text = DeviceCatalog.DisplayNameFromModel(this._dPlatform);
+                    this.cmbLG.Text = DeviceCatalog.DisplayNameFromModel(this._deviceModel);
                 }
-                if (DeviceCatalog.IsModelOfManufacturer(this._dPlatform, "Motorola")) {
+                if (DeviceCatalog.IsModelOfManufacturer(this._deviceModel, "Motorola")) {
                     this.CreateDeviceList("Motorola");
                     this.tabFirstRun.TabPages.Add(this.tabMotorola);
-                    this.cmbMotorola.Text = DeviceCatalog.DisplayNameFromModel(this._dPlatform);
+                    this.cmbMotorola.Text = DeviceCatalog.DisplayNameFromModel(this._deviceModel);
                 }
-                if (DeviceCatalog.IsModelOfManufacturer(this._dPlatform, "Nokia")) {
+                if (DeviceCatalog.IsModelOfManufacturer(this._deviceModel, "Nokia")) {
                     this.CreateDeviceList("Nokia");
                     this.tabFirstRun.TabPages.Add(this.tabNokia);
-                    this.cmbNokia.Text = DeviceCatalog.DisplayNameFromModel(this._dPlatform);
+                    this.cmbNokia.Text = DeviceCatalog.DisplayNameFromModel(this._deviceModel);
                 }
-                if (DeviceCatalog.IsModelOfManufacturer(this._dPlatform, "Palm")) {
+                if (DeviceCatalog.IsModelOfManufacturer(this._deviceModel, "Palm")) {
                     this.CreateDeviceList("Palm");
                     this.tabFirstRun.TabPages.Add(this.tabPalm);
-                    this.cmbPalm.Text = DeviceCatalog.DisplayNameFromModel(this._dPlatform);
+                    this.cmbPalm.Text = DeviceCatalog.DisplayNameFromModel(this._deviceModel);
                 }
-                if (DeviceCatalog.IsModelOfManufacturer(this._dPlatform, "RIM")) {
+                if (DeviceCatalog.IsModelOfManufacturer(this._deviceModel, "RIM")) {
                     this.CreateDeviceList("RIM");
                     this.tabFirstRun.TabPages.Add(this.tabRim);
-                    this.cmbRim.Text = DeviceCatalog.DisplayNameFromModel(this._dPlatform);
+                    this.cmbRim.Text = DeviceCatalog.DisplayNameFromModel(this._deviceModel);
                 }
-                if (DeviceCatalog.IsModelOfManufacturer(this._dPlatform, "Samsung")) {
+                if (DeviceCatalog.IsModelOfManufacturer(this._deviceModel, "Samsung")) {
                     this.CreateDeviceList("Samsung");
                     this.tabFirstRun.TabPages.Add(this.tabSamsung);
-                    this.cmbSamsung.Text = DeviceCatalog.DisplayNameFromModel(this._dPlatform);
+                    this.cmbSamsung.Text = DeviceCatalog.DisplayNameFromModel(this._deviceModel);
                 }
-                if (DeviceCatalog.IsModelOfManufacturer(this._dPlatform, "Sony")) {
+                if (DeviceCatalog.IsModelOfManufacturer(this._deviceModel, "Sony")) {
                     this.CreateDeviceList("Sony");
                     this.tabFirstRun.TabPages.Add(this.tabSony);
-                    this.cmbSony.Text = DeviceCatalog.DisplayNameFromModel(this._dPlatform);
+                    this.cmbSony.Text = DeviceCatalog.DisplayNameFromModel(this._deviceModel);
                 }
             }
             else {
@@ -1231,35 +1231,35 @@ namespace Zalnetra
             }
         }
 
-        private void CreateDeviceList(string platform)
+        private void CreateDeviceList(string manufacturer)
         {
-            string[] models = DeviceCatalog.ModelsByManufacturer(platform);
+            string[] models = DeviceCatalog.ModelsByManufacturer(manufacturer);
             for (int i = 0; i < models.Length; i++) {
-                if (platform == "Apple") {
+                if (manufacturer == "Apple") {
                     this.cmbApple.Items.Add(models[i]);
                 }
-                if (platform == "HTC") {
+                if (manufacturer == "HTC") {
                     this.cmbHTC.Items.Add(models[i]);
                 }
-                if (platform == "LG") {
+                if (manufacturer == "LG") {
                     this.cmbLG.Items.Add(models[i]);
                 }
-                if (platform == "Motorola") {
+                if (manufacturer == "Motorola") {
                     this.cmbMotorola.Items.Add(models[i]);
                 }
-                if (platform == "Nokia") {
+                if (manufacturer == "Nokia") {
                     this.cmbNokia.Items.Add(models[i]);
                 }
-                if (platform == "Palm") {
+                if (manufacturer == "Palm") {
                     this.cmbPalm.Items.Add(models[i]);
                 }
-                if (platform == "RIM") {
+                if (manufacturer == "RIM") {
                     this.cmbRim.Items.Add(models[i]);
                 }
-                if (platform == "Samsung") {
+                if (manufacturer == "Samsung") {
                     this.cmbSamsung.Items.Add(models[i]);
                 }
-                if (platform == "Sony") {
+                if (manufacturer == "Sony") {
                     this.cmbSony.Items.Add(models[i]);
                 }
             }
@@ -1282,9 +1282,9 @@ namespace Zalnetra
 
         private void FirstRunFinish(string model)
         {
-            string modelPath = DeviceCatalog.ModelFromDisplayName(model);
-            string newName = DeviceCatalog.DefaultRingtoneFormat(model);
-            this.zalnetraGUI.SaveDevice(_dPlatform, modelPath, newName);
+            string modelId = DeviceCatalog.ModelFromDisplayName(model);
+            string defaultProfile = DeviceCatalog.DefaultRingtoneFormat(model);
+            this.zalnetraGUI.SaveDevice(_deviceModel, modelId, defaultProfile);
             this.RestartProgram();
         }
 
@@ -1294,9 +1294,9 @@ namespace Zalnetra
             base.Close();
         }
 
-        private string GetPasscode()
+        private string GetPlatformPath()
         {
-            return zalnetraGUI.LowerModelFromModel(this._dPlatform);
+            return zalnetraGUI.LowerModelFromModel(this._deviceModel);
         }
 
         private void CheckForPsp()

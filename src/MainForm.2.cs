@@ -22,22 +22,22 @@ namespace Zalnetra {
       this.modeLabel.Text = "Power Mode";
       this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, "WAV Conversion", "ConvertedAudio", this.targetPathBox.Text);
       this.videoBrowser.Navigate("http://www.ringtone-wizard.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/power/3.php"+this.GetVersionQuery());
-      this.mainTabs2.SelectedTab = this.resultTab;
+      this.makerTabs.SelectedTab = this.progressTab;
     }
 
     /// <summary>
-    /// frameRateBox holds the clip length as the absolute distance between start and end. For
+    /// durationBox holds the clip length as the absolute distance between start and end. For
     /// example, start 12.5 and end 10 gives 2.5. Setting startSecondsBox here also raises
     /// OnStartValueChanged, which pushes the value back to playerBar.
     /// </summary>
     private void OnStartSelectionChanged(object sender, ToolStripBarExControl.SelectionEventArgs e) {
       this.startSecondsBox.Value = (decimal)((double)e.SelectionValue);
-      this.frameRateBox.Value = Math.Abs((decimal)(this.endSecondsBox.Value-this.startSecondsBox.Value));
+      this.durationBox.Value = Math.Abs((decimal)(this.endSecondsBox.Value-this.startSecondsBox.Value));
     }
 
     private void OnEndSelectionChanged(object sender, ToolStripBarExControl.SelectionEventArgs e) {
       this.endSecondsBox.Value = (decimal)((double)e.SelectionValue);
-      this.frameRateBox.Value = Math.Abs((decimal)(this.endSecondsBox.Value-this.startSecondsBox.Value));
+      this.durationBox.Value = Math.Abs((decimal)(this.endSecondsBox.Value-this.startSecondsBox.Value));
     }
 
     /// <summary>
@@ -48,7 +48,7 @@ namespace Zalnetra {
       if(this.soundPlayer.IsLoadCompleted) {
         try {
           this.soundPlayer.Play();
-          this.timeResetButton.Text = "Stop";
+          this.previewButton.Text = "Stop";
         } catch(Exception) {}
       }
     }
@@ -66,7 +66,7 @@ namespace Zalnetra {
     /// must stay within endSecondsBox's Minimum and Maximum or the assignment throws.
     /// </summary>
     private void UpdateEndFromLength(object sender, System.EventArgs e) {
-      this.endSecondsBox.Value = (decimal)((this.startSecondsBox.Value+this.frameRateBox.Value));
+      this.endSecondsBox.Value = (decimal)((this.startSecondsBox.Value+this.durationBox.Value));
     }
 
     // For Mono: a Value that leaves the shown text unchanged keeps ChangingText set, so a number typed next is taken here on leaving; text showing the Value stays as it is.
@@ -79,21 +79,21 @@ namespace Zalnetra {
     }
 
     /// <summary>
-    /// widthBox sets the number of decimal places for the three time boxes, and the increment
+    /// decimalPlacesBox sets the number of decimal places for the three time boxes, and the increment
     /// becomes 10 to the minus that count. For example, 2 gives an increment of 0.01. The division
     /// is done in decimal so the step is exact, with no binary rounding.
     /// </summary>
     private void ApplyDecimalPlaces(object sender, System.EventArgs e) {
       decimal val = new decimal(1);
-      for(int i = 0; i < (int)this.widthBox.Value; i++) {
+      for(int i = 0; i < (int)this.decimalPlacesBox.Value; i++) {
         val /= new decimal(10);
       }
       this.startSecondsBox.Increment = val;
       this.endSecondsBox.Increment = val;
-      this.frameRateBox.Increment = val;
-      this.startSecondsBox.DecimalPlaces = (int)this.widthBox.Value;
-      this.endSecondsBox.DecimalPlaces = (int)this.widthBox.Value;
-      this.frameRateBox.DecimalPlaces = (int)this.widthBox.Value;
+      this.durationBox.Increment = val;
+      this.startSecondsBox.DecimalPlaces = (int)this.decimalPlacesBox.Value;
+      this.endSecondsBox.DecimalPlaces = (int)this.decimalPlacesBox.Value;
+      this.durationBox.DecimalPlaces = (int)this.decimalPlacesBox.Value;
     }
 
     private void ZoomInClicked(object sender, System.EventArgs e) {
@@ -110,17 +110,17 @@ namespace Zalnetra {
     /// label chooses which set of input boxes supplies the file, profile and target.
     /// </summary>
     private void TogglePreview(object sender, System.EventArgs e) {
-      if(this.timeResetButton.Text == "Preview") {
+      if(this.previewButton.Text == "Preview") {
         if(this.modeLabel.Text == "Normal Mode") {
-          this.Converter.StartConversion(this.fileLabel.Text, this.formatCombo.Text, "Preview", "EditedAudio", this.outputNameBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
+          this.Converter.StartConversion(this.fileLabel.Text, this.defaultDeviceCombo.Text, "Preview", "EditedAudio", this.normalOutputDirBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.durationBox.Value), (double)((double)this.fadeInBox.Value), (double)((double)this.fadeOutBox.Value), (double)((double)this.loopGapBox.Value), (double)((double)this.volumeBox.Value));
         }
         if(this.modeLabel.Text == "Power Mode") {
-          this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, "Preview", "EditedAudio", this.targetPathBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
+          this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, "Preview", "EditedAudio", this.targetPathBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.durationBox.Value), (double)((double)this.fadeInBox.Value), (double)((double)this.fadeOutBox.Value), (double)((double)this.loopGapBox.Value), (double)((double)this.volumeBox.Value));
         }
       }
-      if(this.timeResetButton.Text == "Stop") {
+      if(this.previewButton.Text == "Stop") {
         this.soundPlayer.Stop();
-        this.timeResetButton.Text = "Preview";
+        this.previewButton.Text = "Preview";
       }
     }
 
@@ -128,35 +128,35 @@ namespace Zalnetra {
     /// Each mode shows its own interstitial ad code and then resets the editor for that mode
     /// through StartModeWizard, which clears the inputs that were just passed to StartConversion.
     /// </summary>
-    private void StartVideoWizard(object sender, System.EventArgs e) {
+    private void CreateRingtone(object sender, System.EventArgs e) {
       if(this.modeLabel.Text == "Normal Mode") {
-        this.Converter.StartConversion(this.fileLabel.Text, this.formatCombo.Text, "VideoWizard", this.outputFileNameBox.Text, this.outputNameBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
+        this.Converter.StartConversion(this.fileLabel.Text, this.defaultDeviceCombo.Text, "VideoWizard", this.outputFileNameBox.Text, this.normalOutputDirBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.durationBox.Value), (double)((double)this.fadeInBox.Value), (double)((double)this.fadeOutBox.Value), (double)((double)this.loopGapBox.Value), (double)((double)this.volumeBox.Value));
         this.ShowInterstitial("CN");
         this.StartModeWizard("normal");
       }
       if(this.modeLabel.Text == "Power Mode") {
-        this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, this.profileCombo.Text, this.outputTitleBox.Text, this.targetPathBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.frameRateBox.Value), (double)((double)this.heightBox.Value), (double)((double)this.volumeBox.Value), (double)((double)this.bitrateBox.Value), (double)((double)this.qualityBox.Value));
+        this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, this.profileCombo.Text, this.outputTitleBox.Text, this.targetPathBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.durationBox.Value), (double)((double)this.fadeInBox.Value), (double)((double)this.fadeOutBox.Value), (double)((double)this.loopGapBox.Value), (double)((double)this.volumeBox.Value));
         this.ShowInterstitial("CPC");
         this.StartModeWizard("power");
         // In power mode, if no wizard page has been loaded, the result tab is shown instead of an
         // empty browser.
         if(this.videoBrowser.Url.ToString() == "about:blank") {
-          this.mainTabs2.SelectedTab = this.resultTab;
+          this.makerTabs.SelectedTab = this.progressTab;
         }
       }
     }
 
     private void ShowNormalModeTab(object sender, System.EventArgs e) {
-      this.mainTabs2.SelectedTab = this.normalTab;
+      this.makerTabs.SelectedTab = this.normalTab;
     }
 
     private void OpenDownloadedFile(object sender, System.EventArgs e) {
-      if(this.audioFileList.Items.Count == 0) return;
-      if(this.audioFileList.SelectedItems.Count == 1) {
-        if(this.audioFileList.SelectedItems[0].SubItems[4].Text == "100%") {
+      if(this.downloadList.Items.Count == 0) return;
+      if(this.downloadList.SelectedItems.Count == 1) {
+        if(this.downloadList.SelectedItems[0].SubItems[4].Text == "100%") {
           Process process = new Process();
-          process.StartInfo.FileName = this.audioFileList.SelectedItems[0].SubItems[0].Text;
-          process.StartInfo.WorkingDirectory = this.nameBox.Text;
+          process.StartInfo.FileName = this.downloadList.SelectedItems[0].SubItems[0].Text;
+          process.StartInfo.WorkingDirectory = this.downloadFolderBox.Text;
           try {
             process.Start();
           } catch(Exception) { MessageBox.Show("The file could not be opened.", "Cannot Open File", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); }
@@ -172,18 +172,18 @@ namespace Zalnetra {
     /// removal rule is the same as in RemoveCompletedDownloads.
     /// </summary>
     private void RemoveSelectedDownload(object sender, System.EventArgs e) {
-      if(this.audioFileList.Items.Count == 0) return;
-      if(this.audioFileList.SelectedItems.Count == 1) {
-        if(this.audioFileList.SelectedItems[0].SubItems[4].Text == "100%" || this.audioFileList.SelectedItems[0].SubItems[3].Text != "Downloading..." || this.audioFileList.SelectedItems[0].SubItems[4].Text == "") {
+      if(this.downloadList.Items.Count == 0) return;
+      if(this.downloadList.SelectedItems.Count == 1) {
+        if(this.downloadList.SelectedItems[0].SubItems[4].Text == "100%" || this.downloadList.SelectedItems[0].SubItems[3].Text != "Downloading..." || this.downloadList.SelectedItems[0].SubItems[4].Text == "") {
           try {
-            int index = this.audioFileList.SelectedItems[0].Index;
-            this.audioFileList.Items.Remove(this.audioFileList.SelectedItems[0]);
+            int index = this.downloadList.SelectedItems[0].Index;
+            this.downloadList.Items.Remove(this.downloadList.SelectedItems[0]);
             this.Converter.RemoveDownload(index);
           } catch(Exception) {
             MessageBox.Show("The file could not be removed from the list. Please try re-selecting it and performing the operation again.", "Cannot Remove File", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return;
           }
-          this.audioFileList.Invalidate();
+          this.downloadList.Invalidate();
         } else {
           MessageBox.Show("Download must be complete before removing a file from the list.", "Cannot Remove File", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
@@ -196,21 +196,21 @@ namespace Zalnetra {
     /// "Downloading...".
     /// </summary>
     private void CancelSelectedDownload(object sender, System.EventArgs e) {
-      if(this.audioFileList.Items.Count == 0) return;
-      if(this.audioFileList.SelectedItems.Count == 1) {
-        if(this.audioFileList.SelectedItems[0].SubItems[4].Text == "100%") {
+      if(this.downloadList.Items.Count == 0) return;
+      if(this.downloadList.SelectedItems.Count == 1) {
+        if(this.downloadList.SelectedItems[0].SubItems[4].Text == "100%") {
           MessageBox.Show("File has already completed downloading.", "Ringtonesia", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
           return;
         }
-        int index = this.audioFileList.SelectedItems[0].Index;
-        this.audioFileList.SelectedItems[0].SubItems[3].Text = "Cancelled";
+        int index = this.downloadList.SelectedItems[0].Index;
+        this.downloadList.SelectedItems[0].SubItems[3].Text = "Cancelled";
         this.Converter.CancelDownload(index);
       }
     }
 
     private void OpenDownloadFolder(object sender, System.EventArgs e) {
       try {
-        Process.Start(this.nameBox.Text);
+        Process.Start(this.downloadFolderBox.Text);
       } catch(Exception) { MessageBox.Show("The download folder could not be opened.", "Cannot Open Folder", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); }
     }
 
@@ -221,18 +221,18 @@ namespace Zalnetra {
     /// skip the item after each removal and would also pass stale indices to RemoveDownload.
     /// </summary>
     private void RemoveCompletedDownloads(object sender, System.EventArgs e) {
-      int count = this.audioFileList.Items.Count;
+      int count = this.downloadList.Items.Count;
       if(count == 0) return;
       for(int i = count - 1; i >= 0; i--) {
         // An item counts as removable when it is at "100%", or when its status is anything other
         // than "Downloading...", or when its progress text is empty. So a cancelled or failed row
         // is cleared here even if it never reached 100%.
-        if(this.audioFileList.Items[i].SubItems[4].Text == "100%" || this.audioFileList.Items[i].SubItems[3].Text != "Downloading..." || this.audioFileList.Items[i].SubItems[4].Text == "") {
-          this.audioFileList.Items.RemoveAt(i);
+        if(this.downloadList.Items[i].SubItems[4].Text == "100%" || this.downloadList.Items[i].SubItems[3].Text != "Downloading..." || this.downloadList.Items[i].SubItems[4].Text == "") {
+          this.downloadList.Items.RemoveAt(i);
           this.Converter.RemoveDownload(i);
         }
       }
-      this.audioFileList.Invalidate();
+      this.downloadList.Invalidate();
     }
 
     /// <summary>
@@ -259,31 +259,31 @@ namespace Zalnetra {
       this.logBox.Clear();
     }
 
-    private void ApplySourceFolder(object sender, System.EventArgs e) {
-      this.queueInputBox.Text = this.BrowseFolder(this.queueInputBox.Text);
-      if(this.queueInputBox.Text != "") {
-        this.Converter.LoadPcFolder(this.queueInputBox.Text);
+    private void ChangePcFolder(object sender, System.EventArgs e) {
+      this.libraryPcFolderBox.Text = this.BrowseFolder(this.libraryPcFolderBox.Text);
+      if(this.libraryPcFolderBox.Text != "") {
+        this.Converter.LoadPcFolder(this.libraryPcFolderBox.Text);
       }
     }
 
-    private void ApplyTargetFolder(object sender, System.EventArgs e) {
-      this.queueOutputBox.Text = this.BrowseFolder(this.queueOutputBox.Text);
-      if(this.queueOutputBox.Text != "") {
-        this.Converter.LoadDeviceFolder(this.queueOutputBox.Text);
+    private void ChangeDeviceFolder(object sender, System.EventArgs e) {
+      this.libraryDeviceFolderBox.Text = this.BrowseFolder(this.libraryDeviceFolderBox.Text);
+      if(this.libraryDeviceFolderBox.Text != "") {
+        this.Converter.LoadDeviceFolder(this.libraryDeviceFolderBox.Text);
       }
     }
 
     private void SelectPcFile(object sender, System.EventArgs e) {
-      if(this.indexList.SelectedItems.Count != 1) return;
-      this.deviceNameBox.Text = this.indexList.SelectedItems[0].Text;
-      this.deviceLabel.Text = "PC";
-      this.indexLabel.Text = this.indexList.SelectedItems[0].Index.ToString();
+      if(this.pcList.SelectedItems.Count != 1) return;
+      this.editNameBox.Text = this.pcList.SelectedItems[0].Text;
+      this.editNameListLabel.Text = "PC";
+      this.indexLabel.Text = this.pcList.SelectedItems[0].Index.ToString();
     }
 
     private void SelectDeviceFile(object sender, System.EventArgs e) {
       if(this.deviceList.SelectedItems.Count != 1) return;
-      this.deviceNameBox.Text = this.deviceList.SelectedItems[0].Text;
-      this.deviceLabel.Text = "Device";
+      this.editNameBox.Text = this.deviceList.SelectedItems[0].Text;
+      this.editNameListLabel.Text = "Device";
       this.indexLabel.Text = this.deviceList.SelectedItems[0].Index.ToString();
     }
 
@@ -293,12 +293,12 @@ namespace Zalnetra {
     /// ever sees digits once a file has been picked.
     /// </summary>
     private void TransferSelectedFile(object sender, System.EventArgs e) {
-      if(this.deviceLabel.Text == "DeviceN" || this.indexLabel.Text == "IndexN") return;
-      if(this.deviceLabel.Text == "PC") {
-        this.Converter.RenamePcFile(this.queueInputBox.Text, int.Parse(this.indexLabel.Text), this.deviceNameBox.Text);
+      if(this.editNameListLabel.Text == "DeviceN" || this.indexLabel.Text == "IndexN") return;
+      if(this.editNameListLabel.Text == "PC") {
+        this.Converter.RenamePcFile(this.libraryPcFolderBox.Text, int.Parse(this.indexLabel.Text), this.editNameBox.Text);
       }
-      if(this.deviceLabel.Text == "Device") {
-        this.Converter.RenameDeviceFile(this.queueOutputBox.Text, int.Parse(this.indexLabel.Text), this.deviceNameBox.Text);
+      if(this.editNameListLabel.Text == "Device") {
+        this.Converter.RenameDeviceFile(this.libraryDeviceFolderBox.Text, int.Parse(this.indexLabel.Text), this.editNameBox.Text);
       }
     }
 
@@ -310,7 +310,7 @@ namespace Zalnetra {
     private void OpenSelectedFile(object sender, System.EventArgs e) {
       bool computer = false;
       bool device = false;
-      if(this.indexList.SelectedItems.Count == 1) {
+      if(this.pcList.SelectedItems.Count == 1) {
         computer = true;
       }
       if(this.deviceList.SelectedItems.Count == 1) {
@@ -319,7 +319,7 @@ namespace Zalnetra {
       if((!computer && !device) || (computer && device != false)) return;
       string path = "";
       if(computer) {
-        path = this.Converter.GetPcFilePath(this.indexList.SelectedItems[0].Index);
+        path = this.Converter.GetPcFilePath(this.pcList.SelectedItems[0].Index);
       }
       if(device) {
         path = this.Converter.GetDeviceFilePath(this.deviceList.SelectedItems[0].Index);
@@ -342,7 +342,7 @@ namespace Zalnetra {
     private void DeleteSelectedFiles(object sender, System.EventArgs e) {
       bool hasPcSelection = true;
       bool hasDeviceSelection = true;
-      if(this.indexList.SelectedItems.Count == 0) {
+      if(this.pcList.SelectedItems.Count == 0) {
         hasPcSelection = false;
       }
       if(this.deviceList.SelectedItems.Count == 0) {
@@ -351,106 +351,106 @@ namespace Zalnetra {
       if(!hasPcSelection && !hasDeviceSelection) return;
       if(hasPcSelection) {
         if(hasDeviceSelection) {
-          this.indexList.SelectedItems.Clear();
+          this.pcList.SelectedItems.Clear();
           this.deviceList.SelectedItems.Clear();
           MessageBox.Show("Please re-select file to delete again", "Delete Files", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
           return;
         }
       }
       if(hasPcSelection) {
-        int[] indices = new int[this.indexList.SelectedItems.Count];
-        for(int i = 0; i < this.indexList.SelectedItems.Count; i++) {
-          indices[i] = this.indexList.SelectedItems[i].Index;
+        int[] indices = new int[this.pcList.SelectedItems.Count];
+        for(int i = 0; i < this.pcList.SelectedItems.Count; i++) {
+          indices[i] = this.pcList.SelectedItems[i].Index;
         }
-        this.Converter.DeletePcFiles(this.queueInputBox.Text, indices);
+        this.Converter.DeletePcFiles(this.libraryPcFolderBox.Text, indices);
       }
       if(hasDeviceSelection) {
         int[] indices = new int[this.deviceList.SelectedItems.Count];
         for(int i = 0; i < this.deviceList.SelectedItems.Count; i++) {
           indices[i] = this.deviceList.SelectedItems[i].Index;
         }
-        this.Converter.DeleteDeviceFiles(this.queueOutputBox.Text, indices);
+        this.Converter.DeleteDeviceFiles(this.libraryDeviceFolderBox.Text, indices);
       }
+      this.ResetDeviceFields();
+    }
+
+    private void MoveSelectedDeviceFilesToPc(object sender, System.EventArgs e) {
+      if(this.libraryDeviceFolderBox.Text == "") return;
+      if(this.deviceList.SelectedItems.Count == 0) return;
+      int[] indices = new int[this.deviceList.SelectedItems.Count];
+      for(int i = 0; i < this.deviceList.SelectedItems.Count; i++) {
+        indices[i] = this.deviceList.SelectedItems[i].Index;
+      }
+      this.Converter.MoveDeviceFilesToPc(this.libraryDeviceFolderBox.Text, this.libraryPcFolderBox.Text, indices);
       this.ResetDeviceFields();
     }
 
     private void CopySelectedDeviceFilesToPc(object sender, System.EventArgs e) {
-      if(this.queueOutputBox.Text == "") return;
+      if(this.libraryDeviceFolderBox.Text == "") return;
       if(this.deviceList.SelectedItems.Count == 0) return;
       int[] indices = new int[this.deviceList.SelectedItems.Count];
       for(int i = 0; i < this.deviceList.SelectedItems.Count; i++) {
         indices[i] = this.deviceList.SelectedItems[i].Index;
       }
-      this.Converter.MoveDeviceFilesToPc(this.queueOutputBox.Text, this.queueInputBox.Text, indices);
-      this.ResetDeviceFields();
+      this.Converter.CopyDeviceFilesToPc(this.libraryDeviceFolderBox.Text, this.libraryPcFolderBox.Text, indices);
     }
 
-    private void ExportSelectedDeviceFiles(object sender, System.EventArgs e) {
-      if(this.queueOutputBox.Text == "") return;
-      if(this.deviceList.SelectedItems.Count == 0) return;
-      int[] indices = new int[this.deviceList.SelectedItems.Count];
-      for(int i = 0; i < this.deviceList.SelectedItems.Count; i++) {
-        indices[i] = this.deviceList.SelectedItems[i].Index;
+    private void MoveSelectedPcFilesToDevice(object sender, System.EventArgs e) {
+      if(this.libraryDeviceFolderBox.Text == "") return;
+      if(this.pcList.SelectedItems.Count == 0) return;
+      int[] indices = new int[this.pcList.SelectedItems.Count];
+      for(int i = 0; i < this.pcList.SelectedItems.Count; i++) {
+        indices[i] = this.pcList.SelectedItems[i].Index;
       }
-      this.Converter.CopyDeviceFilesToPc(this.queueOutputBox.Text, this.queueInputBox.Text, indices);
+      this.Converter.MovePcFilesToDevice(this.libraryPcFolderBox.Text, this.libraryDeviceFolderBox.Text, indices);
+      this.ResetDeviceFields();
     }
 
     private void CopySelectedPcFilesToDevice(object sender, System.EventArgs e) {
-      if(this.queueOutputBox.Text == "") return;
-      if(this.indexList.SelectedItems.Count == 0) return;
-      int[] indices = new int[this.indexList.SelectedItems.Count];
-      for(int i = 0; i < this.indexList.SelectedItems.Count; i++) {
-        indices[i] = this.indexList.SelectedItems[i].Index;
+      if(this.libraryDeviceFolderBox.Text == "") return;
+      if(this.pcList.SelectedItems.Count == 0) return;
+      int[] indices = new int[this.pcList.SelectedItems.Count];
+      for(int i = 0; i < this.pcList.SelectedItems.Count; i++) {
+        indices[i] = this.pcList.SelectedItems[i].Index;
       }
-      this.Converter.MovePcFilesToDevice(this.queueInputBox.Text, this.queueOutputBox.Text, indices);
-      this.ResetDeviceFields();
+      this.Converter.CopyPcFilesToDevice(this.libraryPcFolderBox.Text, this.libraryDeviceFolderBox.Text, indices);
     }
 
-    private void MoveSelectedPcFiles(object sender, System.EventArgs e) {
-      if(this.queueOutputBox.Text == "") return;
-      if(this.indexList.SelectedItems.Count == 0) return;
-      int[] indices = new int[this.indexList.SelectedItems.Count];
-      for(int i = 0; i < this.indexList.SelectedItems.Count; i++) {
-        indices[i] = this.indexList.SelectedItems[i].Index;
-      }
-      this.Converter.CopyPcFilesToDevice(this.queueInputBox.Text, this.queueOutputBox.Text, indices);
+    private void SaveConverterSettings(object sender, System.EventArgs e) {
+      this.Converter.SaveSettings(this.outputFolderBox.Text, this.defaultDeviceCombo.Text, this.defaultProfileCombo.Text, this.deviceFolderBox.Text, this.cpuUsageCombo.Text, this.autoItunesAddCheck.Checked, this.downloadFolderBox.Text, this.autoConvertDownloadsCheck.Checked, this.firmwareCombo.Text, this.normalStepsCombo.Text, this.creatorModeCombo.Text, this.hideToTrayCheck.Checked);
     }
 
-    private void SaveCurrentProfile(object sender, System.EventArgs e) {
-      this.Converter.SaveSettings(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
-    }
-
-    private void OnPrimaryProfileChanged(object sender, System.EventArgs e) {
+    private void OnDefaultDeviceChanged(object sender, System.EventArgs e) {
       if(this.Converter == null) return;
-      this.bitrateCombo.Items.Clear();
-      this.Converter.LoadPrimaryProfiles(this.formatCombo.SelectedItem.ToString());
+      this.defaultProfileCombo.Items.Clear();
+      this.Converter.LoadPrimaryProfiles(this.defaultDeviceCombo.SelectedItem.ToString());
     }
 
-    private void NormalizeLibraryPath(object sender, System.EventArgs e) {
-      this.defaultNameBox.Text = this.BrowseFolder(this.defaultNameBox.Text);
+    private void BrowseOutputFolder(object sender, System.EventArgs e) {
+      this.outputFolderBox.Text = this.BrowseFolder(this.outputFolderBox.Text);
     }
 
-    private void NormalizeAndApplyPath(object sender, System.EventArgs e) {
-      this.commentBox.Text = this.BrowseFolder(this.commentBox.Text);
-      this.queueOutputBox.Text = this.commentBox.Text;
-      if(this.queueOutputBox.Text != "") {
-        this.Converter.LoadDeviceFolder(this.queueOutputBox.Text);
+    private void BrowseDeviceFolder(object sender, System.EventArgs e) {
+      this.deviceFolderBox.Text = this.BrowseFolder(this.deviceFolderBox.Text);
+      this.libraryDeviceFolderBox.Text = this.deviceFolderBox.Text;
+      if(this.libraryDeviceFolderBox.Text != "") {
+        this.Converter.LoadDeviceFolder(this.libraryDeviceFolderBox.Text);
       }
     }
 
-    private void NormalizeWorkingFolder(object sender, System.EventArgs e) {
-      this.nameBox.Text = this.BrowseFolder(this.nameBox.Text);
+    private void BrowseDownloadFolder(object sender, System.EventArgs e) {
+      this.downloadFolderBox.Text = this.BrowseFolder(this.downloadFolderBox.Text);
     }
 
-    private void SaveProfileSettingsOnChange(object sender, System.EventArgs e) {
-      this.Converter.SaveSettings(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
+    private void SaveEncodingSettings(object sender, System.EventArgs e) {
+      this.Converter.SaveSettings(this.outputFolderBox.Text, this.defaultDeviceCombo.Text, this.defaultProfileCombo.Text, this.deviceFolderBox.Text, this.cpuUsageCombo.Text, this.autoItunesAddCheck.Checked, this.downloadFolderBox.Text, this.autoConvertDownloadsCheck.Checked, this.firmwareCombo.Text, this.normalStepsCombo.Text, this.creatorModeCombo.Text, this.hideToTrayCheck.Checked);
 
     }
 
-    private void OnProfileTypeChanged(object sender, System.EventArgs e) {
+    private void OnEncodingDeviceChanged(object sender, System.EventArgs e) {
       if(this.Converter == null) return;
-      this.powerRateCombo.Items.Clear();
-      this.Converter.LoadProfiles(this.filterBox.SelectedItem.ToString());
+      this.encodingProfileCombo.Items.Clear();
+      this.Converter.LoadProfiles(this.encodingDeviceCombo.SelectedItem.ToString());
     }
 
     /// <summary>
@@ -459,7 +459,7 @@ namespace Zalnetra {
     /// </summary>
     private void AddProfile(object sender, System.EventArgs e) {
       if(!this.isBusy) {
-        Playlist profileSettings = new Playlist(this.Converter, this.filterBox.Text, this.powerRateCombo.Text, true, false);
+        Playlist profileSettings = new Playlist(this.Converter, this.encodingDeviceCombo.Text, this.encodingProfileCombo.Text, true, false);
         this.Converter.SetPlaylist(profileSettings);
         profileSettings.Show();
         this.isBusy = true;
@@ -470,7 +470,7 @@ namespace Zalnetra {
 
     private void EditProfile(object sender, System.EventArgs e) {
       if(!this.isBusy) {
-        Playlist profileSettings = new Playlist(this.Converter, this.filterBox.Text, this.powerRateCombo.Text, false, false);
+        Playlist profileSettings = new Playlist(this.Converter, this.encodingDeviceCombo.Text, this.encodingProfileCombo.Text, false, false);
         this.Converter.SetPlaylist(profileSettings);
         profileSettings.Show();
         this.isBusy = true;
@@ -486,57 +486,57 @@ namespace Zalnetra {
     private void DeleteProfile(object sender, System.EventArgs e) {
       // The Count == 1 guard keeps the last-entry step below from producing an index of -1 when
       // the final profile would be removed.
-      if(this.powerRateCombo.Items.Count == 1) {
+      if(this.encodingProfileCombo.Items.Count == 1) {
         MessageBox.Show("There must be at least 1 profile present.", "Cannot Delete Profile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         return;
       }
-      if(this.powerRateCombo.Text == "VideoWizard") {
+      if(this.encodingProfileCombo.Text == "VideoWizard") {
         MessageBox.Show("The VideoWizard profile is required. You may not delete it", "Cannot Delete Profile", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         return;
       }
-      DialogResult r = MessageBox.Show("Are you sure you want to delete the profile: " + this.powerRateCombo.SelectedItem.ToString(), "Delete Profile", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+      DialogResult r = MessageBox.Show("Are you sure you want to delete the profile: " + this.encodingProfileCombo.SelectedItem.ToString(), "Delete Profile", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
       if(r == DialogResult.No) return;
-      this.Converter.DeleteProfile(this.filterBox.SelectedItem.ToString(), this.powerRateCombo.SelectedItem.ToString());
+      this.Converter.DeleteProfile(this.encodingDeviceCombo.SelectedItem.ToString(), this.encodingProfileCombo.SelectedItem.ToString());
       string previousProfile;
       int profileIndex;
       // profileCombo holds the profiles for the group in deviceCombo, so it only needs updating
       // when the filter shows that same group. When the last entry is removed the index steps back
       // by one. For example, deleting index 4 of 5 leaves 4 items and selects index 3. The
       // selection only moves if the deleted profile was the one selected.
-      if(this.filterBox.Text == this.deviceCombo.Text) {
+      if(this.encodingDeviceCombo.Text == this.deviceCombo.Text) {
         previousProfile = this.profileCombo.Text;
-        profileIndex = this.profileCombo.Items.IndexOf(this.powerRateCombo.SelectedItem);
+        profileIndex = this.profileCombo.Items.IndexOf(this.encodingProfileCombo.SelectedItem);
         this.profileCombo.Items.RemoveAt(profileIndex);
         if(this.profileCombo.Items.Count == profileIndex) profileIndex--;
-        if(this.powerRateCombo.Text == previousProfile) {
+        if(this.encodingProfileCombo.Text == previousProfile) {
           this.profileCombo.SelectedIndex = profileIndex;
         }
       }
       string previousPrimaryProfile;
       int primaryIndex;
       // This mirrors the step above for the primary group. Here the saved settings are also
-      // rewritten, because bitrateCombo.Text is one of the persisted values and now names a
+      // rewritten, because defaultProfileCombo.Text is one of the persisted values and now names a
       // different profile.
-      if(this.filterBox.Text == this.formatCombo.Text) {
-        previousPrimaryProfile = this.bitrateCombo.Text;
-        primaryIndex = this.bitrateCombo.Items.IndexOf(this.powerRateCombo.SelectedItem);
-        this.bitrateCombo.Items.RemoveAt(primaryIndex);
-        if(this.bitrateCombo.Items.Count == primaryIndex) primaryIndex--;
-        if(this.powerRateCombo.Text == previousPrimaryProfile) {
-          this.bitrateCombo.SelectedIndex = primaryIndex;
-          this.Converter.SaveSettings(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
+      if(this.encodingDeviceCombo.Text == this.defaultDeviceCombo.Text) {
+        previousPrimaryProfile = this.defaultProfileCombo.Text;
+        primaryIndex = this.defaultProfileCombo.Items.IndexOf(this.encodingProfileCombo.SelectedItem);
+        this.defaultProfileCombo.Items.RemoveAt(primaryIndex);
+        if(this.defaultProfileCombo.Items.Count == primaryIndex) primaryIndex--;
+        if(this.encodingProfileCombo.Text == previousPrimaryProfile) {
+          this.defaultProfileCombo.SelectedIndex = primaryIndex;
+          this.Converter.SaveSettings(this.outputFolderBox.Text, this.defaultDeviceCombo.Text, this.defaultProfileCombo.Text, this.deviceFolderBox.Text, this.cpuUsageCombo.Text, this.autoItunesAddCheck.Checked, this.downloadFolderBox.Text, this.autoConvertDownloadsCheck.Checked, this.firmwareCombo.Text, this.normalStepsCombo.Text, this.creatorModeCombo.Text, this.hideToTrayCheck.Checked);
         }
       }
-      // This runs last because the two blocks above still read powerRateCombo.SelectedItem and
-      // powerRateCombo.Text to find and compare the deleted profile.
-      int index = this.powerRateCombo.Items.IndexOf(this.powerRateCombo.SelectedItem);
-      this.powerRateCombo.Items.RemoveAt(index);
-      if(this.powerRateCombo.Items.Count == index) index--;
-      this.powerRateCombo.SelectedIndex = index;
+      // This runs last because the two blocks above still read encodingProfileCombo.SelectedItem and
+      // encodingProfileCombo.Text to find and compare the deleted profile.
+      int index = this.encodingProfileCombo.Items.IndexOf(this.encodingProfileCombo.SelectedItem);
+      this.encodingProfileCombo.Items.RemoveAt(index);
+      if(this.encodingProfileCombo.Items.Count == index) index--;
+      this.encodingProfileCombo.SelectedIndex = index;
     }
 
-    private void ApplySettingsChange(object sender, System.EventArgs e) {
-      this.Converter.SaveSettings(this.defaultNameBox.Text, this.formatCombo.Text, this.bitrateCombo.Text, this.commentBox.Text, this.channelsCombo.Text, this.powerOptionCheck.Checked, this.nameBox.Text, this.normalOptionCheck.Checked, this.finishedTypeCombo.Text, this.deviceBox.Text, this.formatBox.Text, this.autoStartCheck.Checked);
+    private void SaveInterfaceSettings(object sender, System.EventArgs e) {
+      this.Converter.SaveSettings(this.outputFolderBox.Text, this.defaultDeviceCombo.Text, this.defaultProfileCombo.Text, this.deviceFolderBox.Text, this.cpuUsageCombo.Text, this.autoItunesAddCheck.Checked, this.downloadFolderBox.Text, this.autoConvertDownloadsCheck.Checked, this.firmwareCombo.Text, this.normalStepsCombo.Text, this.creatorModeCombo.Text, this.hideToTrayCheck.Checked);
     }
 
     /// <summary>
@@ -545,22 +545,22 @@ namespace Zalnetra {
     /// until some other page loads. A title starting with "Close:" chooses which part of the
     /// application opens next, and then the ad browser is blanked.
     /// </summary>
-    private void OnBrowserDocumentCompleted(object sender, System.EventArgs e) {
+    private void OnAdDocumentTitleChanged(object sender, System.EventArgs e) {
       if(this.adBrowser.DocumentTitle.StartsWith("Banners")) {
-        if(this.mainTabs.SelectedTab != this.startupTab) {
-          this.mainTabs.SelectedTab = this.startupTab;
+        if(this.mainTabs.SelectedTab != this.interstitialTab) {
+          this.mainTabs.SelectedTab = this.interstitialTab;
         }
         return;
       }
       if(this.adBrowser.DocumentTitle.StartsWith("Interstitial")) {
         this.helpTabButton.Visible = false;
         this.convertToolButton.Visible = false;
-        this.ringtoneToolButton.Visible = false;
+        this.settingsToolButton.Visible = false;
         this.helpModeButton.Visible = false;
         this.toolStripTitle.Text = "Your Conversion has Started - Click Ad or Scroll to the Bottom to Close Page";
         this.toolStripTitle.Visible = true;
-        if(this.mainTabs.SelectedTab != this.startupTab) {
-          this.mainTabs.SelectedTab = this.startupTab;
+        if(this.mainTabs.SelectedTab != this.interstitialTab) {
+          this.mainTabs.SelectedTab = this.interstitialTab;
         }
         return;
       }
@@ -574,21 +574,21 @@ namespace Zalnetra {
       this.toolStripTitle.Text = "Click Ad";
       this.helpTabButton.Visible = true;
       this.convertToolButton.Visible = true;
-      this.ringtoneToolButton.Visible = true;
+      this.settingsToolButton.Visible = true;
       this.helpModeButton.Visible = true;
       if(this.adBrowser.DocumentTitle == "Close:MakeRingtone") {
         this.ShowConvertTab(sender, e);
         this.convertTabs.SelectedTab = this.wizardPage;
-        this.mainTabs2.SelectedTab = this.resultTab;
+        this.makerTabs.SelectedTab = this.progressTab;
         this.adBrowser.Navigate("about:blank");
       }
       if(this.adBrowser.DocumentTitle == "Close:OpenLibrary") {
-        this.ShowRingtoneTab(sender, e);
+        this.ShowLibraryTab(sender, e);
         this.adBrowser.Navigate("about:blank");
       }
       if(this.adBrowser.DocumentTitle == "Close:DownloadProgress") {
         this.ShowConvertTab(sender, e);
-        this.convertTabs.SelectedTab = this.audioTab;
+        this.convertTabs.SelectedTab = this.downloadsTab;
         this.adBrowser.Navigate("about:blank");
       }
       if(this.adBrowser.DocumentTitle == "Close:DownloadMore") {
@@ -603,7 +603,7 @@ namespace Zalnetra {
     /// form disabled before it is shown takes no clicks once enabled again, so it is disabled when
     /// shown, unless the child window has closed by then.
     /// </summary>
-    public void ShowLibraryWindow()
+    public void ShowFirstRunWindow()
     {
       FirstRunForm firstRunForm = new FirstRunForm(this.Converter);
       this.Converter.SetFirstRunForm(firstRunForm);
@@ -615,22 +615,22 @@ namespace Zalnetra {
       this.Enabled = enabled;
     }
 
-    public void ShowDownloadMoreWindow()
+    public void ShowDeviceWindow()
     {
-      DeviceForm downloadMoreForm = new DeviceForm(this.Converter);
-      downloadMoreForm.Show(this);
-      this.Shown += delegate { this.Enabled = !downloadMoreForm.Visible; };
+      DeviceForm deviceForm = new DeviceForm(this.Converter);
+      deviceForm.Show(this);
+      this.Shown += delegate { this.Enabled = !deviceForm.Visible; };
     }
 
     /// <summary>
     /// The new profile name is added to each profile list that is filled with names, so they stay
     /// in step with one another.
     /// </summary>
-    public void AddProfileName(string name)
+    public void AddDeviceName(string name)
     {
       this.deviceCombo.Items.Add(name);
-      this.filterBox.Items.Add(name);
-      this.formatCombo.Items.Add(name);
+      this.encodingDeviceCombo.Items.Add(name);
+      this.defaultDeviceCombo.Items.Add(name);
     }
 
     /// <summary>
@@ -667,47 +667,47 @@ namespace Zalnetra {
         Taskbar.TaskbarProgress.SetProgress(this.Handle, dwmDone, dwmTotal);
       }
       if(this.conversionProgressBar.Value == 0) {
-        this.progressOutputLabel.Text = "";
+        this.progressCompletedLabel.Text = "";
         return;
       }
-      this.progressOutputLabel.Text = this.conversionProgressBar.Value.ToString()+"%";
+      this.progressCompletedLabel.Text = this.conversionProgressBar.Value.ToString()+"%";
     }
 
-    public void SetFirstStatText(string value) {
-      this.progressTitleLabel.Text = value;
-    }
-
-    public void SetSecondStatText(string value) {
-      this.progressSizeLabel.Text = value;
-    }
-
-    public void SetThirdStatText(string value) {
+    public void SetTimeRemainingText(string value) {
       this.progressRemainingLabel.Text = value;
     }
 
-    public void SetFourthStatText(string value) {
-      this.progressDoneLabel.Text = value;
+    public void SetFileSizeText(string value) {
+      this.progressSizeLabel.Text = value;
     }
 
-    public void SetFifthStatText(string value) {
-      this.progressPercentLabel.Text = value;
+    public void SetBitrateText(string value) {
+      this.progressBitrateLabel.Text = value;
     }
 
-    public void SetSixthStatText(string value) {
-      this.progressRateLabel.Text = value;
+    public void SetTimeElapsedText(string value) {
+      this.progressElapsedLabel.Text = value;
+    }
+
+    public void SetProcessedText(string value) {
+      this.progressProcessedLabel.Text = value;
+    }
+
+    public void SetAudioLengthText(string value) {
+      this.progressLengthLabel.Text = value;
     }
 
     /// <summary>
     /// The stats are logged only if at least one value label has text.
     /// </summary>
     public void LogConversionStats() {
-      if(this.progressSizeLabel.Text == "" && this.progressRemainingLabel.Text == "" && this.progressDoneLabel.Text == "" && this.progressPercentLabel.Text == "" && this.progressRateLabel.Text == "") return;
+      if(this.progressSizeLabel.Text == "" && this.progressBitrateLabel.Text == "" && this.progressElapsedLabel.Text == "" && this.progressProcessedLabel.Text == "" && this.progressLengthLabel.Text == "") return;
       this.AppendLine("Conversion Stats");
-      this.AppendLine(this.progressSpeedLabel.Text+" "+this.progressSizeLabel.Text);
-      this.AppendLine(this.progressElapsedLabel.Text+" "+this.progressRemainingLabel.Text);
-      this.AppendLine(this.progressStatusLabel.Text+" "+this.progressDoneLabel.Text);
-      this.AppendLine(this.progressTimeLabel.Text+" "+this.progressPercentLabel.Text);
-      this.AppendLine(this.progressFormatLabel.Text+" "+this.progressRateLabel.Text);
+      this.AppendLine(this.progressSizeCaptionLabel.Text+" "+this.progressSizeLabel.Text);
+      this.AppendLine(this.progressBitrateCaptionLabel.Text+" "+this.progressBitrateLabel.Text);
+      this.AppendLine(this.progressElapsedCaptionLabel.Text+" "+this.progressElapsedLabel.Text);
+      this.AppendLine(this.progressProcessedCaptionLabel.Text+" "+this.progressProcessedLabel.Text);
+      this.AppendLine(this.progressLengthCaptionLabel.Text+" "+this.progressLengthLabel.Text);
     }
 
     /// <summary>
@@ -717,72 +717,72 @@ namespace Zalnetra {
     /// </summary>
     public void NavigateToWizardStep(string container, string videoCodec, string audioCodec, string length, string width, string height, string aspect)
     {
-      string querystring = "?version="+this.statusLabel.Text+"&length="+length;
-      if(this.mainTabs2.SelectedTab == this.normalTab) {
-        if(this.deviceBox.Text == "Show All Steps") {
+      string querystring = "?version="+this.versionLabel.Text+"&length="+length;
+      if(this.makerTabs.SelectedTab == this.normalTab) {
+        if(this.normalStepsCombo.Text == "Show All Steps") {
           querystring += "&con="+container+"&vco="+videoCodec+"&aco="+audioCodec+"&res="+width+"x"+height+"&asp="+aspect;
           this.videoBrowser.Navigate("http://www.ringtone-wizard.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/normal/2.php"+querystring);
           return;
         }
-        if(this.deviceBox.Text == "Skip Step 2") {
+        if(this.normalStepsCombo.Text == "Skip Step 2") {
           querystring += "&skip=O";
           this.videoBrowser.Navigate("http://www.ringtone-wizard.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/normal/3.php"+querystring);
           this.normalPanel.BackColor = System.Drawing.Color.Transparent;
-          this.powerPanel.Visible = true;
+          this.normalTwoPanel.Visible = true;
         }
       }
     }
 
     /// <summary>
     /// The normal and power tabs are chosen between the two groups of resets. A mode other than
-    /// "normal" or "power" clears everything but leaves the current tab unchanged. widthBox set to
-    /// 1 raises ApplyDecimalPlaces, which gives an increment of 0.1. bitrateBox is reset to 0.5,
+    /// "normal" or "power" clears everything but leaves the current tab unchanged. decimalPlacesBox set to
+    /// 1 raises ApplyDecimalPlaces, which gives an increment of 0.1. loopGapBox is reset to 0.5,
     /// built as 5 with a scale of 1.
     /// </summary>
     private void ResetEditorForMode(string mode) {
       this.normalPanel.Visible = false;
-      this.powerPanel.Visible = false;
+      this.normalTwoPanel.Visible = false;
       this.normalThreePanel.Visible = false;
       this.inputFileNameBox.Text = "";
       this.fileLabel.Text = "";
-      this.outputNameBox.Text = "";
+      this.normalOutputDirBox.Text = "";
       this.outputFileNameBox.Text = "";
       this.normalPanel.BackColor = System.Drawing.Color.Transparent;
-      this.powerPanel.BackColor = System.Drawing.Color.Transparent;
+      this.normalTwoPanel.BackColor = System.Drawing.Color.Transparent;
       this.normalThreePanel.BackColor = System.Drawing.Color.Transparent;
       if(mode == "normal") {
-        this.mainTabs2.SelectedTab = this.normalTab;
+        this.makerTabs.SelectedTab = this.normalTab;
       }
       this.fileNameBox.Text = "";
       this.targetPathBox.Text = "";
       this.outputTitleBox.Text = "";
       if(mode == "power") {
-        this.mainTabs2.SelectedTab = this.powerWizardTab;
+        this.makerTabs.SelectedTab = this.powerWizardTab;
       }
       this.startSecondsBox.Value = new decimal(0);
       this.endSecondsBox.Value = new decimal(0);
-      this.frameRateBox.Value = new decimal(0);
-      this.widthBox.Value = new decimal(1);
-      this.heightBox.Value = new decimal(0);
-      this.volumeBox.Value = new decimal(0);
-      this.bitrateBox.Value = new decimal(5, 0, 0, false, (byte)1);
+      this.durationBox.Value = new decimal(0);
+      this.decimalPlacesBox.Value = new decimal(1);
+      this.fadeInBox.Value = new decimal(0);
+      this.fadeOutBox.Value = new decimal(0);
+      this.loopGapBox.Value = new decimal(5, 0, 0, false, (byte)1);
       this.playerBar.Width = 150;
       this.playerBar.setNoFile();
     }
 
     /// <summary>
-    /// formatBox chooses the first wizard page: "Prompt", "Normal" or "Power". Any other value
+    /// creatorModeCombo chooses the first wizard page: "Prompt", "Normal" or "Power". Any other value
     /// resets the editor without navigating.
     /// </summary>
     private void StartModeWizard(string mode) {
       this.ResetEditorForMode(mode);
-      if(this.formatBox.Text == "Prompt") {
+      if(this.creatorModeCombo.Text == "Prompt") {
         this.videoBrowser.Navigate("http://www.ringtone-wizard.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/index.php"+this.GetVersionQuery());
       }
-      if(this.formatBox.Text == "Normal") {
+      if(this.creatorModeCombo.Text == "Normal") {
         this.videoBrowser.Navigate("http://www.ringtone-wizard.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/normal/1.php"+this.GetVersionQuery());
       }
-      if(this.formatBox.Text == "Power") {
+      if(this.creatorModeCombo.Text == "Power") {
         this.videoBrowser.Navigate("http://www.ringtone-wizard.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/power/1.php"+this.GetVersionQuery());
       }
     }

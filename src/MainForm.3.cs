@@ -18,14 +18,14 @@ namespace Zalnetra {
 
         private void ResetSelections()
         {
-            finishedFormatCombo.SelectedIndex = 0;
-            endBox.SelectedIndex = 0;
-            convertButton.Visible = true;
+            videoDecoderCombo.SelectedIndex = 0;
+            testAudioCombo.SelectedIndex = 0;
+            troubleshootToolButton.Visible = true;
         }
 
-        private void SaveSettings()
+        private void SaveWizardProfile()
         {
-            string profileGroup = formatCombo.Text;
+            string profileGroup = defaultDeviceCombo.Text;
             string presetName = "VideoWizard";
             // Audio settings
             string audioFormat = Converter.GetEncoderFlow(profileGroup, presetName);
@@ -46,10 +46,10 @@ namespace Zalnetra {
             // These four overwrite the values just read from the stored preset, so only the
             // format, end and related fields come from the form. The other eleven values are
             // written back as they were read.
-            audioEnabled = Converter.UsesAlternateDecoder(finishedFormatCombo.Text);
-            audioNormalized = Converter.IsAlternateDecoderOneSelected(finishedFormatCombo.Text);
-            audioCopy = Converter.IsAlternateDecoderOneActive(finishedFormatCombo.Text);
-            audioSampleRate = Converter.GetClipLengthSeconds(endBox.Text);
+            audioEnabled = Converter.UsesAlternateDecoder(videoDecoderCombo.Text);
+            audioNormalized = Converter.IsAlternateDecoderOneSelected(videoDecoderCombo.Text);
+            audioCopy = Converter.IsAlternateDecoderOneActive(videoDecoderCombo.Text);
+            audioSampleRate = Converter.GetClipLengthSeconds(testAudioCombo.Text);
 
             // presetName is passed twice and the arguments are positional, so their order must
             // match the parameter list of SaveProfile.
@@ -70,8 +70,8 @@ namespace Zalnetra {
         /// IndexOf returns -1 when the text is absent, and setting SelectedIndex to -1 clears the
         /// selection. The same applies to every Select* setter below.
         /// </summary>
-        public void SelectMediaType(string text) { deviceCombo.SelectedIndex = deviceCombo.Items.IndexOf(text); }
-        public void SelectFilter(string text) { profileCombo.SelectedIndex = profileCombo.Items.IndexOf(text); }
+        public void SelectPowerDevice(string text) { deviceCombo.SelectedIndex = deviceCombo.Items.IndexOf(text); }
+        public void SelectPowerProfile(string text) { profileCombo.SelectedIndex = profileCombo.Items.IndexOf(text); }
 
         public string GetFileFilter()
         {
@@ -104,7 +104,7 @@ namespace Zalnetra {
             fileLabel.Text = videoFile;
             fileNameBox.Text = videoFile;
             playerBar.FileName = videoFile;
-            mainTabs2.SelectedTab = convertTab2;
+            makerTabs.SelectedTab = selectionTab;
         }
 
         public void PlaySound(string videoFile)
@@ -118,25 +118,25 @@ namespace Zalnetra {
         /// Builds one queue row. The id is the item text (sub-item 0) and the six values follow as
         /// sub-items 1 to 6, the layout UpdateRow relies on.
         /// </summary>
-        public void AddQueueRow(string id, string inputFile, string outputFormat, string outputSize, string overwriteFile, string status, string statusReason)
+        public void AddDownloadRow(string fileName, string size, string timeLeft, string status, string progress, string rate, string error)
         {
-            ListViewItem iView = new ListViewItem(id);
+            ListViewItem iView = new ListViewItem(fileName);
 
-            ListViewItem.ListViewSubItem iItem = new ListViewItem.ListViewSubItem(iView, inputFile);
-            ListViewItem.ListViewSubItem iTime = new ListViewItem.ListViewSubItem(iView, outputFormat);
-            ListViewItem.ListViewSubItem iType = new ListViewItem.ListViewSubItem(iView, outputSize);
-            ListViewItem.ListViewSubItem iState = new ListViewItem.ListViewSubItem(iView, overwriteFile);
-            ListViewItem.ListViewSubItem iTrays = new ListViewItem.ListViewSubItem(iView, status);
-            ListViewItem.ListViewSubItem iIPod = new ListViewItem.ListViewSubItem(iView, statusReason);
+            ListViewItem.ListViewSubItem sizeCell = new ListViewItem.ListViewSubItem(iView, size);
+            ListViewItem.ListViewSubItem timeLeftCell = new ListViewItem.ListViewSubItem(iView, timeLeft);
+            ListViewItem.ListViewSubItem statusCell = new ListViewItem.ListViewSubItem(iView, status);
+            ListViewItem.ListViewSubItem progressCell = new ListViewItem.ListViewSubItem(iView, progress);
+            ListViewItem.ListViewSubItem rateCell = new ListViewItem.ListViewSubItem(iView, rate);
+            ListViewItem.ListViewSubItem errorCell = new ListViewItem.ListViewSubItem(iView, error);
 
-            iView.SubItems.Add(iItem);
-            iView.SubItems.Add(iTime);
-            iView.SubItems.Add(iType);
-            iView.SubItems.Add(iState);
-            iView.SubItems.Add(iTrays);
-            iView.SubItems.Add(iIPod);
+            iView.SubItems.Add(sizeCell);
+            iView.SubItems.Add(timeLeftCell);
+            iView.SubItems.Add(statusCell);
+            iView.SubItems.Add(progressCell);
+            iView.SubItems.Add(rateCell);
+            iView.SubItems.Add(errorCell);
 
-            audioFileList.Items.Add(iView);
+            downloadList.Items.Add(iView);
         }
 
         /// <summary>
@@ -144,11 +144,11 @@ namespace Zalnetra {
         /// example, row 3 with id "7" sets item 3's cells to "7", inputFile, outputFormat,
         /// outputSize, overwriteFile, status and statusReason.
         /// </summary>
-        public void UpdateQueueRow(int row, string id, string inputFile, string outputFormat, string outputSize, string overwriteFile, string status, string statusReason)
+        public void UpdateDownloadRow(int row, string fileName, string size, string timeLeft, string status, string progress, string rate, string error)
         {
             // All eight values go into one string array so that a single object can pass through
             // the ListRowUpdater delegate. The row index is carried as text in slot 0.
-            string[] args = { row.ToString(), id, inputFile, outputFormat, outputSize, overwriteFile, status, statusReason };
+            string[] args = { row.ToString(), fileName, size, timeLeft, status, progress, rate, error };
 
             InvokeRowUpdate(args);
         }
@@ -156,40 +156,40 @@ namespace Zalnetra {
         private void UpdateRow(object text)
         {
             string[] args = (string[])text;
-            // args[0] is the row index that UpdateQueueRow wrote with row.ToString(), so it always
-            // parses back. It must still be a valid index into audioFileList.Items, or the indexer
+            // args[0] is the row index that UpdateDownloadRow wrote with row.ToString(), so it always
+            // parses back. It must still be a valid index into downloadList.Items, or the indexer
             // throws.
             int i = int.Parse(args[0]);
-            ListViewItem vf = audioFileList.Items[i];
+            ListViewItem item = downloadList.Items[i];
             // Copies the seven cells after the row index into sub-items 0 to 6. Sub-item 0 is the
-            // id text and 1 to 6 are the cells AddQueueRow adds, so a row built any other way
+            // id text and 1 to 6 are the cells AddDownloadRow adds, so a row built any other way
             // throws ArgumentOutOfRangeException here.
             for (int j = 0; j < 7; j++)
             {
-                vf.SubItems[j].Text = args[j + 1];
+                item.SubItems[j].Text = args[j + 1];
             }
-            audioFileList.Invalidate();
+            downloadList.Invalidate();
         }
 
         private void InvokeRowUpdate(string[] text)
         {
             // The delegate is built again on every call and kept in the listUpdater field.
             listUpdater = new ListRowUpdater(UpdateRow);
-            // Control.Invoke runs UpdateRow on the thread that owns audioFileList and blocks the
-            // caller until it returns. This lets UpdateQueueRow be called from a worker thread.
-            audioFileList.Invoke(listUpdater, new object[] { text });
+            // Control.Invoke runs UpdateRow on the thread that owns downloadList and blocks the
+            // caller until it returns. This lets UpdateDownloadRow be called from a worker thread.
+            downloadList.Invoke(listUpdater, new object[] { text });
         }
 
         public void AppendLog(string logText)
         {
-            // Logging is conditional: when autoStartCheck2 is unchecked, all Append* methods
+            // Logging is conditional: when consoleEnabledCheck is unchecked, all Append* methods
             // discard their text.
-            if (autoStartCheck2.Checked) { logBox.AppendText(logText); }
+            if (consoleEnabledCheck.Checked) { logBox.AppendText(logText); }
         }
 
         public void AppendLine(string logMessage)
         {
-            if (autoStartCheck2.Checked) { logBox.AppendText(logMessage + Environment.NewLine); }
+            if (consoleEnabledCheck.Checked) { logBox.AppendText(logMessage + Environment.NewLine); }
         }
 
         public void AppendTimestampedLog(string logWarning)
@@ -197,12 +197,12 @@ namespace Zalnetra {
             // The fields are not zero-padded, so 9:05:03.007 prints as "[9:5:3:7] ". Each part
             // reads DateTime.Now separately, so the parts can come from different instants.
             string cTime = "[" + DateTime.Now.Hour + ":" + DateTime.Now.Minute + ":" + DateTime.Now.Second + ":" + DateTime.Now.Millisecond + "] ";
-            if (autoStartCheck2.Checked) { logBox.AppendText(cTime + logWarning + Environment.NewLine); }
+            if (consoleEnabledCheck.Checked) { logBox.AppendText(cTime + logWarning + Environment.NewLine); }
         }
 
         public void AppendBoldLog(string logError)
         {
-            if (autoStartCheck2.Checked)
+            if (consoleEnabledCheck.Checked)
             {
                 // SelectionFont set at the end of a RichTextBox applies to the text appended next.
                 // It is reset afterwards so that later log lines are not bold.
@@ -214,7 +214,7 @@ namespace Zalnetra {
 
         public void AppendErrorLog(string logAlert)
         {
-            if (autoStartCheck2.Checked)
+            if (consoleEnabledCheck.Checked)
             {
                 logBox.SelectionFont = new Font(logBox.Font, logBox.Font.Style | FontStyle.Bold);
                 // The colour is reset to Black afterwards, not to the box's previous colour.
@@ -229,101 +229,101 @@ namespace Zalnetra {
         /// Returns filePathway unchanged when the dialog is cancelled, because BrowseForFolder then
         /// returns null.
         /// </summary>
-        private string BrowseFolder(string filePathway)
+        private string BrowseFolder(string folder)
         {
             // Show fileBrowser.
 			Shell32.ShellClass shellObj = new Shell32.ShellClass();
 			// 0 is passed as the owner window handle and as the options flags.
-			Shell32.Folder2 aFolder = (Shell32.Folder2)shellObj.BrowseForFolder(0, "Select a directory.", 0, System.Reflection.Missing.Value);
-			if (aFolder != null) { filePathway = aFolder.Self.Path; }
+			Shell32.Folder2 chosenFolder = (Shell32.Folder2)shellObj.BrowseForFolder(0, "Select a directory.", 0, System.Reflection.Missing.Value);
+			if (chosenFolder != null) { folder = chosenFolder.Self.Path; }
 
-            return filePathway;
+            return folder;
         }
 
         #region Get and Set Properties
 
-		public void SetTrayText(string pathway) { trayIcon.Text = pathway; }
+		public void SetTrayText(string text) { trayIcon.Text = text; }
         public void SetTop(int coordinate) { this.Top = coordinate; }
         public void SetLeft(int coordinate) { this.Left = coordinate; }
         public void SetWidth(int size) { this.Width = size; }
         public void SetHeight(int size) { this.Height = size; }
-        public void SelectPlatform(string text) { formatCombo.SelectedIndex = formatCombo.Items.IndexOf(text); }
-        public void SelectProfile(string text) { bitrateCombo.SelectedIndex = bitrateCombo.Items.IndexOf(text); }
-        public void SelectQuality(string text) { channelsCombo.SelectedIndex = channelsCombo.Items.IndexOf(text); }
-        public void SetTitle(string text) { defaultNameBox.Text = text; }
-        public void SetComment(string text) { commentBox.Text = text; }
-        public void SetTrimChecked(bool condition) { powerOptionCheck.Checked = condition; }
-        public void SetName(string text) { nameBox.Text = text; }
-        public void SetOptionChecked(bool condition) { normalOptionCheck.Checked = condition; }
-        public void SetGenre(string text) { finishedTypeCombo.Text = text; }
+        public void SelectPlatform(string text) { defaultDeviceCombo.SelectedIndex = defaultDeviceCombo.Items.IndexOf(text); }
+        public void SelectProfile(string text) { defaultProfileCombo.SelectedIndex = defaultProfileCombo.Items.IndexOf(text); }
+        public void SelectCpuUsage(string text) { cpuUsageCombo.SelectedIndex = cpuUsageCombo.Items.IndexOf(text); }
+        public void SetOutputFolder(string text) { outputFolderBox.Text = text; }
+        public void SetDeviceFolder(string text) { deviceFolderBox.Text = text; }
+        public void SetAutoItunesAdd(bool condition) { autoItunesAddCheck.Checked = condition; }
+        public void SetDownloadFolder(string text) { downloadFolderBox.Text = text; }
+        public void SetDownloadAutoConvert(bool condition) { autoConvertDownloadsCheck.Checked = condition; }
+        public void SetFirmware(string text) { firmwareCombo.Text = text; }
 
-        public void AddRingtone(string text)
+        public void AddEncodingProfile(string text)
         {
-            powerRateCombo.Items.Add(text);
-            powerRateCombo.SelectedIndex = 0;
+            encodingProfileCombo.Items.Add(text);
+            encodingProfileCombo.SelectedIndex = 0;
         }
 
-        public void SelectFilterType(string text) { filterBox.SelectedIndex = filterBox.Items.IndexOf(text); }
+        public void SelectEncodingDevice(string text) { encodingDeviceCombo.SelectedIndex = encodingDeviceCombo.Items.IndexOf(text); }
 
-        public void SelectRingtone(string text)
+        public void SelectEncodingProfile(string text)
         {
-            powerRateCombo.SelectedIndex = powerRateCombo.Items.IndexOf(text);
+            encodingProfileCombo.SelectedIndex = encodingProfileCombo.Items.IndexOf(text);
         }
 
-        public void AddProfile(string text)
+        public void AddDefaultProfile(string text)
         {
-            bitrateCombo.Items.Add(text);
-            bitrateCombo.SelectedIndex = 0;
+            defaultProfileCombo.Items.Add(text);
+            defaultProfileCombo.SelectedIndex = 0;
         }
 
-        public void AddRingtoneItem(string text)
+        public void AddNewProfile(string text)
         {
-            int uIndex = powerRateCombo.Items.Add(text);
-            powerRateCombo.SelectedIndex = uIndex;
-            // The new item is mirrored into profileCombo or bitrateCombo only when filterBox
-            // currently shows the same category as that list. RenameRingtone relies on the same
+            int index = encodingProfileCombo.Items.Add(text);
+            encodingProfileCombo.SelectedIndex = index;
+            // The new item is mirrored into profileCombo or defaultProfileCombo only when encodingDeviceCombo
+            // currently shows the same category as that list. RenameProfile relies on the same
             // mirroring.
-            if (filterBox.Text == deviceCombo.Text) { profileCombo.Items.Add(text); }
-            if (filterBox.Text == formatCombo.Text) { bitrateCombo.Items.Add(text); }
+            if (encodingDeviceCombo.Text == deviceCombo.Text) { profileCombo.Items.Add(text); }
+            if (encodingDeviceCombo.Text == defaultDeviceCombo.Text) { defaultProfileCombo.Items.Add(text); }
         }
 
-        public void RenameRingtone(string text)
+        public void RenameProfile(string text)
         {
-            int uIndex = 0;
-            string oldPresetText = powerRateCombo.Text;
+            int index = 0;
+            string oldPresetText = encodingProfileCombo.Text;
 
             // Throws if nothing is selected, because SelectedIndex is then -1. Otherwise the
             // renamed entry goes to the end of the list and becomes the selection.
-            powerRateCombo.Items.RemoveAt(powerRateCombo.SelectedIndex);
-            uIndex = powerRateCombo.Items.Add(text);
-            powerRateCombo.SelectedIndex = uIndex;
+            encodingProfileCombo.Items.RemoveAt(encodingProfileCombo.SelectedIndex);
+            index = encodingProfileCombo.Items.Add(text);
+            encodingProfileCombo.SelectedIndex = index;
 
-            if (filterBox.Text == deviceCombo.Text)
+            if (encodingDeviceCombo.Text == deviceCombo.Text)
             {
-                string wUIndex = profileCombo.Text;
+                string selectedProfile = profileCombo.Text;
                 // FindStringExact returns -1 when the old name is not in this list, and
                 // RemoveAt(-1) throws. The old name therefore has to be present in profileCombo
                 // whenever the filters match.
-                uIndex = profileCombo.FindStringExact(oldPresetText);
-                profileCombo.Items.RemoveAt(uIndex);
-                uIndex = profileCombo.Items.Add(text);
+                index = profileCombo.FindStringExact(oldPresetText);
+                profileCombo.Items.RemoveAt(index);
+                index = profileCombo.Items.Add(text);
                 // The selection moves to the new entry only if the old name was the selected one.
                 // Otherwise the current choice is kept.
-                if (oldPresetText == wUIndex) { profileCombo.SelectedIndex = uIndex; }
+                if (oldPresetText == selectedProfile) { profileCombo.SelectedIndex = index; }
             }
 
-            if (filterBox.Text == formatCombo.Text)
+            if (encodingDeviceCombo.Text == defaultDeviceCombo.Text)
             {
-                string wUIndex = bitrateCombo.Text;
-                uIndex = bitrateCombo.FindStringExact(oldPresetText);
-                bitrateCombo.Items.RemoveAt(uIndex);
-                uIndex = bitrateCombo.Items.Add(text);
-                if (oldPresetText == wUIndex)
+                string selectedProfile = defaultProfileCombo.Text;
+                index = defaultProfileCombo.FindStringExact(oldPresetText);
+                defaultProfileCombo.Items.RemoveAt(index);
+                index = defaultProfileCombo.Items.Add(text);
+                if (oldPresetText == selectedProfile)
                 {
-                    bitrateCombo.SelectedIndex = uIndex;
+                    defaultProfileCombo.SelectedIndex = index;
                     // When the selected profile was renamed, the profile configuration is pushed
-                    // again using the new bitrateCombo text.
-                    Converter.SaveSettings(defaultNameBox.Text, formatCombo.Text, bitrateCombo.Text, commentBox.Text, channelsCombo.Text, powerOptionCheck.Checked, nameBox.Text, normalOptionCheck.Checked, finishedTypeCombo.Text, deviceBox.Text, formatBox.Text, autoStartCheck.Checked);
+                    // again using the new defaultProfileCombo text.
+                    Converter.SaveSettings(outputFolderBox.Text, defaultDeviceCombo.Text, defaultProfileCombo.Text, deviceFolderBox.Text, cpuUsageCombo.Text, autoItunesAddCheck.Checked, downloadFolderBox.Text, autoConvertDownloadsCheck.Checked, firmwareCombo.Text, normalStepsCombo.Text, creatorModeCombo.Text, hideToTrayCheck.Checked);
                 }
             }
         }
@@ -333,27 +333,27 @@ namespace Zalnetra {
             isBusy = false;
         }
 
-        public void SelectDevice(string text) { deviceBox.SelectedIndex = deviceBox.Items.IndexOf(text); }
-        public void SelectFormat(string text) { formatBox.SelectedIndex = formatBox.Items.IndexOf(text); }
-        public void SetAutoStart(bool condition) { autoStartCheck.Checked = condition; }
+        public void SelectNormalSteps(string text) { normalStepsCombo.SelectedIndex = normalStepsCombo.Items.IndexOf(text); }
+        public void SelectCreatorMode(string text) { creatorModeCombo.SelectedIndex = creatorModeCombo.Items.IndexOf(text); }
+        public void SetHideToTray(bool condition) { hideToTrayCheck.Checked = condition; }
 
         // Search List Box items
-        public void ClearIndexList()
+        public void ClearPcList()
         {
-            indexList.Items.Clear();
-            indexList.Items.Clear();
+            pcList.Items.Clear();
+            pcList.Items.Clear();
         }
 
-        public void AddIndexRow(string id, string firstValue, string secondValue)
+        public void AddPcRow(string id, string size, string date)
         {
             ListViewItem iView = new ListViewItem(id);
-            ListViewItem.ListViewSubItem iItem = new ListViewItem.ListViewSubItem(iView, firstValue);
-            ListViewItem.ListViewSubItem iType = new ListViewItem.ListViewSubItem(iView, secondValue);
+            ListViewItem.ListViewSubItem iItem = new ListViewItem.ListViewSubItem(iView, size);
+            ListViewItem.ListViewSubItem iType = new ListViewItem.ListViewSubItem(iView, date);
 
             iView.SubItems.Add(iItem);
             iView.SubItems.Add(iType);
 
-            indexList.Items.Add(iView);
+            pcList.Items.Add(iView);
         }
 
         public void ClearDeviceList()
@@ -362,11 +362,11 @@ namespace Zalnetra {
             deviceList.Items.Clear();
         }
 
-        public void AddDeviceRow(string id, string firstValue, string secondValue)
+        public void AddDeviceRow(string id, string size, string date)
         {
             ListViewItem iView = new ListViewItem(id);
-            ListViewItem.ListViewSubItem iItem = new ListViewItem.ListViewSubItem(iView, firstValue);
-            ListViewItem.ListViewSubItem iType = new ListViewItem.ListViewSubItem(iView, secondValue);
+            ListViewItem.ListViewSubItem iItem = new ListViewItem.ListViewSubItem(iView, size);
+            ListViewItem.ListViewSubItem iType = new ListViewItem.ListViewSubItem(iView, date);
 
             iView.SubItems.Add(iItem);
             iView.SubItems.Add(iType);
@@ -378,8 +378,8 @@ namespace Zalnetra {
 
         public void ResetDeviceFields()
         {
-            deviceNameBox.Text = "";
-            deviceLabel.Text = "DeviceN";
+            editNameBox.Text = "";
+            editNameListLabel.Text = "DeviceN";
             indexLabel.Text = "IndexN";
         }
 
@@ -387,33 +387,33 @@ namespace Zalnetra {
 
         #region Device Information Functions
 
-        private void ShowInterstitial(string filePath)
+        private void ShowInterstitial(string source)
         {
             // Navigation happens only while helpBrowser fills its container.
             if (helpBrowser.Dock != DockStyle.Fill) { return; }
-            adBrowser.Navigate("http://www.ringtone-service.example/software/ringtonemaker2/" + GetPlatformPath() + "/interstitial/index.php?source=" + filePath);
+            adBrowser.Navigate("http://www.ringtone-service.example/software/ringtonemaker2/" + GetPlatformPath() + "/interstitial/index.php?source=" + source);
             ClearToolbarChecks();
         }
 
         private void InitializeView()
         {
-            progressFormatCombo.SelectedIndex = 2;
+            progressCpuUsageCombo.SelectedIndex = 2;
             SetTitleText("Ringtonesia Maker");
-            statusLabel.Text = Application.ProductVersion.Substring(0, 4);
+            versionLabel.Text = Application.ProductVersion.Substring(0, 4);
         }
 
-        public void LoadFile(string filePath)
+        public void LoadDevice(string model)
         {
             // When the path is not valid, the active name is used instead. If that is empty, the
             // download window is shown and the method stops without loading.
-            if (Converter.IsKnownModel(filePath) == false) {
-                string uLang = Converter.GetSoleDeviceName();
-                if (uLang != "") { filePath = uLang; }
-                else { ShowDownloadMoreWindow(); return; }
+            if (Converter.IsKnownModel(model) == false) {
+                string soleDevice = Converter.GetSoleDeviceName();
+                if (soleDevice != "") { model = soleDevice; }
+                else { ShowDeviceWindow(); return; }
             }
 
-            SetTitleText(Converter.MakerNameFromModel(filePath));
-            if (Converter.TryLoadFirstRunDevice(filePath) == false) { NavigateStart(); }
+            SetTitleText(Converter.MakerNameFromModel(model));
+            if (Converter.TryLoadFirstRunDevice(model) == false) { NavigateStart(); }
         }
 
         public void NavigateStart()
@@ -423,12 +423,12 @@ namespace Zalnetra {
 
         private string GetPlatformPath()
         {
-            return Converter.LowerModelFromDisplayName(formatCombo.Text);
+            return Converter.LowerModelFromDisplayName(defaultDeviceCombo.Text);
         }
 
         private string GetVersionQuery()
         {
-            return "?version=" + statusLabel.Text;
+            return "?version=" + versionLabel.Text;
         }
 
         private void SetTitleText(string productName)
@@ -445,12 +445,12 @@ namespace Zalnetra {
 
         public string GetVersion()
         {
-            return statusLabel.Text;
+            return versionLabel.Text;
         }
 
         public string GetPlatform()
         {
-            return formatCombo.Text;
+            return defaultDeviceCombo.Text;
         }
 
         public string GetStartupPath()
@@ -458,37 +458,37 @@ namespace Zalnetra {
             return Application.StartupPath;
         }
 
-        public bool ShellAddFiles(string[] extensionList)
+        public bool ShellDeleteFiles(string[] sourcePaths)
         {
             ShellFileOperation shellObj = new ShellFileOperation();
             // Despite the method name, this sends the given paths to a shell Delete operation.
             shellObj.Operation = ShellFileOperation.FileOperationKind.Delete;
             shellObj.OwnerHandle = this.Handle;
-            shellObj.SourcePaths = extensionList;
+            shellObj.SourcePaths = sourcePaths;
 
             return shellObj.Execute();
         }
 
-        public bool ShellCopyFiles(string[] extensionList, string[] extendedExtensionList)
+        public bool ShellMoveFiles(string[] sourcePaths, string[] destinationPaths)
         {
             ShellFileOperation shellObj = new ShellFileOperation();
-            // The operation kind is Move here, and Copy in ShellMoveFiles below. Callers get the
+            // The operation kind is Move here, and Copy in ShellCopyFiles below. Callers get the
             // kind named in the body, not in the method name.
             shellObj.Operation = ShellFileOperation.FileOperationKind.Move;
             shellObj.OwnerHandle = this.Handle;
-            shellObj.SourcePaths = extensionList;
-            shellObj.DestinationPaths = extendedExtensionList;
+            shellObj.SourcePaths = sourcePaths;
+            shellObj.DestinationPaths = destinationPaths;
 
             return shellObj.Execute();
         }
 
-        public bool ShellMoveFiles(string[] extensionList, string[] extendedExtensionList)
+        public bool ShellCopyFiles(string[] sourcePaths, string[] destinationPaths)
         {
             ShellFileOperation shellObj = new ShellFileOperation();
             shellObj.Operation = ShellFileOperation.FileOperationKind.Copy;
             shellObj.OwnerHandle = this.Handle;
-            shellObj.SourcePaths = extensionList;
-            shellObj.DestinationPaths = extendedExtensionList;
+            shellObj.SourcePaths = sourcePaths;
+            shellObj.DestinationPaths = destinationPaths;
 
             return shellObj.Execute();
         }
@@ -529,16 +529,16 @@ namespace Zalnetra {
                         // Each profile file gets a code from 200 upward in array order: iPhone_1G
                         // is 000200 and iPhone_2G is 000201. Inserting a name before another
                         // renumbers it.
-                        string[] dField = { "iPhone_1G", "iPhone_2G", };
-                        int dNum = 200;
-                        for (int i = 0; i < dField.Length; i++)
+                        string[] profileModels = { "iPhone_1G", "iPhone_2G", };
+                        int profileErrorCode = 200;
+                        for (int i = 0; i < profileModels.Length; i++)
                         {
-                            if (systemException.Message.EndsWith(dField[i] + ".xml'."))
+                            if (systemException.Message.EndsWith(profileModels[i] + ".xml'."))
                             {
-                                errorNumber = "000" + dNum.ToString();
-                                descriptionError = "Problem: Required profiles file (" + dField[i] + ".xml) is missing.\nSolution: Re-install this converter.";
+                                errorNumber = "000" + profileErrorCode.ToString();
+                                descriptionError = "Problem: Required profiles file (" + profileModels[i] + ".xml) is missing.\nSolution: Re-install this converter.";
                             }
-                            dNum++;
+                            profileErrorCode++;
                         }
                     }
 

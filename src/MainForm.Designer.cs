@@ -15,49 +15,49 @@ namespace Zalnetra {
             this.helpTab = new System.Windows.Forms.TabPage();
             this.helpBrowser = new Skybound.Gecko.GeckoWebBrowser();
             this.helpGroup = new System.Windows.Forms.GroupBox();
-            this.defaultNameLabel = new System.Windows.Forms.Label();
-            this.audioGroup = new System.Windows.Forms.GroupBox();
-            this.zoomValueBox = new System.Windows.Forms.TextBox();
+            this.helpOnlineLabel = new System.Windows.Forms.Label();
+            this.aboutGroup = new System.Windows.Forms.GroupBox();
+            this.aboutBox = new System.Windows.Forms.TextBox();
             this.donateGroup = new System.Windows.Forms.GroupBox();
             this.donateLink = new System.Windows.Forms.LinkLabel();
             this.donateLabel = new System.Windows.Forms.Label();
             this.helpToolStrip = new System.Windows.Forms.ToolStrip();
-            this.homeToolButton = new System.Windows.Forms.ToolStripButton();
-            this.backToolButton = new System.Windows.Forms.ToolStripButton();
-            this.forwardToolButton = new System.Windows.Forms.ToolStripButton();
-            this.refreshToolButton = new System.Windows.Forms.ToolStripButton();
+            this.helpBackButton = new System.Windows.Forms.ToolStripButton();
+            this.helpForwardButton = new System.Windows.Forms.ToolStripButton();
+            this.helpReloadButton = new System.Windows.Forms.ToolStripButton();
+            this.helpHomeButton = new System.Windows.Forms.ToolStripButton();
             this.toolSeparator = new System.Windows.Forms.ToolStripSeparator();
-            this.playToolButton = new System.Windows.Forms.ToolStripButton();
-            this.statusGroup = new System.Windows.Forms.GroupBox();
-            this.statusLabel = new System.Windows.Forms.Label();
+            this.downloaderToolButton = new System.Windows.Forms.ToolStripButton();
+            this.versionGroup = new System.Windows.Forms.GroupBox();
+            this.versionLabel = new System.Windows.Forms.Label();
             this.convertTab = new System.Windows.Forms.TabPage();
             this.convertTabs = new System.Windows.Forms.TabControl();
             this.wizardPage = new System.Windows.Forms.TabPage();
             this.videoBrowser = new Skybound.Gecko.GeckoWebBrowser();
             this.wizardGroup = new System.Windows.Forms.GroupBox();
-            this.audioStartButton = new System.Windows.Forms.Button();
-            this.audioLabel = new System.Windows.Forms.Label();
+            this.powerModeButton = new System.Windows.Forms.Button();
+            this.powerModeLabel = new System.Windows.Forms.Label();
             this.wizardTitleLabel = new System.Windows.Forms.Label();
             this.wizardPanel = new System.Windows.Forms.Panel();
             this.wizardToolStrip = new System.Windows.Forms.ToolStrip();
-            this.wizardHomeButton = new System.Windows.Forms.ToolStripButton();
             this.wizardBackButton = new System.Windows.Forms.ToolStripButton();
             this.wizardForwardButton = new System.Windows.Forms.ToolStripButton();
-            this.wizardRefreshButton = new System.Windows.Forms.ToolStripButton();
-            this.zoomToolButton = new System.Windows.Forms.ToolStripButton();
-            this.convertButton = new System.Windows.Forms.ToolStripButton();
-            this.mainTabs2 = new System.Windows.Forms.TabControl();
+            this.wizardReloadButton = new System.Windows.Forms.ToolStripButton();
+            this.newFileToolButton = new System.Windows.Forms.ToolStripButton();
+            this.progressToolButton = new System.Windows.Forms.ToolStripButton();
+            this.troubleshootToolButton = new System.Windows.Forms.ToolStripButton();
+            this.makerTabs = new System.Windows.Forms.TabControl();
             this.normalTab = new System.Windows.Forms.TabPage();
-            this.powerPanel = new System.Windows.Forms.Panel();
-            this.startBrowseButton = new System.Windows.Forms.Button();
-            this.powerPanelLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.startLabel = new System.Windows.Forms.Label();
-            this.outputNameBox = new System.Windows.Forms.TextBox();
-            this.endLabel = new System.Windows.Forms.Label();
+            this.normalTwoPanel = new System.Windows.Forms.Panel();
+            this.normalOutputDirBrowseButton = new System.Windows.Forms.Button();
+            this.normalTwoLayout = new System.Windows.Forms.TableLayoutPanel();
+            this.normalOutputDirLabel = new System.Windows.Forms.Label();
+            this.normalOutputDirBox = new System.Windows.Forms.TextBox();
+            this.normalTwoLabel = new System.Windows.Forms.Label();
             this.normalThreePanel = new System.Windows.Forms.Panel();
-            this.normalLabel = new System.Windows.Forms.Label();
-            this.outputBrowseButton = new System.Windows.Forms.Button();
-            this.audioLayout = new System.Windows.Forms.TableLayoutPanel();
+            this.normalThreeLabel = new System.Windows.Forms.Label();
+            this.normalNextButton = new System.Windows.Forms.Button();
+            this.normalThreeLayout = new System.Windows.Forms.TableLayoutPanel();
             this.outputFileNameBox = new System.Windows.Forms.TextBox();
             this.outputFileLabel = new System.Windows.Forms.Label();
             this.normalPanel = new System.Windows.Forms.Panel();
@@ -65,181 +65,181 @@ namespace Zalnetra {
             this.normalLayout = new System.Windows.Forms.TableLayoutPanel();
             this.inputFileNameBox = new System.Windows.Forms.TextBox();
             this.inputFileLabel = new System.Windows.Forms.Label();
-            this.normalStartButton = new System.Windows.Forms.Button();
+            this.normalSelectFileButton = new System.Windows.Forms.Button();
             this.fileLabel = new System.Windows.Forms.Label();
             this.powerWizardTab = new System.Windows.Forms.TabPage();
-            this.startConvertButton = new System.Windows.Forms.Button();
+            this.quickSelectButton = new System.Windows.Forms.Button();
             this.powerWizardLayout = new System.Windows.Forms.TableLayoutPanel();
             this.targetBrowseButton = new System.Windows.Forms.Button();
             this.sourceBrowseButton = new System.Windows.Forms.Button();
             this.profileCombo = new System.Windows.Forms.ComboBox();
-            this.sourceLabel = new System.Windows.Forms.Label();
+            this.powerProfileLabel = new System.Windows.Forms.Label();
             this.deviceCombo = new System.Windows.Forms.ComboBox();
-            this.targetLabel = new System.Windows.Forms.Label();
-            this.startupLabel = new System.Windows.Forms.Label();
-            this.titleLabel = new System.Windows.Forms.Label();
-            this.pathLabel = new System.Windows.Forms.Label();
+            this.powerDeviceLabel = new System.Windows.Forms.Label();
+            this.powerFileLabel = new System.Windows.Forms.Label();
+            this.powerOutputDirLabel = new System.Windows.Forms.Label();
+            this.powerTitleLabel = new System.Windows.Forms.Label();
             this.fileNameBox = new System.Windows.Forms.TextBox();
             this.targetPathBox = new System.Windows.Forms.TextBox();
             this.outputTitleBox = new System.Windows.Forms.TextBox();
-            this.createButton = new System.Windows.Forms.Button();
-            this.resultTab = new System.Windows.Forms.TabPage();
+            this.powerNextButton = new System.Windows.Forms.Button();
+            this.progressTab = new System.Windows.Forms.TabPage();
             this.progressDetailLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.progressFileLabel = new System.Windows.Forms.Label();
-            this.progressFormatCombo = new System.Windows.Forms.ComboBox();
-            this.progressFormatLabel = new System.Windows.Forms.Label();
-            this.progressRateLabel = new System.Windows.Forms.Label();
+            this.progressCpuUsageLabel = new System.Windows.Forms.Label();
+            this.progressCpuUsageCombo = new System.Windows.Forms.ComboBox();
+            this.progressLengthCaptionLabel = new System.Windows.Forms.Label();
+            this.progressLengthLabel = new System.Windows.Forms.Label();
             this.progressLayout = new System.Windows.Forms.TableLayoutPanel();
             this.modeLabel = new System.Windows.Forms.Label();
             this.progressRateLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.progressTimeLabel = new System.Windows.Forms.Label();
-            this.progressStatusLabel = new System.Windows.Forms.Label();
-            this.progressPercentLabel = new System.Windows.Forms.Label();
-            this.progressDoneLabel = new System.Windows.Forms.Label();
-            this.progressStatsLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.progressSpeedLabel = new System.Windows.Forms.Label();
-            this.progressSizeLabel = new System.Windows.Forms.Label();
+            this.progressProcessedCaptionLabel = new System.Windows.Forms.Label();
+            this.progressElapsedCaptionLabel = new System.Windows.Forms.Label();
+            this.progressProcessedLabel = new System.Windows.Forms.Label();
             this.progressElapsedLabel = new System.Windows.Forms.Label();
-            this.progressRemainingLabel = new System.Windows.Forms.Label();
+            this.progressStatsLayout = new System.Windows.Forms.TableLayoutPanel();
+            this.progressSizeCaptionLabel = new System.Windows.Forms.Label();
+            this.progressSizeLabel = new System.Windows.Forms.Label();
+            this.progressBitrateCaptionLabel = new System.Windows.Forms.Label();
+            this.progressBitrateLabel = new System.Windows.Forms.Label();
             this.progressBarLabel = new System.Windows.Forms.Label();
             this.conversionProgressBar = new System.Windows.Forms.ProgressBar();
             this.progressButtonLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.progressTitleLabel = new System.Windows.Forms.Label();
-            this.progressDetailLabel = new System.Windows.Forms.Label();
+            this.progressRemainingLabel = new System.Windows.Forms.Label();
+            this.progressRemainingCaptionLabel = new System.Windows.Forms.Label();
             this.progressCancelButton = new System.Windows.Forms.Button();
             this.progressInfoLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.progressInputLabel = new System.Windows.Forms.Label();
-            this.progressOutputLabel = new System.Windows.Forms.Label();
-            this.convertTab2 = new System.Windows.Forms.TabPage();
-            this.timeResetButton = new System.Windows.Forms.Button();
-            this.logSaveButton = new System.Windows.Forms.Button();
-            this.logClearButton = new System.Windows.Forms.Button();
-            this.logCopyButton = new System.Windows.Forms.Button();
-            this.progressGroup = new System.Windows.Forms.GroupBox();
-            this.logLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.logTitleLabel = new System.Windows.Forms.Label();
-            this.logCountLabel = new System.Windows.Forms.Label();
-            this.logSizeLabel = new System.Windows.Forms.Label();
-            this.logTimeLabel = new System.Windows.Forms.Label();
+            this.progressCompletedCaptionLabel = new System.Windows.Forms.Label();
+            this.progressCompletedLabel = new System.Windows.Forms.Label();
+            this.selectionTab = new System.Windows.Forms.TabPage();
+            this.previewButton = new System.Windows.Forms.Button();
+            this.zoomInButton = new System.Windows.Forms.Button();
+            this.zoomOutButton = new System.Windows.Forms.Button();
+            this.createRingtoneButton = new System.Windows.Forms.Button();
+            this.selectionGroup = new System.Windows.Forms.GroupBox();
+            this.selectionLayout = new System.Windows.Forms.TableLayoutPanel();
+            this.startLabel = new System.Windows.Forms.Label();
+            this.endLabel = new System.Windows.Forms.Label();
+            this.durationLabel = new System.Windows.Forms.Label();
+            this.decimalPlacesLabel = new System.Windows.Forms.Label();
             this.startSecondsBox = new System.Windows.Forms.NumericUpDown();
             this.endSecondsBox = new System.Windows.Forms.NumericUpDown();
-            this.frameRateBox = new System.Windows.Forms.NumericUpDown();
-            this.widthBox = new System.Windows.Forms.NumericUpDown();
-            this.logGroup = new System.Windows.Forms.GroupBox();
-            this.timeLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.frameRateLabel = new System.Windows.Forms.Label();
-            this.bitrateBox = new System.Windows.Forms.NumericUpDown();
+            this.durationBox = new System.Windows.Forms.NumericUpDown();
+            this.decimalPlacesBox = new System.Windows.Forms.NumericUpDown();
+            this.optionsGroup = new System.Windows.Forms.GroupBox();
+            this.optionsLayout = new System.Windows.Forms.TableLayoutPanel();
+            this.loopGapLabel = new System.Windows.Forms.Label();
+            this.loopGapBox = new System.Windows.Forms.NumericUpDown();
+            this.fadeOutBox = new System.Windows.Forms.NumericUpDown();
+            this.fadeOutLabel = new System.Windows.Forms.Label();
+            this.fadeInLabel = new System.Windows.Forms.Label();
+            this.fadeInBox = new System.Windows.Forms.NumericUpDown();
             this.volumeBox = new System.Windows.Forms.NumericUpDown();
             this.volumeLabel = new System.Windows.Forms.Label();
-            this.bitrateValueLabel = new System.Windows.Forms.Label();
-            this.heightBox = new System.Windows.Forms.NumericUpDown();
-            this.qualityBox = new System.Windows.Forms.NumericUpDown();
-            this.qualityLabel = new System.Windows.Forms.Label();
-            this.progressPanel = new System.Windows.Forms.Panel();
+            this.waveformPanel = new System.Windows.Forms.Panel();
             this.playerBar = new ToolStripBarExControl.ToolStripBarEx();
-            this.finishedTab = new System.Windows.Forms.TabPage();
-            this.finishedButton = new System.Windows.Forms.Button();
-            this.finishedLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.finishedLabel = new System.Windows.Forms.Label();
-            this.finishedFormatCombo = new System.Windows.Forms.ComboBox();
-            this.finishedRateLabel = new System.Windows.Forms.Label();
-            this.endBox = new System.Windows.Forms.ComboBox();
-            this.audioTab = new System.Windows.Forms.TabPage();
-            this.audioFileList = new System.Windows.Forms.ListView();
+            this.troubleshootTab = new System.Windows.Forms.TabPage();
+            this.troubleshootNormalModeButton = new System.Windows.Forms.Button();
+            this.troubleshootLayout = new System.Windows.Forms.TableLayoutPanel();
+            this.videoDecoderLabel = new System.Windows.Forms.Label();
+            this.videoDecoderCombo = new System.Windows.Forms.ComboBox();
+            this.testAudioLabel = new System.Windows.Forms.Label();
+            this.testAudioCombo = new System.Windows.Forms.ComboBox();
+            this.downloadsTab = new System.Windows.Forms.TabPage();
+            this.downloadList = new System.Windows.Forms.ListView();
             this.nameColumn = new System.Windows.Forms.ColumnHeader();
-            this.pathColumn = new System.Windows.Forms.ColumnHeader();
-            this.durationColumn = new System.Windows.Forms.ColumnHeader();
             this.sizeColumn = new System.Windows.Forms.ColumnHeader();
-            this.formatColumn = new System.Windows.Forms.ColumnHeader();
-            this.statusColumn = new System.Windows.Forms.ColumnHeader();
+            this.downloadedColumn = new System.Windows.Forms.ColumnHeader();
             this.progressColumn = new System.Windows.Forms.ColumnHeader();
-            this.audioConvertButton = new System.Windows.Forms.Button();
-            this.audioRemoveButton = new System.Windows.Forms.Button();
-            this.audioMoveUpButton = new System.Windows.Forms.Button();
-            this.audioMoveDownButton = new System.Windows.Forms.Button();
-            this.audioBrowseButton = new System.Windows.Forms.Button();
-            this.convertPage = new System.Windows.Forms.TabPage();
-            this.startPreviewButton = new System.Windows.Forms.Button();
+            this.doneColumn = new System.Windows.Forms.ColumnHeader();
+            this.speedColumn = new System.Windows.Forms.ColumnHeader();
+            this.etaColumn = new System.Windows.Forms.ColumnHeader();
+            this.downloadRemoveAllButton = new System.Windows.Forms.Button();
+            this.downloadOpenFolderButton = new System.Windows.Forms.Button();
+            this.downloadCancelButton = new System.Windows.Forms.Button();
+            this.downloadRemoveButton = new System.Windows.Forms.Button();
+            this.downloadOpenButton = new System.Windows.Forms.Button();
+            this.consolePage = new System.Windows.Forms.TabPage();
+            this.copyConsoleButton = new System.Windows.Forms.Button();
             this.logBox = new System.Windows.Forms.RichTextBox();
-            this.startButton = new System.Windows.Forms.Button();
-            this.autoStartCheck2 = new System.Windows.Forms.CheckBox();
-            this.queueTab = new System.Windows.Forms.TabPage();
-            this.queueInputBox = new System.Windows.Forms.TextBox();
-            this.queueSaveButton = new System.Windows.Forms.Button();
-            this.queueInputLabel = new System.Windows.Forms.Label();
-            this.queueOutputBox = new System.Windows.Forms.TextBox();
-            this.queueFolderLabel = new System.Windows.Forms.Label();
-            this.queueOpenButton = new System.Windows.Forms.Button();
-            this.queueGroup = new System.Windows.Forms.GroupBox();
+            this.clearConsoleButton = new System.Windows.Forms.Button();
+            this.consoleEnabledCheck = new System.Windows.Forms.CheckBox();
+            this.libraryTab = new System.Windows.Forms.TabPage();
+            this.libraryPcFolderBox = new System.Windows.Forms.TextBox();
+            this.libraryPcFolderButton = new System.Windows.Forms.Button();
+            this.pcFilesLabel = new System.Windows.Forms.Label();
+            this.libraryDeviceFolderBox = new System.Windows.Forms.TextBox();
+            this.deviceFilesLabel = new System.Windows.Forms.Label();
+            this.libraryDeviceFolderButton = new System.Windows.Forms.Button();
+            this.editNameGroup = new System.Windows.Forms.GroupBox();
             this.indexLabel = new System.Windows.Forms.Label();
-            this.deviceLabel = new System.Windows.Forms.Label();
-            this.queueBrowseButton = new System.Windows.Forms.Button();
-            this.deviceNameBox = new System.Windows.Forms.TextBox();
-            this.indexList = new System.Windows.Forms.ListView();
-            this.queueNameColumn = new System.Windows.Forms.ColumnHeader();
-            this.queueSourceColumn = new System.Windows.Forms.ColumnHeader();
-            this.queueTargetColumn = new System.Windows.Forms.ColumnHeader();
-            this.queueStartButton = new System.Windows.Forms.Button();
-            this.queueAddButton = new System.Windows.Forms.Button();
-            this.queueRemoveButton = new System.Windows.Forms.Button();
-            this.queueClearButton = new System.Windows.Forms.Button();
-            this.queueUpButton = new System.Windows.Forms.Button();
-            this.queueDownButton = new System.Windows.Forms.Button();
+            this.editNameListLabel = new System.Windows.Forms.Label();
+            this.editNameApplyButton = new System.Windows.Forms.Button();
+            this.editNameBox = new System.Windows.Forms.TextBox();
+            this.pcList = new System.Windows.Forms.ListView();
+            this.pcNameColumn = new System.Windows.Forms.ColumnHeader();
+            this.pcSizeColumn = new System.Windows.Forms.ColumnHeader();
+            this.pcDateColumn = new System.Windows.Forms.ColumnHeader();
+            this.playFileButton = new System.Windows.Forms.Button();
+            this.deleteFileButton = new System.Windows.Forms.Button();
+            this.moveToPcButton = new System.Windows.Forms.Button();
+            this.moveToDeviceButton = new System.Windows.Forms.Button();
+            this.copyToPcButton = new System.Windows.Forms.Button();
+            this.copyToDeviceButton = new System.Windows.Forms.Button();
             this.deviceList = new System.Windows.Forms.ListView();
-            this.queueStatusColumn = new System.Windows.Forms.ColumnHeader();
-            this.queueProgressColumn = new System.Windows.Forms.ColumnHeader();
-            this.queueSizeColumn = new System.Windows.Forms.ColumnHeader();
-            this.videoTab = new System.Windows.Forms.TabPage();
-            this.ringtoneTabs = new System.Windows.Forms.TabControl();
-            this.powerTab = new System.Windows.Forms.TabPage();
-            this.powerSaveButton = new System.Windows.Forms.Button();
-            this.powerGroup = new System.Windows.Forms.GroupBox();
-            this.powerBrowseButton = new System.Windows.Forms.Button();
-            this.powerConvertButton = new System.Windows.Forms.Button();
-            this.powerPreviewButton = new System.Windows.Forms.Button();
-            this.powerLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.powerFormatLabel = new System.Windows.Forms.Label();
-            this.powerRateLabel = new System.Windows.Forms.Label();
-            this.filterBox = new System.Windows.Forms.ComboBox();
-            this.powerRateCombo = new System.Windows.Forms.ComboBox();
-            this.ringtoneMakerTab = new System.Windows.Forms.TabPage();
-            this.finishedGroup = new System.Windows.Forms.GroupBox();
-            this.finishedPathLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.finishedTypeLabel = new System.Windows.Forms.Label();
-            this.finishedTypeCombo = new System.Windows.Forms.ComboBox();
-            this.fileGroup = new System.Windows.Forms.GroupBox();
-            this.browseNormalButton = new System.Windows.Forms.Button();
-            this.normalOptionCheck = new System.Windows.Forms.CheckBox();
-            this.fileLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.fileNameLabel = new System.Windows.Forms.Label();
-            this.nameBox = new System.Windows.Forms.TextBox();
+            this.deviceNameColumn = new System.Windows.Forms.ColumnHeader();
+            this.deviceSizeColumn = new System.Windows.Forms.ColumnHeader();
+            this.deviceDateColumn = new System.Windows.Forms.ColumnHeader();
+            this.settingsTab = new System.Windows.Forms.TabPage();
+            this.settingsTabs = new System.Windows.Forms.TabControl();
+            this.encodingTab = new System.Windows.Forms.TabPage();
+            this.encodingSaveButton = new System.Windows.Forms.Button();
+            this.profilesGroup = new System.Windows.Forms.GroupBox();
+            this.removeProfileButton = new System.Windows.Forms.Button();
+            this.editProfileButton = new System.Windows.Forms.Button();
+            this.newProfileButton = new System.Windows.Forms.Button();
+            this.profilesLayout = new System.Windows.Forms.TableLayoutPanel();
+            this.encodingDeviceLabel = new System.Windows.Forms.Label();
+            this.encodingProfileLabel = new System.Windows.Forms.Label();
+            this.encodingDeviceCombo = new System.Windows.Forms.ComboBox();
+            this.encodingProfileCombo = new System.Windows.Forms.ComboBox();
+            this.converterTab = new System.Windows.Forms.TabPage();
+            this.pspGroup = new System.Windows.Forms.GroupBox();
+            this.pspLayout = new System.Windows.Forms.TableLayoutPanel();
+            this.firmwareLabel = new System.Windows.Forms.Label();
+            this.firmwareCombo = new System.Windows.Forms.ComboBox();
+            this.downloadSettingsGroup = new System.Windows.Forms.GroupBox();
+            this.downloadFolderBrowseButton = new System.Windows.Forms.Button();
+            this.autoConvertDownloadsCheck = new System.Windows.Forms.CheckBox();
+            this.downloadSettingsLayout = new System.Windows.Forms.TableLayoutPanel();
+            this.downloadFolderLabel = new System.Windows.Forms.Label();
+            this.downloadFolderBox = new System.Windows.Forms.TextBox();
             this.saveSettingsButton = new System.Windows.Forms.Button();
             this.settingsGroup = new System.Windows.Forms.GroupBox();
-            this.finishedOpenButton = new System.Windows.Forms.Button();
-            this.nextStepButton = new System.Windows.Forms.Button();
-            this.powerOptionCheck = new System.Windows.Forms.CheckBox();
+            this.deviceFolderBrowseButton = new System.Windows.Forms.Button();
+            this.outputFolderBrowseButton = new System.Windows.Forms.Button();
+            this.autoItunesAddCheck = new System.Windows.Forms.CheckBox();
             this.settingsLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.optionLabel = new System.Windows.Forms.Label();
-            this.defaultNameBox = new System.Windows.Forms.TextBox();
-            this.channelsCombo = new System.Windows.Forms.ComboBox();
-            this.channelsLabel = new System.Windows.Forms.Label();
-            this.formatCombo = new System.Windows.Forms.ComboBox();
-            this.bitrateLabel = new System.Windows.Forms.Label();
-            this.formatLabel = new System.Windows.Forms.Label();
-            this.bitrateCombo = new System.Windows.Forms.ComboBox();
-            this.finishedPathLabel = new System.Windows.Forms.Label();
-            this.commentBox = new System.Windows.Forms.TextBox();
-            this.settingsTab = new System.Windows.Forms.TabPage();
-            this.zoomGroup = new System.Windows.Forms.GroupBox();
-            this.autoStartCheck = new System.Windows.Forms.CheckBox();
-            this.wizardGoButton = new System.Windows.Forms.Button();
-            this.advancedGroup = new System.Windows.Forms.GroupBox();
-            this.advancedLayout = new System.Windows.Forms.TableLayoutPanel();
-            this.formatBox = new System.Windows.Forms.ComboBox();
-            this.advancedLabel = new System.Windows.Forms.Label();
-            this.wizardStatusLabel = new System.Windows.Forms.Label();
-            this.deviceBox = new System.Windows.Forms.ComboBox();
-            this.startupTab = new System.Windows.Forms.TabPage();
+            this.outputFolderLabel = new System.Windows.Forms.Label();
+            this.outputFolderBox = new System.Windows.Forms.TextBox();
+            this.cpuUsageCombo = new System.Windows.Forms.ComboBox();
+            this.cpuUsageLabel = new System.Windows.Forms.Label();
+            this.defaultDeviceCombo = new System.Windows.Forms.ComboBox();
+            this.defaultDeviceLabel = new System.Windows.Forms.Label();
+            this.defaultProfileLabel = new System.Windows.Forms.Label();
+            this.defaultProfileCombo = new System.Windows.Forms.ComboBox();
+            this.deviceFolderLabel = new System.Windows.Forms.Label();
+            this.deviceFolderBox = new System.Windows.Forms.TextBox();
+            this.interfaceTab = new System.Windows.Forms.TabPage();
+            this.generalGroup = new System.Windows.Forms.GroupBox();
+            this.hideToTrayCheck = new System.Windows.Forms.CheckBox();
+            this.interfaceSaveButton = new System.Windows.Forms.Button();
+            this.creatorGroup = new System.Windows.Forms.GroupBox();
+            this.creatorLayout = new System.Windows.Forms.TableLayoutPanel();
+            this.creatorModeCombo = new System.Windows.Forms.ComboBox();
+            this.creatorModeLabel = new System.Windows.Forms.Label();
+            this.normalStepsLabel = new System.Windows.Forms.Label();
+            this.normalStepsCombo = new System.Windows.Forms.ComboBox();
+            this.interstitialTab = new System.Windows.Forms.TabPage();
             this.adBrowser = new Skybound.Gecko.GeckoWebBrowser();
             this.trayIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.trayMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -248,77 +248,77 @@ namespace Zalnetra {
             this.mainToolStrip = new System.Windows.Forms.ToolStrip();
             this.helpTabButton = new System.Windows.Forms.ToolStripButton();
             this.convertToolButton = new System.Windows.Forms.ToolStripButton();
-            this.queueToolButton = new System.Windows.Forms.ToolStripButton();
-            this.ringtoneToolButton = new System.Windows.Forms.ToolStripButton();
+            this.libraryToolButton = new System.Windows.Forms.ToolStripButton();
+            this.settingsToolButton = new System.Windows.Forms.ToolStripButton();
             this.helpModeButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripTitle = new System.Windows.Forms.ToolStripLabel();
             this.mainTabs.SuspendLayout();
             this.helpTab.SuspendLayout();
             this.helpGroup.SuspendLayout();
-            this.audioGroup.SuspendLayout();
+            this.aboutGroup.SuspendLayout();
             this.donateGroup.SuspendLayout();
             this.helpToolStrip.SuspendLayout();
-            this.statusGroup.SuspendLayout();
+            this.versionGroup.SuspendLayout();
             this.convertTab.SuspendLayout();
             this.convertTabs.SuspendLayout();
             this.wizardPage.SuspendLayout();
             this.wizardGroup.SuspendLayout();
             this.wizardPanel.SuspendLayout();
             this.wizardToolStrip.SuspendLayout();
-            this.mainTabs2.SuspendLayout();
+            this.makerTabs.SuspendLayout();
             this.normalTab.SuspendLayout();
-            this.powerPanel.SuspendLayout();
-            this.powerPanelLayout.SuspendLayout();
+            this.normalTwoPanel.SuspendLayout();
+            this.normalTwoLayout.SuspendLayout();
             this.normalThreePanel.SuspendLayout();
-            this.audioLayout.SuspendLayout();
+            this.normalThreeLayout.SuspendLayout();
             this.normalPanel.SuspendLayout();
             this.normalLayout.SuspendLayout();
             this.powerWizardTab.SuspendLayout();
             this.powerWizardLayout.SuspendLayout();
-            this.resultTab.SuspendLayout();
+            this.progressTab.SuspendLayout();
             this.progressDetailLayout.SuspendLayout();
             this.progressLayout.SuspendLayout();
             this.progressRateLayout.SuspendLayout();
             this.progressStatsLayout.SuspendLayout();
             this.progressButtonLayout.SuspendLayout();
             this.progressInfoLayout.SuspendLayout();
-            this.convertTab2.SuspendLayout();
-            this.progressGroup.SuspendLayout();
-            this.logLayout.SuspendLayout();
+            this.selectionTab.SuspendLayout();
+            this.selectionGroup.SuspendLayout();
+            this.selectionLayout.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.startSecondsBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.endSecondsBox)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.frameRateBox)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.widthBox)).BeginInit();
-            this.logGroup.SuspendLayout();
-            this.timeLayout.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.bitrateBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.durationBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.decimalPlacesBox)).BeginInit();
+            this.optionsGroup.SuspendLayout();
+            this.optionsLayout.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.loopGapBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fadeOutBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fadeInBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.volumeBox)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.heightBox)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.qualityBox)).BeginInit();
-            this.progressPanel.SuspendLayout();
-            this.finishedTab.SuspendLayout();
-            this.finishedLayout.SuspendLayout();
-            this.audioTab.SuspendLayout();
-            this.convertPage.SuspendLayout();
-            this.queueTab.SuspendLayout();
-            this.queueGroup.SuspendLayout();
-            this.videoTab.SuspendLayout();
-            this.ringtoneTabs.SuspendLayout();
-            this.powerTab.SuspendLayout();
-            this.powerGroup.SuspendLayout();
-            this.powerLayout.SuspendLayout();
-            this.ringtoneMakerTab.SuspendLayout();
-            this.finishedGroup.SuspendLayout();
-            this.finishedPathLayout.SuspendLayout();
-            this.fileGroup.SuspendLayout();
-            this.fileLayout.SuspendLayout();
+            this.waveformPanel.SuspendLayout();
+            this.troubleshootTab.SuspendLayout();
+            this.troubleshootLayout.SuspendLayout();
+            this.downloadsTab.SuspendLayout();
+            this.consolePage.SuspendLayout();
+            this.libraryTab.SuspendLayout();
+            this.editNameGroup.SuspendLayout();
+            this.settingsTab.SuspendLayout();
+            this.settingsTabs.SuspendLayout();
+            this.encodingTab.SuspendLayout();
+            this.profilesGroup.SuspendLayout();
+            this.profilesLayout.SuspendLayout();
+            this.converterTab.SuspendLayout();
+            this.pspGroup.SuspendLayout();
+            this.pspLayout.SuspendLayout();
+            this.downloadSettingsGroup.SuspendLayout();
+            this.downloadSettingsLayout.SuspendLayout();
             this.settingsGroup.SuspendLayout();
             this.settingsLayout.SuspendLayout();
-            this.settingsTab.SuspendLayout();
-            this.zoomGroup.SuspendLayout();
-            this.advancedGroup.SuspendLayout();
-            this.advancedLayout.SuspendLayout();
-            this.startupTab.SuspendLayout();
+            this.interfaceTab.SuspendLayout();
+            this.generalGroup.SuspendLayout();
+            this.creatorGroup.SuspendLayout();
+            this.creatorLayout.SuspendLayout();
+            this.interstitialTab.SuspendLayout();
             this.trayMenu.SuspendLayout();
             this.mainToolStrip.SuspendLayout();
             this.SuspendLayout();
@@ -330,9 +330,9 @@ namespace Zalnetra {
             | System.Windows.Forms.AnchorStyles.Right)));
             this.mainTabs.Controls.Add(this.helpTab);
             this.mainTabs.Controls.Add(this.convertTab);
-            this.mainTabs.Controls.Add(this.queueTab);
-            this.mainTabs.Controls.Add(this.videoTab);
-            this.mainTabs.Controls.Add(this.startupTab);
+            this.mainTabs.Controls.Add(this.libraryTab);
+            this.mainTabs.Controls.Add(this.settingsTab);
+            this.mainTabs.Controls.Add(this.interstitialTab);
             this.mainTabs.Location = new System.Drawing.Point(0, 0);
             this.mainTabs.Name = "tabMain";
             this.mainTabs.SelectedIndex = 0;
@@ -344,10 +344,10 @@ namespace Zalnetra {
             this.helpTab.BackColor = System.Drawing.Color.White;
             this.helpTab.Controls.Add(this.helpBrowser);
             this.helpTab.Controls.Add(this.helpGroup);
-            this.helpTab.Controls.Add(this.audioGroup);
+            this.helpTab.Controls.Add(this.aboutGroup);
             this.helpTab.Controls.Add(this.donateGroup);
             this.helpTab.Controls.Add(this.helpToolStrip);
-            this.helpTab.Controls.Add(this.statusGroup);
+            this.helpTab.Controls.Add(this.versionGroup);
             this.helpTab.Location = new System.Drawing.Point(4, 22);
             this.helpTab.Name = "tabHome";
             this.helpTab.Size = new System.Drawing.Size(1012, 677);
@@ -364,7 +364,7 @@ namespace Zalnetra {
             // helpGroup
             // 
             this.helpGroup.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.helpGroup.Controls.Add(this.defaultNameLabel);
+            this.helpGroup.Controls.Add(this.helpOnlineLabel);
             this.helpGroup.Location = new System.Drawing.Point(120, 207);
             this.helpGroup.Name = "grpHOnline";
             this.helpGroup.Size = new System.Drawing.Size(776, 37);
@@ -373,39 +373,39 @@ namespace Zalnetra {
             this.helpGroup.Text = "Help / Downloader App";
             this.helpGroup.Visible = false;
             // 
-            // defaultNameLabel
+            // helpOnlineLabel
             // 
-            this.defaultNameLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.defaultNameLabel.Location = new System.Drawing.Point(6, 16);
-            this.defaultNameLabel.Name = "lblHOnline1";
-            this.defaultNameLabel.Size = new System.Drawing.Size(510, 16);
-            this.defaultNameLabel.TabIndex = 1;
-            this.defaultNameLabel.Text = "You must be connected to the Internet to use the Help feature and the Downloader A" +
+            this.helpOnlineLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.helpOnlineLabel.Location = new System.Drawing.Point(6, 16);
+            this.helpOnlineLabel.Name = "lblHOnline1";
+            this.helpOnlineLabel.Size = new System.Drawing.Size(510, 16);
+            this.helpOnlineLabel.TabIndex = 1;
+            this.helpOnlineLabel.Text = "You must be connected to the Internet to use the Help feature and the Downloader A" +
                 "pp.";
             // 
-            // audioGroup
+            // aboutGroup
             // 
-            this.audioGroup.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.audioGroup.Controls.Add(this.zoomValueBox);
-            this.audioGroup.Location = new System.Drawing.Point(120, 42);
-            this.audioGroup.Name = "grpHAbout";
-            this.audioGroup.Size = new System.Drawing.Size(366, 150);
-            this.audioGroup.TabIndex = 15;
-            this.audioGroup.TabStop = false;
-            this.audioGroup.Text = "About";
+            this.aboutGroup.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.aboutGroup.Controls.Add(this.aboutBox);
+            this.aboutGroup.Location = new System.Drawing.Point(120, 42);
+            this.aboutGroup.Name = "grpHAbout";
+            this.aboutGroup.Size = new System.Drawing.Size(366, 150);
+            this.aboutGroup.TabIndex = 15;
+            this.aboutGroup.TabStop = false;
+            this.aboutGroup.Text = "About";
             // 
-            // zoomValueBox
+            // aboutBox
             // 
-            this.zoomValueBox.BackColor = System.Drawing.Color.White;
-            this.zoomValueBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.zoomValueBox.Location = new System.Drawing.Point(3, 16);
-            this.zoomValueBox.Multiline = true;
-            this.zoomValueBox.Name = "txtAbout";
-            this.zoomValueBox.ReadOnly = true;
-            this.zoomValueBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.zoomValueBox.Size = new System.Drawing.Size(360, 131);
-            this.zoomValueBox.TabIndex = 0;
-            this.zoomValueBox.Text = resources.GetString("txtAbout.Text");
+            this.aboutBox.BackColor = System.Drawing.Color.White;
+            this.aboutBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.aboutBox.Location = new System.Drawing.Point(3, 16);
+            this.aboutBox.Multiline = true;
+            this.aboutBox.Name = "txtAbout";
+            this.aboutBox.ReadOnly = true;
+            this.aboutBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.aboutBox.Size = new System.Drawing.Size(360, 131);
+            this.aboutBox.TabIndex = 0;
+            this.aboutBox.Text = resources.GetString("txtAbout.Text");
             // 
             // donateGroup
             // 
@@ -445,94 +445,94 @@ namespace Zalnetra {
             this.helpToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.helpToolStrip.ImageScalingSize = new System.Drawing.Size(32, 32);
             this.helpToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.homeToolButton,
-            this.backToolButton,
-            this.forwardToolButton,
-            this.refreshToolButton,
+            this.helpBackButton,
+            this.helpForwardButton,
+            this.helpReloadButton,
+            this.helpHomeButton,
             this.toolSeparator,
-            this.playToolButton});
+            this.downloaderToolButton});
             this.helpToolStrip.Location = new System.Drawing.Point(0, 0);
             this.helpToolStrip.Name = "tsHomeBrowser";
             this.helpToolStrip.Size = new System.Drawing.Size(1012, 39);
             this.helpToolStrip.TabIndex = 7;
             this.helpToolStrip.Text = "Browser Controls";
             // 
-            // homeToolButton
+            // helpBackButton
             // 
-            this.homeToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.homeToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbHBack.Image")));
-            this.homeToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.homeToolButton.Name = "tsbHBack";
-            this.homeToolButton.Size = new System.Drawing.Size(36, 36);
-            this.homeToolButton.Text = "Back";
-            this.homeToolButton.Click += new System.EventHandler(this.GoBackHelp);
+            this.helpBackButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.helpBackButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbHBack.Image")));
+            this.helpBackButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.helpBackButton.Name = "tsbHBack";
+            this.helpBackButton.Size = new System.Drawing.Size(36, 36);
+            this.helpBackButton.Text = "Back";
+            this.helpBackButton.Click += new System.EventHandler(this.GoBackHelp);
             // 
-            // backToolButton
+            // helpForwardButton
             // 
-            this.backToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.backToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbHForward.Image")));
-            this.backToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.backToolButton.Name = "tsbHForward";
-            this.backToolButton.Size = new System.Drawing.Size(36, 36);
-            this.backToolButton.Text = "Forward";
-            this.backToolButton.Click += new System.EventHandler(this.GoForwardHelp);
+            this.helpForwardButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.helpForwardButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbHForward.Image")));
+            this.helpForwardButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.helpForwardButton.Name = "tsbHForward";
+            this.helpForwardButton.Size = new System.Drawing.Size(36, 36);
+            this.helpForwardButton.Text = "Forward";
+            this.helpForwardButton.Click += new System.EventHandler(this.GoForwardHelp);
             // 
-            // forwardToolButton
+            // helpReloadButton
             // 
-            this.forwardToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.forwardToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbHReload.Image")));
-            this.forwardToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.forwardToolButton.Name = "tsbHReload";
-            this.forwardToolButton.Size = new System.Drawing.Size(36, 36);
-            this.forwardToolButton.Text = "Reload";
-            this.forwardToolButton.Click += new System.EventHandler(this.RefreshHelp);
+            this.helpReloadButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.helpReloadButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbHReload.Image")));
+            this.helpReloadButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.helpReloadButton.Name = "tsbHReload";
+            this.helpReloadButton.Size = new System.Drawing.Size(36, 36);
+            this.helpReloadButton.Text = "Reload";
+            this.helpReloadButton.Click += new System.EventHandler(this.RefreshHelp);
             // 
-            // refreshToolButton
+            // helpHomeButton
             // 
-            this.refreshToolButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.refreshToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.refreshToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbHHome.Image")));
-            this.refreshToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.refreshToolButton.Name = "tsbHHome";
-            this.refreshToolButton.Size = new System.Drawing.Size(36, 36);
-            this.refreshToolButton.Text = "Home";
-            this.refreshToolButton.Click += new System.EventHandler(this.OpenHelpPage);
+            this.helpHomeButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.helpHomeButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.helpHomeButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbHHome.Image")));
+            this.helpHomeButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.helpHomeButton.Name = "tsbHHome";
+            this.helpHomeButton.Size = new System.Drawing.Size(36, 36);
+            this.helpHomeButton.Text = "Home";
+            this.helpHomeButton.Click += new System.EventHandler(this.OpenHelpPage);
             // 
             // toolSeparator
             // 
             this.toolSeparator.Name = "tssDownload";
             this.toolSeparator.Size = new System.Drawing.Size(6, 39);
             // 
-            // playToolButton
+            // downloaderToolButton
             // 
-            this.playToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.playToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbHDownloader.Image")));
-            this.playToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.playToolButton.Name = "tsbHDownloader";
-            this.playToolButton.Size = new System.Drawing.Size(36, 36);
-            this.playToolButton.Text = "Downloader App";
-            this.playToolButton.Click += new System.EventHandler(this.LaunchDownloaderApp);
+            this.downloaderToolButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.downloaderToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbHDownloader.Image")));
+            this.downloaderToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.downloaderToolButton.Name = "tsbHDownloader";
+            this.downloaderToolButton.Size = new System.Drawing.Size(36, 36);
+            this.downloaderToolButton.Text = "Downloader App";
+            this.downloaderToolButton.Click += new System.EventHandler(this.LaunchDownloaderApp);
             // 
-            // statusGroup
+            // versionGroup
             // 
-            this.statusGroup.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.statusGroup.Controls.Add(this.statusLabel);
-            this.statusGroup.Location = new System.Drawing.Point(530, 42);
-            this.statusGroup.Name = "grpHVersion";
-            this.statusGroup.Size = new System.Drawing.Size(366, 60);
-            this.statusGroup.TabIndex = 6;
-            this.statusGroup.TabStop = false;
-            this.statusGroup.Text = "Version";
+            this.versionGroup.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.versionGroup.Controls.Add(this.versionLabel);
+            this.versionGroup.Location = new System.Drawing.Point(530, 42);
+            this.versionGroup.Name = "grpHVersion";
+            this.versionGroup.Size = new System.Drawing.Size(366, 60);
+            this.versionGroup.TabIndex = 6;
+            this.versionGroup.TabStop = false;
+            this.versionGroup.Text = "Version";
             // 
-            // statusLabel
+            // versionLabel
             // 
-            this.statusLabel.AutoSize = true;
-            this.statusLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.statusLabel.Location = new System.Drawing.Point(151, 16);
-            this.statusLabel.Name = "txtHVersion";
-            this.statusLabel.Size = new System.Drawing.Size(67, 31);
-            this.statusLabel.TabIndex = 2;
-            this.statusLabel.Text = "3.00";
+            this.versionLabel.AutoSize = true;
+            this.versionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 20.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.versionLabel.Location = new System.Drawing.Point(151, 16);
+            this.versionLabel.Name = "txtHVersion";
+            this.versionLabel.Size = new System.Drawing.Size(67, 31);
+            this.versionLabel.TabIndex = 2;
+            this.versionLabel.Text = "3.00";
             // 
             // convertTab
             // 
@@ -548,8 +548,8 @@ namespace Zalnetra {
             // convertTabs
             // 
             this.convertTabs.Controls.Add(this.wizardPage);
-            this.convertTabs.Controls.Add(this.audioTab);
-            this.convertTabs.Controls.Add(this.convertPage);
+            this.convertTabs.Controls.Add(this.downloadsTab);
+            this.convertTabs.Controls.Add(this.consolePage);
             this.convertTabs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.convertTabs.Location = new System.Drawing.Point(0, 2);
             this.convertTabs.Name = "tabConvertMain";
@@ -581,8 +581,8 @@ namespace Zalnetra {
             // 
             this.wizardGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.wizardGroup.Controls.Add(this.audioStartButton);
-            this.wizardGroup.Controls.Add(this.audioLabel);
+            this.wizardGroup.Controls.Add(this.powerModeButton);
+            this.wizardGroup.Controls.Add(this.powerModeLabel);
             this.wizardGroup.Controls.Add(this.wizardTitleLabel);
             this.wizardGroup.Location = new System.Drawing.Point(8, 12);
             this.wizardGroup.Name = "grpC2VideoFile";
@@ -591,25 +591,25 @@ namespace Zalnetra {
             this.wizardGroup.TabStop = false;
             this.wizardGroup.Text = "Ringtone Maker";
             // 
-            // audioStartButton
+            // powerModeButton
             // 
-            this.audioStartButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.audioStartButton.Location = new System.Drawing.Point(872, 16);
-            this.audioStartButton.Name = "cmdC2PowerMode";
-            this.audioStartButton.Size = new System.Drawing.Size(110, 35);
-            this.audioStartButton.TabIndex = 3;
-            this.audioStartButton.Text = "Power Mode";
-            this.audioStartButton.UseVisualStyleBackColor = true;
-            this.audioStartButton.Click += new System.EventHandler(this.ShowPowerWizard);
+            this.powerModeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.powerModeButton.Location = new System.Drawing.Point(872, 16);
+            this.powerModeButton.Name = "cmdC2PowerMode";
+            this.powerModeButton.Size = new System.Drawing.Size(110, 35);
+            this.powerModeButton.TabIndex = 3;
+            this.powerModeButton.Text = "Power Mode";
+            this.powerModeButton.UseVisualStyleBackColor = true;
+            this.powerModeButton.Click += new System.EventHandler(this.ShowPowerWizard);
             // 
-            // audioLabel
+            // powerModeLabel
             // 
-            this.audioLabel.AutoSize = true;
-            this.audioLabel.Location = new System.Drawing.Point(6, 33);
-            this.audioLabel.Name = "lblC2VideoFile2";
-            this.audioLabel.Size = new System.Drawing.Size(359, 13);
-            this.audioLabel.TabIndex = 2;
-            this.audioLabel.Text = "To create your file without using the Internet, click the Power Mode button.";
+            this.powerModeLabel.AutoSize = true;
+            this.powerModeLabel.Location = new System.Drawing.Point(6, 33);
+            this.powerModeLabel.Name = "lblC2VideoFile2";
+            this.powerModeLabel.Size = new System.Drawing.Size(359, 13);
+            this.powerModeLabel.TabIndex = 2;
+            this.powerModeLabel.Text = "To create your file without using the Internet, click the Power Mode button.";
             // 
             // wizardTitleLabel
             // 
@@ -624,7 +624,7 @@ namespace Zalnetra {
             // wizardPanel
             // 
             this.wizardPanel.Controls.Add(this.wizardToolStrip);
-            this.wizardPanel.Controls.Add(this.mainTabs2);
+            this.wizardPanel.Controls.Add(this.makerTabs);
             this.wizardPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.wizardPanel.Location = new System.Drawing.Point(0, 449);
             this.wizardPanel.Name = "pnlC2Main";
@@ -634,92 +634,92 @@ namespace Zalnetra {
             // wizardToolStrip
             // 
             this.wizardToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.wizardHomeButton,
             this.wizardBackButton,
             this.wizardForwardButton,
-            this.wizardRefreshButton,
-            this.zoomToolButton,
-            this.convertButton});
+            this.wizardReloadButton,
+            this.newFileToolButton,
+            this.progressToolButton,
+            this.troubleshootToolButton});
             this.wizardToolStrip.Location = new System.Drawing.Point(0, 0);
             this.wizardToolStrip.Name = "tsC2Menu";
             this.wizardToolStrip.Size = new System.Drawing.Size(1004, 25);
             this.wizardToolStrip.TabIndex = 1;
             // 
-            // wizardHomeButton
-            // 
-            this.wizardHomeButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbC2Back.Image")));
-            this.wizardHomeButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.wizardHomeButton.Name = "tsbC2Back";
-            this.wizardHomeButton.Size = new System.Drawing.Size(49, 22);
-            this.wizardHomeButton.Text = "Back";
-            this.wizardHomeButton.Click += new System.EventHandler(this.GoBackWizard);
-            // 
             // wizardBackButton
             // 
-            this.wizardBackButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbC2Forward.Image")));
+            this.wizardBackButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbC2Back.Image")));
             this.wizardBackButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.wizardBackButton.Name = "tsbC2Forward";
-            this.wizardBackButton.Size = new System.Drawing.Size(67, 22);
-            this.wizardBackButton.Text = "Forward";
-            this.wizardBackButton.Click += new System.EventHandler(this.GoForwardWizard);
+            this.wizardBackButton.Name = "tsbC2Back";
+            this.wizardBackButton.Size = new System.Drawing.Size(49, 22);
+            this.wizardBackButton.Text = "Back";
+            this.wizardBackButton.Click += new System.EventHandler(this.GoBackWizard);
             // 
             // wizardForwardButton
             // 
-            this.wizardForwardButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbC2Reload.Image")));
+            this.wizardForwardButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbC2Forward.Image")));
             this.wizardForwardButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.wizardForwardButton.Name = "tsbC2Reload";
-            this.wizardForwardButton.Size = new System.Drawing.Size(60, 22);
-            this.wizardForwardButton.Text = "Reload";
-            this.wizardForwardButton.Click += new System.EventHandler(this.RefreshWizard);
+            this.wizardForwardButton.Name = "tsbC2Forward";
+            this.wizardForwardButton.Size = new System.Drawing.Size(67, 22);
+            this.wizardForwardButton.Text = "Forward";
+            this.wizardForwardButton.Click += new System.EventHandler(this.GoForwardWizard);
             // 
-            // wizardRefreshButton
+            // wizardReloadButton
             // 
-            this.wizardRefreshButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.wizardRefreshButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbConvertNewFile.Image")));
-            this.wizardRefreshButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.wizardRefreshButton.Name = "tsbConvertNewFile";
-            this.wizardRefreshButton.Size = new System.Drawing.Size(103, 22);
-            this.wizardRefreshButton.Text = "Create New File";
-            this.wizardRefreshButton.Click += new System.EventHandler(this.RestartWizardMode);
+            this.wizardReloadButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbC2Reload.Image")));
+            this.wizardReloadButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.wizardReloadButton.Name = "tsbC2Reload";
+            this.wizardReloadButton.Size = new System.Drawing.Size(60, 22);
+            this.wizardReloadButton.Text = "Reload";
+            this.wizardReloadButton.Click += new System.EventHandler(this.RefreshWizard);
             // 
-            // zoomToolButton
+            // newFileToolButton
             // 
-            this.zoomToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbProgress.Image")));
-            this.zoomToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.zoomToolButton.Name = "tsbProgress";
-            this.zoomToolButton.Size = new System.Drawing.Size(126, 22);
-            this.zoomToolButton.Text = "Conversion Progress";
-            this.zoomToolButton.Click += new System.EventHandler(this.ToggleWizardMode);
+            this.newFileToolButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.newFileToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbConvertNewFile.Image")));
+            this.newFileToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.newFileToolButton.Name = "tsbConvertNewFile";
+            this.newFileToolButton.Size = new System.Drawing.Size(103, 22);
+            this.newFileToolButton.Text = "Create New File";
+            this.newFileToolButton.Click += new System.EventHandler(this.RestartWizardMode);
             // 
-            // convertButton
+            // progressToolButton
             // 
-            this.convertButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbC2Troubleshoot.Image")));
-            this.convertButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.convertButton.Name = "tsbC2Troubleshoot";
-            this.convertButton.Size = new System.Drawing.Size(90, 22);
-            this.convertButton.Text = "Troubleshoot";
-            this.convertButton.Visible = false;
-            this.convertButton.Click += new System.EventHandler(this.ShowFinishedTab);
+            this.progressToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbProgress.Image")));
+            this.progressToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.progressToolButton.Name = "tsbProgress";
+            this.progressToolButton.Size = new System.Drawing.Size(126, 22);
+            this.progressToolButton.Text = "Conversion Progress";
+            this.progressToolButton.Click += new System.EventHandler(this.ShowConversionProgress);
             // 
-            // mainTabs2
+            // troubleshootToolButton
             // 
-            this.mainTabs2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.troubleshootToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbC2Troubleshoot.Image")));
+            this.troubleshootToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.troubleshootToolButton.Name = "tsbC2Troubleshoot";
+            this.troubleshootToolButton.Size = new System.Drawing.Size(90, 22);
+            this.troubleshootToolButton.Text = "Troubleshoot";
+            this.troubleshootToolButton.Visible = false;
+            this.troubleshootToolButton.Click += new System.EventHandler(this.ShowTroubleshootTab);
+            // 
+            // makerTabs
+            // 
+            this.makerTabs.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.mainTabs2.Controls.Add(this.normalTab);
-            this.mainTabs2.Controls.Add(this.powerWizardTab);
-            this.mainTabs2.Controls.Add(this.resultTab);
-            this.mainTabs2.Controls.Add(this.convertTab2);
-            this.mainTabs2.Controls.Add(this.finishedTab);
-            this.mainTabs2.Location = new System.Drawing.Point(0, 0);
-            this.mainTabs2.Name = "tabVideoFileMain";
-            this.mainTabs2.SelectedIndex = 0;
-            this.mainTabs2.Size = new System.Drawing.Size(1004, 200);
-            this.mainTabs2.TabIndex = 0;
+            this.makerTabs.Controls.Add(this.normalTab);
+            this.makerTabs.Controls.Add(this.powerWizardTab);
+            this.makerTabs.Controls.Add(this.progressTab);
+            this.makerTabs.Controls.Add(this.selectionTab);
+            this.makerTabs.Controls.Add(this.troubleshootTab);
+            this.makerTabs.Location = new System.Drawing.Point(0, 0);
+            this.makerTabs.Name = "tabVideoFileMain";
+            this.makerTabs.SelectedIndex = 0;
+            this.makerTabs.Size = new System.Drawing.Size(1004, 200);
+            this.makerTabs.TabIndex = 0;
             // 
             // normalTab
             // 
             this.normalTab.BackColor = System.Drawing.Color.White;
-            this.normalTab.Controls.Add(this.powerPanel);
+            this.normalTab.Controls.Add(this.normalTwoPanel);
             this.normalTab.Controls.Add(this.normalThreePanel);
             this.normalTab.Controls.Add(this.normalPanel);
             this.normalTab.Location = new System.Drawing.Point(4, 22);
@@ -729,125 +729,125 @@ namespace Zalnetra {
             this.normalTab.TabIndex = 0;
             this.normalTab.Text = "Normal";
             // 
-            // powerPanel
+            // normalTwoPanel
             // 
-            this.powerPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.normalTwoPanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.powerPanel.Controls.Add(this.startBrowseButton);
-            this.powerPanel.Controls.Add(this.powerPanelLayout);
-            this.powerPanel.Controls.Add(this.endLabel);
-            this.powerPanel.Location = new System.Drawing.Point(0, 43);
-            this.powerPanel.Name = "pnlC2NS2";
-            this.powerPanel.Size = new System.Drawing.Size(996, 39);
-            this.powerPanel.TabIndex = 21;
-            this.powerPanel.Visible = false;
+            this.normalTwoPanel.Controls.Add(this.normalOutputDirBrowseButton);
+            this.normalTwoPanel.Controls.Add(this.normalTwoLayout);
+            this.normalTwoPanel.Controls.Add(this.normalTwoLabel);
+            this.normalTwoPanel.Location = new System.Drawing.Point(0, 43);
+            this.normalTwoPanel.Name = "pnlC2NS2";
+            this.normalTwoPanel.Size = new System.Drawing.Size(996, 39);
+            this.normalTwoPanel.TabIndex = 21;
+            this.normalTwoPanel.Visible = false;
             // 
-            // startBrowseButton
+            // normalOutputDirBrowseButton
             // 
-            this.startBrowseButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.startBrowseButton.Location = new System.Drawing.Point(876, 6);
-            this.startBrowseButton.Name = "cmdC2NS2OutputDir";
-            this.startBrowseButton.Size = new System.Drawing.Size(110, 27);
-            this.startBrowseButton.TabIndex = 2;
-            this.startBrowseButton.Text = "Browse";
-            this.startBrowseButton.UseVisualStyleBackColor = true;
-            this.startBrowseButton.Click += new System.EventHandler(this.SanitizeOutputName);
+            this.normalOutputDirBrowseButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.normalOutputDirBrowseButton.Location = new System.Drawing.Point(876, 6);
+            this.normalOutputDirBrowseButton.Name = "cmdC2NS2OutputDir";
+            this.normalOutputDirBrowseButton.Size = new System.Drawing.Size(110, 27);
+            this.normalOutputDirBrowseButton.TabIndex = 2;
+            this.normalOutputDirBrowseButton.Text = "Browse";
+            this.normalOutputDirBrowseButton.UseVisualStyleBackColor = true;
+            this.normalOutputDirBrowseButton.Click += new System.EventHandler(this.BrowseNormalOutputFolder);
             // 
-            // powerPanelLayout
+            // normalTwoLayout
             // 
-            this.powerPanelLayout.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.normalTwoLayout.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.powerPanelLayout.ColumnCount = 2;
-            this.powerPanelLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.powerPanelLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.powerPanelLayout.Controls.Add(this.startLabel, 0, 0);
-            this.powerPanelLayout.Controls.Add(this.outputNameBox, 1, 0);
-            this.powerPanelLayout.Location = new System.Drawing.Point(80, 6);
-            this.powerPanelLayout.Name = "tlpC2NS2";
-            this.powerPanelLayout.RowCount = 1;
-            this.powerPanelLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.powerPanelLayout.Size = new System.Drawing.Size(776, 27);
-            this.powerPanelLayout.TabIndex = 1;
+            this.normalTwoLayout.ColumnCount = 2;
+            this.normalTwoLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.normalTwoLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.normalTwoLayout.Controls.Add(this.normalOutputDirLabel, 0, 0);
+            this.normalTwoLayout.Controls.Add(this.normalOutputDirBox, 1, 0);
+            this.normalTwoLayout.Location = new System.Drawing.Point(80, 6);
+            this.normalTwoLayout.Name = "tlpC2NS2";
+            this.normalTwoLayout.RowCount = 1;
+            this.normalTwoLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.normalTwoLayout.Size = new System.Drawing.Size(776, 27);
+            this.normalTwoLayout.TabIndex = 1;
             // 
-            // startLabel
+            // normalOutputDirLabel
             // 
-            this.startLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.startLabel.AutoSize = true;
-            this.startLabel.Location = new System.Drawing.Point(3, 7);
-            this.startLabel.Name = "lblC2NS2OutputDir";
-            this.startLabel.Size = new System.Drawing.Size(87, 13);
-            this.startLabel.TabIndex = 0;
-            this.startLabel.Text = "Output Directory:";
+            this.normalOutputDirLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.normalOutputDirLabel.AutoSize = true;
+            this.normalOutputDirLabel.Location = new System.Drawing.Point(3, 7);
+            this.normalOutputDirLabel.Name = "lblC2NS2OutputDir";
+            this.normalOutputDirLabel.Size = new System.Drawing.Size(87, 13);
+            this.normalOutputDirLabel.TabIndex = 0;
+            this.normalOutputDirLabel.Text = "Output Directory:";
             // 
-            // outputNameBox
+            // normalOutputDirBox
             // 
-            this.outputNameBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.outputNameBox.Location = new System.Drawing.Point(103, 3);
-            this.outputNameBox.Name = "txtC2NS2OutputDir";
-            this.outputNameBox.ReadOnly = true;
-            this.outputNameBox.Size = new System.Drawing.Size(670, 20);
-            this.outputNameBox.TabIndex = 1;
+            this.normalOutputDirBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.normalOutputDirBox.Location = new System.Drawing.Point(103, 3);
+            this.normalOutputDirBox.Name = "txtC2NS2OutputDir";
+            this.normalOutputDirBox.ReadOnly = true;
+            this.normalOutputDirBox.Size = new System.Drawing.Size(670, 20);
+            this.normalOutputDirBox.TabIndex = 1;
             // 
-            // endLabel
+            // normalTwoLabel
             // 
-            this.endLabel.AutoSize = true;
-            this.endLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.endLabel.Location = new System.Drawing.Point(6, 13);
-            this.endLabel.Name = "lblC2NS2";
-            this.endLabel.Size = new System.Drawing.Size(52, 16);
-            this.endLabel.TabIndex = 0;
-            this.endLabel.Text = "Step 2";
+            this.normalTwoLabel.AutoSize = true;
+            this.normalTwoLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.normalTwoLabel.Location = new System.Drawing.Point(6, 13);
+            this.normalTwoLabel.Name = "lblC2NS2";
+            this.normalTwoLabel.Size = new System.Drawing.Size(52, 16);
+            this.normalTwoLabel.TabIndex = 0;
+            this.normalTwoLabel.Text = "Step 2";
             // 
             // normalThreePanel
             // 
             this.normalThreePanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.normalThreePanel.BackColor = System.Drawing.Color.White;
-            this.normalThreePanel.Controls.Add(this.normalLabel);
-            this.normalThreePanel.Controls.Add(this.outputBrowseButton);
-            this.normalThreePanel.Controls.Add(this.audioLayout);
+            this.normalThreePanel.Controls.Add(this.normalThreeLabel);
+            this.normalThreePanel.Controls.Add(this.normalNextButton);
+            this.normalThreePanel.Controls.Add(this.normalThreeLayout);
             this.normalThreePanel.Location = new System.Drawing.Point(0, 82);
             this.normalThreePanel.Name = "pnlC2NS3";
             this.normalThreePanel.Size = new System.Drawing.Size(996, 78);
             this.normalThreePanel.TabIndex = 18;
             this.normalThreePanel.Visible = false;
             // 
-            // normalLabel
+            // normalThreeLabel
             // 
-            this.normalLabel.AutoSize = true;
-            this.normalLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.normalLabel.Location = new System.Drawing.Point(6, 13);
-            this.normalLabel.Name = "lblC2NS3";
-            this.normalLabel.Size = new System.Drawing.Size(52, 16);
-            this.normalLabel.TabIndex = 17;
-            this.normalLabel.Text = "Step 3";
+            this.normalThreeLabel.AutoSize = true;
+            this.normalThreeLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.normalThreeLabel.Location = new System.Drawing.Point(6, 13);
+            this.normalThreeLabel.Name = "lblC2NS3";
+            this.normalThreeLabel.Size = new System.Drawing.Size(52, 16);
+            this.normalThreeLabel.TabIndex = 17;
+            this.normalThreeLabel.Text = "Step 3";
             // 
-            // outputBrowseButton
+            // normalNextButton
             // 
-            this.outputBrowseButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.outputBrowseButton.Location = new System.Drawing.Point(876, 44);
-            this.outputBrowseButton.Name = "cmdC2NS3Next";
-            this.outputBrowseButton.Size = new System.Drawing.Size(110, 27);
-            this.outputBrowseButton.TabIndex = 16;
-            this.outputBrowseButton.Text = "Next >>";
-            this.outputBrowseButton.UseVisualStyleBackColor = true;
-            this.outputBrowseButton.Click += new System.EventHandler(this.StartNormalConversion);
+            this.normalNextButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.normalNextButton.Location = new System.Drawing.Point(876, 44);
+            this.normalNextButton.Name = "cmdC2NS3Next";
+            this.normalNextButton.Size = new System.Drawing.Size(110, 27);
+            this.normalNextButton.TabIndex = 16;
+            this.normalNextButton.Text = "Next >>";
+            this.normalNextButton.UseVisualStyleBackColor = true;
+            this.normalNextButton.Click += new System.EventHandler(this.StartNormalConversion);
             // 
-            // audioLayout
+            // normalThreeLayout
             // 
-            this.audioLayout.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.normalThreeLayout.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.audioLayout.ColumnCount = 2;
-            this.audioLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.audioLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.audioLayout.Controls.Add(this.outputFileNameBox, 1, 0);
-            this.audioLayout.Controls.Add(this.outputFileLabel, 0, 0);
-            this.audioLayout.Location = new System.Drawing.Point(80, 6);
-            this.audioLayout.Name = "tlpC2NS3";
-            this.audioLayout.RowCount = 1;
-            this.audioLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
-            this.audioLayout.Size = new System.Drawing.Size(776, 27);
-            this.audioLayout.TabIndex = 15;
+            this.normalThreeLayout.ColumnCount = 2;
+            this.normalThreeLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.normalThreeLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.normalThreeLayout.Controls.Add(this.outputFileNameBox, 1, 0);
+            this.normalThreeLayout.Controls.Add(this.outputFileLabel, 0, 0);
+            this.normalThreeLayout.Location = new System.Drawing.Point(80, 6);
+            this.normalThreeLayout.Name = "tlpC2NS3";
+            this.normalThreeLayout.RowCount = 1;
+            this.normalThreeLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.normalThreeLayout.Size = new System.Drawing.Size(776, 27);
+            this.normalThreeLayout.TabIndex = 15;
             // 
             // outputFileNameBox
             // 
@@ -874,7 +874,7 @@ namespace Zalnetra {
             this.normalPanel.BackColor = System.Drawing.Color.Transparent;
             this.normalPanel.Controls.Add(this.normalTitleLabel);
             this.normalPanel.Controls.Add(this.normalLayout);
-            this.normalPanel.Controls.Add(this.normalStartButton);
+            this.normalPanel.Controls.Add(this.normalSelectFileButton);
             this.normalPanel.Controls.Add(this.fileLabel);
             this.normalPanel.Location = new System.Drawing.Point(0, 4);
             this.normalPanel.Name = "pnlC2NS1";
@@ -927,16 +927,16 @@ namespace Zalnetra {
             this.inputFileLabel.TabIndex = 1;
             this.inputFileLabel.Text = "File:";
             // 
-            // normalStartButton
+            // normalSelectFileButton
             // 
-            this.normalStartButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.normalStartButton.Location = new System.Drawing.Point(876, 6);
-            this.normalStartButton.Name = "cmdC2NS1SelectFile";
-            this.normalStartButton.Size = new System.Drawing.Size(110, 27);
-            this.normalStartButton.TabIndex = 13;
-            this.normalStartButton.Text = "Select File";
-            this.normalStartButton.UseVisualStyleBackColor = true;
-            this.normalStartButton.Click += new System.EventHandler(this.BrowseSourceFile);
+            this.normalSelectFileButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.normalSelectFileButton.Location = new System.Drawing.Point(876, 6);
+            this.normalSelectFileButton.Name = "cmdC2NS1SelectFile";
+            this.normalSelectFileButton.Size = new System.Drawing.Size(110, 27);
+            this.normalSelectFileButton.TabIndex = 13;
+            this.normalSelectFileButton.Text = "Select File";
+            this.normalSelectFileButton.UseVisualStyleBackColor = true;
+            this.normalSelectFileButton.Click += new System.EventHandler(this.BrowseSourceFile);
             // 
             // fileLabel
             // 
@@ -950,25 +950,25 @@ namespace Zalnetra {
             // powerWizardTab
             // 
             this.powerWizardTab.BackColor = System.Drawing.Color.White;
-            this.powerWizardTab.Controls.Add(this.startConvertButton);
+            this.powerWizardTab.Controls.Add(this.quickSelectButton);
             this.powerWizardTab.Controls.Add(this.powerWizardLayout);
-            this.powerWizardTab.Controls.Add(this.createButton);
+            this.powerWizardTab.Controls.Add(this.powerNextButton);
             this.powerWizardTab.Location = new System.Drawing.Point(4, 22);
             this.powerWizardTab.Name = "tabVideoFilePower";
             this.powerWizardTab.Size = new System.Drawing.Size(996, 174);
             this.powerWizardTab.TabIndex = 2;
             this.powerWizardTab.Text = "Power";
             // 
-            // startConvertButton
+            // quickSelectButton
             // 
-            this.startConvertButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.startConvertButton.Location = new System.Drawing.Point(876, 40);
-            this.startConvertButton.Name = "cmdC2POneClick";
-            this.startConvertButton.Size = new System.Drawing.Size(110, 26);
-            this.startConvertButton.TabIndex = 2;
-            this.startConvertButton.Text = "Quick File Select";
-            this.startConvertButton.UseVisualStyleBackColor = true;
-            this.startConvertButton.Click += new System.EventHandler(this.BrowseAndPreview);
+            this.quickSelectButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.quickSelectButton.Location = new System.Drawing.Point(876, 40);
+            this.quickSelectButton.Name = "cmdC2POneClick";
+            this.quickSelectButton.Size = new System.Drawing.Size(110, 26);
+            this.quickSelectButton.TabIndex = 2;
+            this.quickSelectButton.Text = "Quick File Select";
+            this.quickSelectButton.UseVisualStyleBackColor = true;
+            this.quickSelectButton.Click += new System.EventHandler(this.QuickSelectAndConvert);
             // 
             // powerWizardLayout
             // 
@@ -981,12 +981,12 @@ namespace Zalnetra {
             this.powerWizardLayout.Controls.Add(this.targetBrowseButton, 2, 1);
             this.powerWizardLayout.Controls.Add(this.sourceBrowseButton, 2, 0);
             this.powerWizardLayout.Controls.Add(this.profileCombo, 1, 4);
-            this.powerWizardLayout.Controls.Add(this.sourceLabel, 0, 4);
+            this.powerWizardLayout.Controls.Add(this.powerProfileLabel, 0, 4);
             this.powerWizardLayout.Controls.Add(this.deviceCombo, 1, 3);
-            this.powerWizardLayout.Controls.Add(this.targetLabel, 0, 3);
-            this.powerWizardLayout.Controls.Add(this.startupLabel, 0, 0);
-            this.powerWizardLayout.Controls.Add(this.titleLabel, 0, 1);
-            this.powerWizardLayout.Controls.Add(this.pathLabel, 0, 2);
+            this.powerWizardLayout.Controls.Add(this.powerDeviceLabel, 0, 3);
+            this.powerWizardLayout.Controls.Add(this.powerFileLabel, 0, 0);
+            this.powerWizardLayout.Controls.Add(this.powerOutputDirLabel, 0, 1);
+            this.powerWizardLayout.Controls.Add(this.powerTitleLabel, 0, 2);
             this.powerWizardLayout.Controls.Add(this.fileNameBox, 1, 0);
             this.powerWizardLayout.Controls.Add(this.targetPathBox, 1, 1);
             this.powerWizardLayout.Controls.Add(this.outputTitleBox, 1, 2);
@@ -1010,7 +1010,7 @@ namespace Zalnetra {
             this.targetBrowseButton.TabIndex = 2;
             this.targetBrowseButton.Text = "Browse";
             this.targetBrowseButton.UseVisualStyleBackColor = true;
-            this.targetBrowseButton.Click += new System.EventHandler(this.SanitizeTargetName);
+            this.targetBrowseButton.Click += new System.EventHandler(this.BrowsePowerOutputFolder);
             // 
             // sourceBrowseButton
             // 
@@ -1033,15 +1033,15 @@ namespace Zalnetra {
             this.profileCombo.Size = new System.Drawing.Size(496, 21);
             this.profileCombo.TabIndex = 3;
             // 
-            // sourceLabel
+            // powerProfileLabel
             // 
-            this.sourceLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.sourceLabel.AutoSize = true;
-            this.sourceLabel.Location = new System.Drawing.Point(3, 138);
-            this.sourceLabel.Name = "lblC2PProfile";
-            this.sourceLabel.Size = new System.Drawing.Size(39, 13);
-            this.sourceLabel.TabIndex = 0;
-            this.sourceLabel.Text = "Profile:";
+            this.powerProfileLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.powerProfileLabel.AutoSize = true;
+            this.powerProfileLabel.Location = new System.Drawing.Point(3, 138);
+            this.powerProfileLabel.Name = "lblC2PProfile";
+            this.powerProfileLabel.Size = new System.Drawing.Size(39, 13);
+            this.powerProfileLabel.TabIndex = 0;
+            this.powerProfileLabel.Text = "Profile:";
             // 
             // deviceCombo
             // 
@@ -1054,45 +1054,45 @@ namespace Zalnetra {
             this.deviceCombo.TabIndex = 2;
             this.deviceCombo.SelectedIndexChanged += new System.EventHandler(this.OnDeviceChanged);
             // 
-            // targetLabel
+            // powerDeviceLabel
             // 
-            this.targetLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.targetLabel.AutoSize = true;
-            this.targetLabel.Location = new System.Drawing.Point(3, 105);
-            this.targetLabel.Name = "lblC2PDevice";
-            this.targetLabel.Size = new System.Drawing.Size(44, 13);
-            this.targetLabel.TabIndex = 1;
-            this.targetLabel.Text = "Device:";
+            this.powerDeviceLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.powerDeviceLabel.AutoSize = true;
+            this.powerDeviceLabel.Location = new System.Drawing.Point(3, 105);
+            this.powerDeviceLabel.Name = "lblC2PDevice";
+            this.powerDeviceLabel.Size = new System.Drawing.Size(44, 13);
+            this.powerDeviceLabel.TabIndex = 1;
+            this.powerDeviceLabel.Text = "Device:";
             // 
-            // startupLabel
+            // powerFileLabel
             // 
-            this.startupLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.startupLabel.AutoSize = true;
-            this.startupLabel.Location = new System.Drawing.Point(3, 9);
-            this.startupLabel.Name = "lblC2PFile";
-            this.startupLabel.Size = new System.Drawing.Size(26, 13);
-            this.startupLabel.TabIndex = 4;
-            this.startupLabel.Text = "File:";
+            this.powerFileLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.powerFileLabel.AutoSize = true;
+            this.powerFileLabel.Location = new System.Drawing.Point(3, 9);
+            this.powerFileLabel.Name = "lblC2PFile";
+            this.powerFileLabel.Size = new System.Drawing.Size(26, 13);
+            this.powerFileLabel.TabIndex = 4;
+            this.powerFileLabel.Text = "File:";
             // 
-            // titleLabel
+            // powerOutputDirLabel
             // 
-            this.titleLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.titleLabel.AutoSize = true;
-            this.titleLabel.Location = new System.Drawing.Point(3, 41);
-            this.titleLabel.Name = "lblC2POutputDir";
-            this.titleLabel.Size = new System.Drawing.Size(87, 13);
-            this.titleLabel.TabIndex = 5;
-            this.titleLabel.Text = "Output Directory:";
+            this.powerOutputDirLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.powerOutputDirLabel.AutoSize = true;
+            this.powerOutputDirLabel.Location = new System.Drawing.Point(3, 41);
+            this.powerOutputDirLabel.Name = "lblC2POutputDir";
+            this.powerOutputDirLabel.Size = new System.Drawing.Size(87, 13);
+            this.powerOutputDirLabel.TabIndex = 5;
+            this.powerOutputDirLabel.Text = "Output Directory:";
             // 
-            // pathLabel
+            // powerTitleLabel
             // 
-            this.pathLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.pathLabel.AutoSize = true;
-            this.pathLabel.Location = new System.Drawing.Point(3, 73);
-            this.pathLabel.Name = "lblC2PTitle";
-            this.pathLabel.Size = new System.Drawing.Size(30, 13);
-            this.pathLabel.TabIndex = 6;
-            this.pathLabel.Text = "Title:";
+            this.powerTitleLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.powerTitleLabel.AutoSize = true;
+            this.powerTitleLabel.Location = new System.Drawing.Point(3, 73);
+            this.powerTitleLabel.Name = "lblC2PTitle";
+            this.powerTitleLabel.Size = new System.Drawing.Size(30, 13);
+            this.powerTitleLabel.TabIndex = 6;
+            this.powerTitleLabel.Text = "Title:";
             // 
             // fileNameBox
             // 
@@ -1120,44 +1120,44 @@ namespace Zalnetra {
             this.outputTitleBox.Size = new System.Drawing.Size(496, 20);
             this.outputTitleBox.TabIndex = 9;
             // 
-            // createButton
+            // powerNextButton
             // 
-            this.createButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.createButton.Location = new System.Drawing.Point(876, 138);
-            this.createButton.Name = "cmdC2PNext";
-            this.createButton.Size = new System.Drawing.Size(110, 26);
-            this.createButton.TabIndex = 1;
-            this.createButton.Text = "Next >>";
-            this.createButton.UseVisualStyleBackColor = true;
-            this.createButton.Click += new System.EventHandler(this.ConvertRingtoneAudio);
+            this.powerNextButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.powerNextButton.Location = new System.Drawing.Point(876, 138);
+            this.powerNextButton.Name = "cmdC2PNext";
+            this.powerNextButton.Size = new System.Drawing.Size(110, 26);
+            this.powerNextButton.TabIndex = 1;
+            this.powerNextButton.Text = "Next >>";
+            this.powerNextButton.UseVisualStyleBackColor = true;
+            this.powerNextButton.Click += new System.EventHandler(this.ConvertRingtoneAudio);
             // 
-            // resultTab
+            // progressTab
             // 
-            this.resultTab.BackColor = System.Drawing.Color.White;
-            this.resultTab.Controls.Add(this.progressDetailLayout);
-            this.resultTab.Controls.Add(this.progressLayout);
-            this.resultTab.Controls.Add(this.progressRateLayout);
-            this.resultTab.Controls.Add(this.progressStatsLayout);
-            this.resultTab.Controls.Add(this.progressBarLabel);
-            this.resultTab.Controls.Add(this.conversionProgressBar);
-            this.resultTab.Controls.Add(this.progressButtonLayout);
-            this.resultTab.Controls.Add(this.progressCancelButton);
-            this.resultTab.Controls.Add(this.progressInfoLayout);
-            this.resultTab.Location = new System.Drawing.Point(4, 22);
-            this.resultTab.Name = "tabVideoFileConvert";
-            this.resultTab.Size = new System.Drawing.Size(996, 174);
-            this.resultTab.TabIndex = 4;
-            this.resultTab.Text = "Convert";
+            this.progressTab.BackColor = System.Drawing.Color.White;
+            this.progressTab.Controls.Add(this.progressDetailLayout);
+            this.progressTab.Controls.Add(this.progressLayout);
+            this.progressTab.Controls.Add(this.progressRateLayout);
+            this.progressTab.Controls.Add(this.progressStatsLayout);
+            this.progressTab.Controls.Add(this.progressBarLabel);
+            this.progressTab.Controls.Add(this.conversionProgressBar);
+            this.progressTab.Controls.Add(this.progressButtonLayout);
+            this.progressTab.Controls.Add(this.progressCancelButton);
+            this.progressTab.Controls.Add(this.progressInfoLayout);
+            this.progressTab.Location = new System.Drawing.Point(4, 22);
+            this.progressTab.Name = "tabVideoFileConvert";
+            this.progressTab.Size = new System.Drawing.Size(996, 174);
+            this.progressTab.TabIndex = 4;
+            this.progressTab.Text = "Convert";
             // 
             // progressDetailLayout
             // 
             this.progressDetailLayout.ColumnCount = 2;
             this.progressDetailLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.progressDetailLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.progressDetailLayout.Controls.Add(this.progressFileLabel, 0, 0);
-            this.progressDetailLayout.Controls.Add(this.progressFormatCombo, 1, 0);
-            this.progressDetailLayout.Controls.Add(this.progressFormatLabel, 0, 1);
-            this.progressDetailLayout.Controls.Add(this.progressRateLabel, 1, 1);
+            this.progressDetailLayout.Controls.Add(this.progressCpuUsageLabel, 0, 0);
+            this.progressDetailLayout.Controls.Add(this.progressCpuUsageCombo, 1, 0);
+            this.progressDetailLayout.Controls.Add(this.progressLengthCaptionLabel, 0, 1);
+            this.progressDetailLayout.Controls.Add(this.progressLengthLabel, 1, 1);
             this.progressDetailLayout.Location = new System.Drawing.Point(428, 98);
             this.progressDetailLayout.Name = "tlpC1P6";
             this.progressDetailLayout.RowCount = 2;
@@ -1166,51 +1166,51 @@ namespace Zalnetra {
             this.progressDetailLayout.Size = new System.Drawing.Size(200, 53);
             this.progressDetailLayout.TabIndex = 13;
             // 
-            // progressFileLabel
+            // progressCpuUsageLabel
             // 
-            this.progressFileLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressFileLabel.AutoSize = true;
-            this.progressFileLabel.Location = new System.Drawing.Point(3, 6);
-            this.progressFileLabel.Name = "lblC1PCPU";
-            this.progressFileLabel.Size = new System.Drawing.Size(66, 13);
-            this.progressFileLabel.TabIndex = 13;
-            this.progressFileLabel.Text = "CPU Usage:";
+            this.progressCpuUsageLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressCpuUsageLabel.AutoSize = true;
+            this.progressCpuUsageLabel.Location = new System.Drawing.Point(3, 6);
+            this.progressCpuUsageLabel.Name = "lblC1PCPU";
+            this.progressCpuUsageLabel.Size = new System.Drawing.Size(66, 13);
+            this.progressCpuUsageLabel.TabIndex = 13;
+            this.progressCpuUsageLabel.Text = "CPU Usage:";
             // 
-            // progressFormatCombo
+            // progressCpuUsageCombo
             // 
-            this.progressFormatCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.progressFormatCombo.FormattingEnabled = true;
-            this.progressFormatCombo.Items.AddRange(new object[] {
+            this.progressCpuUsageCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.progressCpuUsageCombo.FormattingEnabled = true;
+            this.progressCpuUsageCombo.Items.AddRange(new object[] {
             "Low",
             "BelowNormal",
             "Normal",
             "AboveNormal",
             "High"});
-            this.progressFormatCombo.Location = new System.Drawing.Point(103, 3);
-            this.progressFormatCombo.Name = "cmbC1PCPU";
-            this.progressFormatCombo.Size = new System.Drawing.Size(94, 21);
-            this.progressFormatCombo.TabIndex = 12;
-            this.progressFormatCombo.SelectedIndexChanged += new System.EventHandler(this.SetOutputFormat);
+            this.progressCpuUsageCombo.Location = new System.Drawing.Point(103, 3);
+            this.progressCpuUsageCombo.Name = "cmbC1PCPU";
+            this.progressCpuUsageCombo.Size = new System.Drawing.Size(94, 21);
+            this.progressCpuUsageCombo.TabIndex = 12;
+            this.progressCpuUsageCombo.SelectedIndexChanged += new System.EventHandler(this.ApplyCpuUsage);
             // 
-            // progressFormatLabel
+            // progressLengthCaptionLabel
             // 
-            this.progressFormatLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressFormatLabel.AutoSize = true;
-            this.progressFormatLabel.Location = new System.Drawing.Point(3, 33);
-            this.progressFormatLabel.Name = "lblC1PS5";
-            this.progressFormatLabel.Size = new System.Drawing.Size(73, 13);
-            this.progressFormatLabel.TabIndex = 15;
-            this.progressFormatLabel.Text = "Audio Length:";
+            this.progressLengthCaptionLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressLengthCaptionLabel.AutoSize = true;
+            this.progressLengthCaptionLabel.Location = new System.Drawing.Point(3, 33);
+            this.progressLengthCaptionLabel.Name = "lblC1PS5";
+            this.progressLengthCaptionLabel.Size = new System.Drawing.Size(73, 13);
+            this.progressLengthCaptionLabel.TabIndex = 15;
+            this.progressLengthCaptionLabel.Text = "Audio Length:";
             // 
-            // progressRateLabel
+            // progressLengthLabel
             // 
-            this.progressRateLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressRateLabel.AutoSize = true;
-            this.progressRateLabel.Location = new System.Drawing.Point(103, 33);
-            this.progressRateLabel.Name = "lblC1PVS5";
-            this.progressRateLabel.Size = new System.Drawing.Size(68, 13);
-            this.progressRateLabel.TabIndex = 16;
-            this.progressRateLabel.Text = "88h 88m 88s";
+            this.progressLengthLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressLengthLabel.AutoSize = true;
+            this.progressLengthLabel.Location = new System.Drawing.Point(103, 33);
+            this.progressLengthLabel.Name = "lblC1PVS5";
+            this.progressLengthLabel.Size = new System.Drawing.Size(68, 13);
+            this.progressLengthLabel.TabIndex = 16;
+            this.progressLengthLabel.Text = "88h 88m 88s";
             // 
             // progressLayout
             // 
@@ -1240,10 +1240,10 @@ namespace Zalnetra {
             this.progressRateLayout.ColumnCount = 2;
             this.progressRateLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 120F));
             this.progressRateLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.progressRateLayout.Controls.Add(this.progressTimeLabel, 0, 1);
-            this.progressRateLayout.Controls.Add(this.progressStatusLabel, 0, 0);
-            this.progressRateLayout.Controls.Add(this.progressPercentLabel, 1, 1);
-            this.progressRateLayout.Controls.Add(this.progressDoneLabel, 1, 0);
+            this.progressRateLayout.Controls.Add(this.progressProcessedCaptionLabel, 0, 1);
+            this.progressRateLayout.Controls.Add(this.progressElapsedCaptionLabel, 0, 0);
+            this.progressRateLayout.Controls.Add(this.progressProcessedLabel, 1, 1);
+            this.progressRateLayout.Controls.Add(this.progressElapsedLabel, 1, 0);
             this.progressRateLayout.Location = new System.Drawing.Point(212, 98);
             this.progressRateLayout.Name = "tlpC1P4";
             this.progressRateLayout.RowCount = 2;
@@ -1252,55 +1252,55 @@ namespace Zalnetra {
             this.progressRateLayout.Size = new System.Drawing.Size(210, 53);
             this.progressRateLayout.TabIndex = 12;
             // 
-            // progressTimeLabel
+            // progressProcessedCaptionLabel
             // 
-            this.progressTimeLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressTimeLabel.AutoSize = true;
-            this.progressTimeLabel.Location = new System.Drawing.Point(3, 33);
-            this.progressTimeLabel.Name = "lblC1PS4";
-            this.progressTimeLabel.Size = new System.Drawing.Size(60, 13);
-            this.progressTimeLabel.TabIndex = 1;
-            this.progressTimeLabel.Text = "Processed:";
+            this.progressProcessedCaptionLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressProcessedCaptionLabel.AutoSize = true;
+            this.progressProcessedCaptionLabel.Location = new System.Drawing.Point(3, 33);
+            this.progressProcessedCaptionLabel.Name = "lblC1PS4";
+            this.progressProcessedCaptionLabel.Size = new System.Drawing.Size(60, 13);
+            this.progressProcessedCaptionLabel.TabIndex = 1;
+            this.progressProcessedCaptionLabel.Text = "Processed:";
             // 
-            // progressStatusLabel
+            // progressElapsedCaptionLabel
             // 
-            this.progressStatusLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressStatusLabel.AutoSize = true;
-            this.progressStatusLabel.Location = new System.Drawing.Point(3, 6);
-            this.progressStatusLabel.Name = "lblC1PS3";
-            this.progressStatusLabel.Size = new System.Drawing.Size(74, 13);
-            this.progressStatusLabel.TabIndex = 4;
-            this.progressStatusLabel.Text = "Time Elapsed:";
+            this.progressElapsedCaptionLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressElapsedCaptionLabel.AutoSize = true;
+            this.progressElapsedCaptionLabel.Location = new System.Drawing.Point(3, 6);
+            this.progressElapsedCaptionLabel.Name = "lblC1PS3";
+            this.progressElapsedCaptionLabel.Size = new System.Drawing.Size(74, 13);
+            this.progressElapsedCaptionLabel.TabIndex = 4;
+            this.progressElapsedCaptionLabel.Text = "Time Elapsed:";
             // 
-            // progressPercentLabel
+            // progressProcessedLabel
             // 
-            this.progressPercentLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressPercentLabel.AutoSize = true;
-            this.progressPercentLabel.Location = new System.Drawing.Point(123, 33);
-            this.progressPercentLabel.Name = "lblC1PVS4";
-            this.progressPercentLabel.Size = new System.Drawing.Size(68, 13);
-            this.progressPercentLabel.TabIndex = 14;
-            this.progressPercentLabel.Text = "88h 88m 88s";
+            this.progressProcessedLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressProcessedLabel.AutoSize = true;
+            this.progressProcessedLabel.Location = new System.Drawing.Point(123, 33);
+            this.progressProcessedLabel.Name = "lblC1PVS4";
+            this.progressProcessedLabel.Size = new System.Drawing.Size(68, 13);
+            this.progressProcessedLabel.TabIndex = 14;
+            this.progressProcessedLabel.Text = "88h 88m 88s";
             // 
-            // progressDoneLabel
+            // progressElapsedLabel
             // 
-            this.progressDoneLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressDoneLabel.AutoSize = true;
-            this.progressDoneLabel.Location = new System.Drawing.Point(123, 6);
-            this.progressDoneLabel.Name = "lblC1PVS3";
-            this.progressDoneLabel.Size = new System.Drawing.Size(68, 13);
-            this.progressDoneLabel.TabIndex = 5;
-            this.progressDoneLabel.Text = "88h 88m 88s";
+            this.progressElapsedLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressElapsedLabel.AutoSize = true;
+            this.progressElapsedLabel.Location = new System.Drawing.Point(123, 6);
+            this.progressElapsedLabel.Name = "lblC1PVS3";
+            this.progressElapsedLabel.Size = new System.Drawing.Size(68, 13);
+            this.progressElapsedLabel.TabIndex = 5;
+            this.progressElapsedLabel.Text = "88h 88m 88s";
             // 
             // progressStatsLayout
             // 
             this.progressStatsLayout.ColumnCount = 2;
             this.progressStatsLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
             this.progressStatsLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.progressStatsLayout.Controls.Add(this.progressSpeedLabel, 0, 0);
+            this.progressStatsLayout.Controls.Add(this.progressSizeCaptionLabel, 0, 0);
             this.progressStatsLayout.Controls.Add(this.progressSizeLabel, 1, 0);
-            this.progressStatsLayout.Controls.Add(this.progressElapsedLabel, 0, 1);
-            this.progressStatsLayout.Controls.Add(this.progressRemainingLabel, 1, 1);
+            this.progressStatsLayout.Controls.Add(this.progressBitrateCaptionLabel, 0, 1);
+            this.progressStatsLayout.Controls.Add(this.progressBitrateLabel, 1, 1);
             this.progressStatsLayout.Location = new System.Drawing.Point(6, 98);
             this.progressStatsLayout.Name = "tlpC1P2";
             this.progressStatsLayout.RowCount = 2;
@@ -1309,15 +1309,15 @@ namespace Zalnetra {
             this.progressStatsLayout.Size = new System.Drawing.Size(200, 53);
             this.progressStatsLayout.TabIndex = 10;
             // 
-            // progressSpeedLabel
+            // progressSizeCaptionLabel
             // 
-            this.progressSpeedLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressSpeedLabel.AutoSize = true;
-            this.progressSpeedLabel.Location = new System.Drawing.Point(3, 6);
-            this.progressSpeedLabel.Name = "lblC1PS1";
-            this.progressSpeedLabel.Size = new System.Drawing.Size(44, 13);
-            this.progressSpeedLabel.TabIndex = 2;
-            this.progressSpeedLabel.Text = "Filesize:";
+            this.progressSizeCaptionLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressSizeCaptionLabel.AutoSize = true;
+            this.progressSizeCaptionLabel.Location = new System.Drawing.Point(3, 6);
+            this.progressSizeCaptionLabel.Name = "lblC1PS1";
+            this.progressSizeCaptionLabel.Size = new System.Drawing.Size(44, 13);
+            this.progressSizeCaptionLabel.TabIndex = 2;
+            this.progressSizeCaptionLabel.Text = "Filesize:";
             // 
             // progressSizeLabel
             // 
@@ -1329,25 +1329,25 @@ namespace Zalnetra {
             this.progressSizeLabel.TabIndex = 15;
             this.progressSizeLabel.Text = "888 MB";
             // 
-            // progressElapsedLabel
+            // progressBitrateCaptionLabel
             // 
-            this.progressElapsedLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressElapsedLabel.AutoSize = true;
-            this.progressElapsedLabel.Location = new System.Drawing.Point(3, 33);
-            this.progressElapsedLabel.Name = "lblC1PS2";
-            this.progressElapsedLabel.Size = new System.Drawing.Size(40, 13);
-            this.progressElapsedLabel.TabIndex = 3;
-            this.progressElapsedLabel.Text = "Bitrate:";
+            this.progressBitrateCaptionLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressBitrateCaptionLabel.AutoSize = true;
+            this.progressBitrateCaptionLabel.Location = new System.Drawing.Point(3, 33);
+            this.progressBitrateCaptionLabel.Name = "lblC1PS2";
+            this.progressBitrateCaptionLabel.Size = new System.Drawing.Size(40, 13);
+            this.progressBitrateCaptionLabel.TabIndex = 3;
+            this.progressBitrateCaptionLabel.Text = "Bitrate:";
             // 
-            // progressRemainingLabel
+            // progressBitrateLabel
             // 
-            this.progressRemainingLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressRemainingLabel.AutoSize = true;
-            this.progressRemainingLabel.Location = new System.Drawing.Point(103, 33);
-            this.progressRemainingLabel.Name = "lblC1PVS2";
-            this.progressRemainingLabel.Size = new System.Drawing.Size(60, 13);
-            this.progressRemainingLabel.TabIndex = 16;
-            this.progressRemainingLabel.Text = "888.8 kbps";
+            this.progressBitrateLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressBitrateLabel.AutoSize = true;
+            this.progressBitrateLabel.Location = new System.Drawing.Point(103, 33);
+            this.progressBitrateLabel.Name = "lblC1PVS2";
+            this.progressBitrateLabel.Size = new System.Drawing.Size(60, 13);
+            this.progressBitrateLabel.TabIndex = 16;
+            this.progressBitrateLabel.Text = "888.8 kbps";
             // 
             // progressBarLabel
             // 
@@ -1373,8 +1373,8 @@ namespace Zalnetra {
             this.progressButtonLayout.ColumnCount = 2;
             this.progressButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 120F));
             this.progressButtonLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.progressButtonLayout.Controls.Add(this.progressTitleLabel, 1, 0);
-            this.progressButtonLayout.Controls.Add(this.progressDetailLabel, 0, 0);
+            this.progressButtonLayout.Controls.Add(this.progressRemainingLabel, 1, 0);
+            this.progressButtonLayout.Controls.Add(this.progressRemainingCaptionLabel, 0, 0);
             this.progressButtonLayout.Location = new System.Drawing.Point(212, 64);
             this.progressButtonLayout.Name = "tlpC1P3";
             this.progressButtonLayout.RowCount = 1;
@@ -1382,28 +1382,28 @@ namespace Zalnetra {
             this.progressButtonLayout.Size = new System.Drawing.Size(210, 28);
             this.progressButtonLayout.TabIndex = 11;
             // 
-            // progressTitleLabel
+            // progressRemainingLabel
             // 
-            this.progressTitleLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressTitleLabel.AutoSize = true;
-            this.progressTitleLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.progressTitleLabel.Location = new System.Drawing.Point(123, 7);
-            this.progressTitleLabel.Name = "lblC1PVTimeLeft";
-            this.progressTitleLabel.Size = new System.Drawing.Size(79, 13);
-            this.progressTitleLabel.TabIndex = 14;
-            this.progressTitleLabel.Text = "88h 88m 88s";
+            this.progressRemainingLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressRemainingLabel.AutoSize = true;
+            this.progressRemainingLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.progressRemainingLabel.Location = new System.Drawing.Point(123, 7);
+            this.progressRemainingLabel.Name = "lblC1PVTimeLeft";
+            this.progressRemainingLabel.Size = new System.Drawing.Size(79, 13);
+            this.progressRemainingLabel.TabIndex = 14;
+            this.progressRemainingLabel.Text = "88h 88m 88s";
             // 
-            // progressDetailLabel
+            // progressRemainingCaptionLabel
             // 
-            this.progressDetailLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressDetailLabel.AutoSize = true;
-            this.progressDetailLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.progressDetailLabel.Location = new System.Drawing.Point(3, 7);
-            this.progressDetailLabel.Name = "lblC1PTimeLeft";
-            this.progressDetailLabel.Size = new System.Drawing.Size(101, 13);
-            this.progressDetailLabel.TabIndex = 7;
-            this.progressDetailLabel.Text = "Time Remaining:";
-            this.progressDetailLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.progressRemainingCaptionLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressRemainingCaptionLabel.AutoSize = true;
+            this.progressRemainingCaptionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.progressRemainingCaptionLabel.Location = new System.Drawing.Point(3, 7);
+            this.progressRemainingCaptionLabel.Name = "lblC1PTimeLeft";
+            this.progressRemainingCaptionLabel.Size = new System.Drawing.Size(101, 13);
+            this.progressRemainingCaptionLabel.TabIndex = 7;
+            this.progressRemainingCaptionLabel.Text = "Time Remaining:";
+            this.progressRemainingCaptionLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
             // progressCancelButton
             // 
@@ -1421,8 +1421,8 @@ namespace Zalnetra {
             this.progressInfoLayout.ColumnCount = 2;
             this.progressInfoLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.progressInfoLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.progressInfoLayout.Controls.Add(this.progressInputLabel, 0, 0);
-            this.progressInfoLayout.Controls.Add(this.progressOutputLabel, 1, 0);
+            this.progressInfoLayout.Controls.Add(this.progressCompletedCaptionLabel, 0, 0);
+            this.progressInfoLayout.Controls.Add(this.progressCompletedLabel, 1, 0);
             this.progressInfoLayout.Location = new System.Drawing.Point(6, 64);
             this.progressInfoLayout.Name = "tlpC1P1";
             this.progressInfoLayout.RowCount = 1;
@@ -1430,156 +1430,156 @@ namespace Zalnetra {
             this.progressInfoLayout.Size = new System.Drawing.Size(200, 28);
             this.progressInfoLayout.TabIndex = 9;
             // 
-            // progressInputLabel
+            // progressCompletedCaptionLabel
             // 
-            this.progressInputLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressInputLabel.AutoSize = true;
-            this.progressInputLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.progressInputLabel.Location = new System.Drawing.Point(3, 7);
-            this.progressInputLabel.Name = "lblC1PCompleted";
-            this.progressInputLabel.Size = new System.Drawing.Size(70, 13);
-            this.progressInputLabel.TabIndex = 0;
-            this.progressInputLabel.Text = "Completed:";
+            this.progressCompletedCaptionLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressCompletedCaptionLabel.AutoSize = true;
+            this.progressCompletedCaptionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.progressCompletedCaptionLabel.Location = new System.Drawing.Point(3, 7);
+            this.progressCompletedCaptionLabel.Name = "lblC1PCompleted";
+            this.progressCompletedCaptionLabel.Size = new System.Drawing.Size(70, 13);
+            this.progressCompletedCaptionLabel.TabIndex = 0;
+            this.progressCompletedCaptionLabel.Text = "Completed:";
             // 
-            // progressOutputLabel
+            // progressCompletedLabel
             // 
-            this.progressOutputLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.progressOutputLabel.AutoSize = true;
-            this.progressOutputLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.progressOutputLabel.Location = new System.Drawing.Point(103, 7);
-            this.progressOutputLabel.Name = "lblC1PVCompleted";
-            this.progressOutputLabel.Size = new System.Drawing.Size(37, 13);
-            this.progressOutputLabel.TabIndex = 5;
-            this.progressOutputLabel.Text = "100%";
+            this.progressCompletedLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.progressCompletedLabel.AutoSize = true;
+            this.progressCompletedLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.progressCompletedLabel.Location = new System.Drawing.Point(103, 7);
+            this.progressCompletedLabel.Name = "lblC1PVCompleted";
+            this.progressCompletedLabel.Size = new System.Drawing.Size(37, 13);
+            this.progressCompletedLabel.TabIndex = 5;
+            this.progressCompletedLabel.Text = "100%";
             // 
-            // convertTab2
+            // selectionTab
             // 
-            this.convertTab2.BackColor = System.Drawing.Color.White;
-            this.convertTab2.Controls.Add(this.timeResetButton);
-            this.convertTab2.Controls.Add(this.logSaveButton);
-            this.convertTab2.Controls.Add(this.logClearButton);
-            this.convertTab2.Controls.Add(this.logCopyButton);
-            this.convertTab2.Controls.Add(this.progressGroup);
-            this.convertTab2.Controls.Add(this.logGroup);
-            this.convertTab2.Controls.Add(this.progressPanel);
-            this.convertTab2.Location = new System.Drawing.Point(4, 22);
-            this.convertTab2.Name = "tabVideoFileSelect";
-            this.convertTab2.Size = new System.Drawing.Size(996, 174);
-            this.convertTab2.TabIndex = 5;
-            this.convertTab2.Text = "Select";
+            this.selectionTab.BackColor = System.Drawing.Color.White;
+            this.selectionTab.Controls.Add(this.previewButton);
+            this.selectionTab.Controls.Add(this.zoomInButton);
+            this.selectionTab.Controls.Add(this.zoomOutButton);
+            this.selectionTab.Controls.Add(this.createRingtoneButton);
+            this.selectionTab.Controls.Add(this.selectionGroup);
+            this.selectionTab.Controls.Add(this.optionsGroup);
+            this.selectionTab.Controls.Add(this.waveformPanel);
+            this.selectionTab.Location = new System.Drawing.Point(4, 22);
+            this.selectionTab.Name = "tabVideoFileSelect";
+            this.selectionTab.Size = new System.Drawing.Size(996, 174);
+            this.selectionTab.TabIndex = 5;
+            this.selectionTab.Text = "Select";
             // 
-            // timeResetButton
+            // previewButton
             // 
-            this.timeResetButton.Location = new System.Drawing.Point(810, 142);
-            this.timeResetButton.Name = "cmdC2SPreview";
-            this.timeResetButton.Size = new System.Drawing.Size(64, 28);
-            this.timeResetButton.TabIndex = 7;
-            this.timeResetButton.Text = "Preview";
-            this.timeResetButton.UseVisualStyleBackColor = true;
-            this.timeResetButton.Click += new System.EventHandler(this.TogglePreview);
+            this.previewButton.Location = new System.Drawing.Point(810, 142);
+            this.previewButton.Name = "cmdC2SPreview";
+            this.previewButton.Size = new System.Drawing.Size(64, 28);
+            this.previewButton.TabIndex = 7;
+            this.previewButton.Text = "Preview";
+            this.previewButton.UseVisualStyleBackColor = true;
+            this.previewButton.Click += new System.EventHandler(this.TogglePreview);
             // 
-            // logSaveButton
+            // zoomInButton
             // 
-            this.logSaveButton.Location = new System.Drawing.Point(663, 142);
-            this.logSaveButton.Name = "cmdC2SZoomIn";
-            this.logSaveButton.Size = new System.Drawing.Size(64, 28);
-            this.logSaveButton.TabIndex = 0;
-            this.logSaveButton.Text = "Zoom In";
-            this.logSaveButton.UseVisualStyleBackColor = true;
-            this.logSaveButton.Click += new System.EventHandler(this.ZoomInClicked);
+            this.zoomInButton.Location = new System.Drawing.Point(663, 142);
+            this.zoomInButton.Name = "cmdC2SZoomIn";
+            this.zoomInButton.Size = new System.Drawing.Size(64, 28);
+            this.zoomInButton.TabIndex = 0;
+            this.zoomInButton.Text = "Zoom In";
+            this.zoomInButton.UseVisualStyleBackColor = true;
+            this.zoomInButton.Click += new System.EventHandler(this.ZoomInClicked);
             // 
-            // logClearButton
+            // zoomOutButton
             // 
-            this.logClearButton.Location = new System.Drawing.Point(733, 142);
-            this.logClearButton.Name = "cmdC2SZoomOut";
-            this.logClearButton.Size = new System.Drawing.Size(64, 28);
-            this.logClearButton.TabIndex = 1;
-            this.logClearButton.Text = "Zoom Out";
-            this.logClearButton.UseVisualStyleBackColor = true;
-            this.logClearButton.Click += new System.EventHandler(this.ZoomOutClicked);
+            this.zoomOutButton.Location = new System.Drawing.Point(733, 142);
+            this.zoomOutButton.Name = "cmdC2SZoomOut";
+            this.zoomOutButton.Size = new System.Drawing.Size(64, 28);
+            this.zoomOutButton.TabIndex = 1;
+            this.zoomOutButton.Text = "Zoom Out";
+            this.zoomOutButton.UseVisualStyleBackColor = true;
+            this.zoomOutButton.Click += new System.EventHandler(this.ZoomOutClicked);
             // 
-            // logCopyButton
+            // createRingtoneButton
             // 
-            this.logCopyButton.Location = new System.Drawing.Point(891, 142);
-            this.logCopyButton.Name = "cmdC2SCreate";
-            this.logCopyButton.Size = new System.Drawing.Size(101, 28);
-            this.logCopyButton.TabIndex = 5;
-            this.logCopyButton.Text = "Create Ringtone";
-            this.logCopyButton.UseVisualStyleBackColor = true;
-            this.logCopyButton.Click += new System.EventHandler(this.StartVideoWizard);
+            this.createRingtoneButton.Location = new System.Drawing.Point(891, 142);
+            this.createRingtoneButton.Name = "cmdC2SCreate";
+            this.createRingtoneButton.Size = new System.Drawing.Size(101, 28);
+            this.createRingtoneButton.TabIndex = 5;
+            this.createRingtoneButton.Text = "Create Ringtone";
+            this.createRingtoneButton.UseVisualStyleBackColor = true;
+            this.createRingtoneButton.Click += new System.EventHandler(this.CreateRingtone);
             // 
-            // progressGroup
+            // selectionGroup
             // 
-            this.progressGroup.Controls.Add(this.logLayout);
-            this.progressGroup.Location = new System.Drawing.Point(663, 6);
-            this.progressGroup.Name = "grpC2SSelection";
-            this.progressGroup.Size = new System.Drawing.Size(174, 130);
-            this.progressGroup.TabIndex = 4;
-            this.progressGroup.TabStop = false;
-            this.progressGroup.Text = "Selection";
+            this.selectionGroup.Controls.Add(this.selectionLayout);
+            this.selectionGroup.Location = new System.Drawing.Point(663, 6);
+            this.selectionGroup.Name = "grpC2SSelection";
+            this.selectionGroup.Size = new System.Drawing.Size(174, 130);
+            this.selectionGroup.TabIndex = 4;
+            this.selectionGroup.TabStop = false;
+            this.selectionGroup.Text = "Selection";
             // 
-            // logLayout
+            // selectionLayout
             // 
-            this.logLayout.ColumnCount = 2;
-            this.logLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.logLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.logLayout.Controls.Add(this.logTitleLabel, 0, 0);
-            this.logLayout.Controls.Add(this.logCountLabel, 0, 1);
-            this.logLayout.Controls.Add(this.logSizeLabel, 0, 2);
-            this.logLayout.Controls.Add(this.logTimeLabel, 0, 3);
-            this.logLayout.Controls.Add(this.startSecondsBox, 1, 0);
-            this.logLayout.Controls.Add(this.endSecondsBox, 1, 1);
-            this.logLayout.Controls.Add(this.frameRateBox, 1, 2);
-            this.logLayout.Controls.Add(this.widthBox, 1, 3);
-            this.logLayout.Location = new System.Drawing.Point(6, 19);
-            this.logLayout.Name = "tlpC2SSelection";
-            this.logLayout.RowCount = 4;
-            this.logLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.logLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.logLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.logLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.logLayout.Size = new System.Drawing.Size(162, 105);
-            this.logLayout.TabIndex = 0;
+            this.selectionLayout.ColumnCount = 2;
+            this.selectionLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.selectionLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.selectionLayout.Controls.Add(this.startLabel, 0, 0);
+            this.selectionLayout.Controls.Add(this.endLabel, 0, 1);
+            this.selectionLayout.Controls.Add(this.durationLabel, 0, 2);
+            this.selectionLayout.Controls.Add(this.decimalPlacesLabel, 0, 3);
+            this.selectionLayout.Controls.Add(this.startSecondsBox, 1, 0);
+            this.selectionLayout.Controls.Add(this.endSecondsBox, 1, 1);
+            this.selectionLayout.Controls.Add(this.durationBox, 1, 2);
+            this.selectionLayout.Controls.Add(this.decimalPlacesBox, 1, 3);
+            this.selectionLayout.Location = new System.Drawing.Point(6, 19);
+            this.selectionLayout.Name = "tlpC2SSelection";
+            this.selectionLayout.RowCount = 4;
+            this.selectionLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.selectionLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.selectionLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.selectionLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.selectionLayout.Size = new System.Drawing.Size(162, 105);
+            this.selectionLayout.TabIndex = 0;
             // 
-            // logTitleLabel
+            // startLabel
             // 
-            this.logTitleLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.logTitleLabel.AutoSize = true;
-            this.logTitleLabel.Location = new System.Drawing.Point(3, 6);
-            this.logTitleLabel.Name = "lblC2SStart";
-            this.logTitleLabel.Size = new System.Drawing.Size(29, 13);
-            this.logTitleLabel.TabIndex = 0;
-            this.logTitleLabel.Text = "Start";
+            this.startLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.startLabel.AutoSize = true;
+            this.startLabel.Location = new System.Drawing.Point(3, 6);
+            this.startLabel.Name = "lblC2SStart";
+            this.startLabel.Size = new System.Drawing.Size(29, 13);
+            this.startLabel.TabIndex = 0;
+            this.startLabel.Text = "Start";
             // 
-            // logCountLabel
+            // endLabel
             // 
-            this.logCountLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.logCountLabel.AutoSize = true;
-            this.logCountLabel.Location = new System.Drawing.Point(3, 32);
-            this.logCountLabel.Name = "lblC2SEnd";
-            this.logCountLabel.Size = new System.Drawing.Size(26, 13);
-            this.logCountLabel.TabIndex = 1;
-            this.logCountLabel.Text = "End";
+            this.endLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.endLabel.AutoSize = true;
+            this.endLabel.Location = new System.Drawing.Point(3, 32);
+            this.endLabel.Name = "lblC2SEnd";
+            this.endLabel.Size = new System.Drawing.Size(26, 13);
+            this.endLabel.TabIndex = 1;
+            this.endLabel.Text = "End";
             // 
-            // logSizeLabel
+            // durationLabel
             // 
-            this.logSizeLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.logSizeLabel.AutoSize = true;
-            this.logSizeLabel.Location = new System.Drawing.Point(3, 58);
-            this.logSizeLabel.Name = "lblC2SDuration";
-            this.logSizeLabel.Size = new System.Drawing.Size(47, 13);
-            this.logSizeLabel.TabIndex = 2;
-            this.logSizeLabel.Text = "Duration";
+            this.durationLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.durationLabel.AutoSize = true;
+            this.durationLabel.Location = new System.Drawing.Point(3, 58);
+            this.durationLabel.Name = "lblC2SDuration";
+            this.durationLabel.Size = new System.Drawing.Size(47, 13);
+            this.durationLabel.TabIndex = 2;
+            this.durationLabel.Text = "Duration";
             // 
-            // logTimeLabel
+            // decimalPlacesLabel
             // 
-            this.logTimeLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.logTimeLabel.AutoSize = true;
-            this.logTimeLabel.Location = new System.Drawing.Point(3, 85);
-            this.logTimeLabel.Name = "lblC2SDecPlaces";
-            this.logTimeLabel.Size = new System.Drawing.Size(80, 13);
-            this.logTimeLabel.TabIndex = 3;
-            this.logTimeLabel.Text = "Decimal Places";
+            this.decimalPlacesLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.decimalPlacesLabel.AutoSize = true;
+            this.decimalPlacesLabel.Location = new System.Drawing.Point(3, 85);
+            this.decimalPlacesLabel.Name = "lblC2SDecPlaces";
+            this.decimalPlacesLabel.Size = new System.Drawing.Size(80, 13);
+            this.decimalPlacesLabel.TabIndex = 3;
+            this.decimalPlacesLabel.Text = "Decimal Places";
             // 
             // startSecondsBox
             // 
@@ -1621,103 +1621,159 @@ namespace Zalnetra {
             this.endSecondsBox.ValueChanged += new System.EventHandler(this.OnEndValueChanged);
             this.endSecondsBox.Leave += new System.EventHandler(this.ApplyTypedTime);
             // 
-            // frameRateBox
+            // durationBox
             // 
-            this.frameRateBox.Location = new System.Drawing.Point(89, 55);
-            this.frameRateBox.Maximum = new decimal(new int[] {
+            this.durationBox.Location = new System.Drawing.Point(89, 55);
+            this.durationBox.Maximum = new decimal(new int[] {
             7200,
             0,
             0,
             0});
-            this.frameRateBox.Name = "nudC2SDuration";
-            this.frameRateBox.Size = new System.Drawing.Size(70, 20);
-            this.frameRateBox.TabIndex = 6;
-            this.frameRateBox.ValueChanged += new System.EventHandler(this.UpdateEndFromLength);
-            this.frameRateBox.Leave += new System.EventHandler(this.ApplyTypedTime);
+            this.durationBox.Name = "nudC2SDuration";
+            this.durationBox.Size = new System.Drawing.Size(70, 20);
+            this.durationBox.TabIndex = 6;
+            this.durationBox.ValueChanged += new System.EventHandler(this.UpdateEndFromLength);
+            this.durationBox.Leave += new System.EventHandler(this.ApplyTypedTime);
             // 
-            // widthBox
+            // decimalPlacesBox
             // 
-            this.widthBox.Location = new System.Drawing.Point(89, 81);
-            this.widthBox.Maximum = new decimal(new int[] {
+            this.decimalPlacesBox.Location = new System.Drawing.Point(89, 81);
+            this.decimalPlacesBox.Maximum = new decimal(new int[] {
             6,
             0,
             0,
             0});
-            this.widthBox.Name = "nudC2SDecPlaces";
-            this.widthBox.Size = new System.Drawing.Size(70, 20);
-            this.widthBox.TabIndex = 7;
-            this.widthBox.Value = new decimal(new int[] {
+            this.decimalPlacesBox.Name = "nudC2SDecPlaces";
+            this.decimalPlacesBox.Size = new System.Drawing.Size(70, 20);
+            this.decimalPlacesBox.TabIndex = 7;
+            this.decimalPlacesBox.Value = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.widthBox.ValueChanged += new System.EventHandler(this.ApplyDecimalPlaces);
+            this.decimalPlacesBox.ValueChanged += new System.EventHandler(this.ApplyDecimalPlaces);
             // 
-            // logGroup
+            // optionsGroup
             // 
-            this.logGroup.Controls.Add(this.timeLayout);
-            this.logGroup.Location = new System.Drawing.Point(843, 6);
-            this.logGroup.Name = "grpC2SFade";
-            this.logGroup.Size = new System.Drawing.Size(149, 130);
-            this.logGroup.TabIndex = 3;
-            this.logGroup.TabStop = false;
-            this.logGroup.Text = "Options";
+            this.optionsGroup.Controls.Add(this.optionsLayout);
+            this.optionsGroup.Location = new System.Drawing.Point(843, 6);
+            this.optionsGroup.Name = "grpC2SFade";
+            this.optionsGroup.Size = new System.Drawing.Size(149, 130);
+            this.optionsGroup.TabIndex = 3;
+            this.optionsGroup.TabStop = false;
+            this.optionsGroup.Text = "Options";
             // 
-            // timeLayout
+            // optionsLayout
             // 
-            this.timeLayout.ColumnCount = 2;
-            this.timeLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.timeLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.timeLayout.Controls.Add(this.frameRateLabel, 0, 2);
-            this.timeLayout.Controls.Add(this.bitrateBox, 1, 2);
-            this.timeLayout.Controls.Add(this.volumeBox, 1, 1);
-            this.timeLayout.Controls.Add(this.volumeLabel, 0, 1);
-            this.timeLayout.Controls.Add(this.bitrateValueLabel, 0, 0);
-            this.timeLayout.Controls.Add(this.heightBox, 1, 0);
-            this.timeLayout.Controls.Add(this.qualityBox, 1, 3);
-            this.timeLayout.Controls.Add(this.qualityLabel, 0, 3);
-            this.timeLayout.Location = new System.Drawing.Point(6, 19);
-            this.timeLayout.Name = "tlpC2SFade";
-            this.timeLayout.RowCount = 4;
-            this.timeLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.timeLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.timeLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.timeLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.timeLayout.Size = new System.Drawing.Size(137, 105);
-            this.timeLayout.TabIndex = 0;
+            this.optionsLayout.ColumnCount = 2;
+            this.optionsLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.optionsLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.optionsLayout.Controls.Add(this.loopGapLabel, 0, 2);
+            this.optionsLayout.Controls.Add(this.loopGapBox, 1, 2);
+            this.optionsLayout.Controls.Add(this.fadeOutBox, 1, 1);
+            this.optionsLayout.Controls.Add(this.fadeOutLabel, 0, 1);
+            this.optionsLayout.Controls.Add(this.fadeInLabel, 0, 0);
+            this.optionsLayout.Controls.Add(this.fadeInBox, 1, 0);
+            this.optionsLayout.Controls.Add(this.volumeBox, 1, 3);
+            this.optionsLayout.Controls.Add(this.volumeLabel, 0, 3);
+            this.optionsLayout.Location = new System.Drawing.Point(6, 19);
+            this.optionsLayout.Name = "tlpC2SFade";
+            this.optionsLayout.RowCount = 4;
+            this.optionsLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.optionsLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.optionsLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.optionsLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.optionsLayout.Size = new System.Drawing.Size(137, 105);
+            this.optionsLayout.TabIndex = 0;
             // 
-            // frameRateLabel
+            // loopGapLabel
             // 
-            this.frameRateLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.frameRateLabel.AutoSize = true;
-            this.frameRateLabel.Location = new System.Drawing.Point(3, 58);
-            this.frameRateLabel.Name = "lblC2SGap";
-            this.frameRateLabel.Size = new System.Drawing.Size(54, 13);
-            this.frameRateLabel.TabIndex = 0;
-            this.frameRateLabel.Text = "Loop Gap";
+            this.loopGapLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.loopGapLabel.AutoSize = true;
+            this.loopGapLabel.Location = new System.Drawing.Point(3, 58);
+            this.loopGapLabel.Name = "lblC2SGap";
+            this.loopGapLabel.Size = new System.Drawing.Size(54, 13);
+            this.loopGapLabel.TabIndex = 0;
+            this.loopGapLabel.Text = "Loop Gap";
             // 
-            // bitrateBox
+            // loopGapBox
             // 
-            this.bitrateBox.DecimalPlaces = 1;
-            this.bitrateBox.Increment = new decimal(new int[] {
+            this.loopGapBox.DecimalPlaces = 1;
+            this.loopGapBox.Increment = new decimal(new int[] {
             5,
             0,
             0,
             65536});
-            this.bitrateBox.Location = new System.Drawing.Point(63, 55);
-            this.bitrateBox.Maximum = new decimal(new int[] {
+            this.loopGapBox.Location = new System.Drawing.Point(63, 55);
+            this.loopGapBox.Maximum = new decimal(new int[] {
             7200,
             0,
             0,
             0});
-            this.bitrateBox.Name = "nudC2SGap";
-            this.bitrateBox.Size = new System.Drawing.Size(71, 20);
-            this.bitrateBox.TabIndex = 1;
-            this.bitrateBox.Value = new decimal(new int[] {
+            this.loopGapBox.Name = "nudC2SGap";
+            this.loopGapBox.Size = new System.Drawing.Size(71, 20);
+            this.loopGapBox.TabIndex = 1;
+            this.loopGapBox.Value = new decimal(new int[] {
             5,
             0,
             0,
             65536});
+            // 
+            // fadeOutBox
+            // 
+            this.fadeOutBox.DecimalPlaces = 1;
+            this.fadeOutBox.Increment = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
+            this.fadeOutBox.Location = new System.Drawing.Point(63, 29);
+            this.fadeOutBox.Maximum = new decimal(new int[] {
+            7200,
+            0,
+            0,
+            0});
+            this.fadeOutBox.Name = "nudC2SFadeOut";
+            this.fadeOutBox.Size = new System.Drawing.Size(71, 20);
+            this.fadeOutBox.TabIndex = 1;
+            // 
+            // fadeOutLabel
+            // 
+            this.fadeOutLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.fadeOutLabel.AutoSize = true;
+            this.fadeOutLabel.Location = new System.Drawing.Point(3, 32);
+            this.fadeOutLabel.Name = "lblC2SFadeOut";
+            this.fadeOutLabel.Size = new System.Drawing.Size(51, 13);
+            this.fadeOutLabel.TabIndex = 0;
+            this.fadeOutLabel.Text = "Fade Out";
+            // 
+            // fadeInLabel
+            // 
+            this.fadeInLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.fadeInLabel.AutoSize = true;
+            this.fadeInLabel.Location = new System.Drawing.Point(3, 6);
+            this.fadeInLabel.Name = "lblC2SFadeIn";
+            this.fadeInLabel.Size = new System.Drawing.Size(43, 13);
+            this.fadeInLabel.TabIndex = 2;
+            this.fadeInLabel.Text = "Fade In";
+            // 
+            // fadeInBox
+            // 
+            this.fadeInBox.DecimalPlaces = 1;
+            this.fadeInBox.Increment = new decimal(new int[] {
+            5,
+            0,
+            0,
+            65536});
+            this.fadeInBox.Location = new System.Drawing.Point(63, 3);
+            this.fadeInBox.Maximum = new decimal(new int[] {
+            7200,
+            0,
+            0,
+            0});
+            this.fadeInBox.Name = "nudC2SFadeIn";
+            this.fadeInBox.Size = new System.Drawing.Size(71, 20);
+            this.fadeInBox.TabIndex = 3;
             // 
             // volumeBox
             // 
@@ -1727,90 +1783,34 @@ namespace Zalnetra {
             0,
             0,
             65536});
-            this.volumeBox.Location = new System.Drawing.Point(63, 29);
-            this.volumeBox.Maximum = new decimal(new int[] {
-            7200,
+            this.volumeBox.Location = new System.Drawing.Point(63, 81);
+            this.volumeBox.Minimum = new decimal(new int[] {
+            100,
             0,
             0,
-            0});
-            this.volumeBox.Name = "nudC2SFadeOut";
+            -2147483648});
+            this.volumeBox.Name = "nudC2SVolume";
             this.volumeBox.Size = new System.Drawing.Size(71, 20);
-            this.volumeBox.TabIndex = 1;
+            this.volumeBox.TabIndex = 4;
             // 
             // volumeLabel
             // 
             this.volumeLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.volumeLabel.AutoSize = true;
-            this.volumeLabel.Location = new System.Drawing.Point(3, 32);
-            this.volumeLabel.Name = "lblC2SFadeOut";
-            this.volumeLabel.Size = new System.Drawing.Size(51, 13);
-            this.volumeLabel.TabIndex = 0;
-            this.volumeLabel.Text = "Fade Out";
+            this.volumeLabel.Location = new System.Drawing.Point(3, 85);
+            this.volumeLabel.Name = "lblC2SVolume";
+            this.volumeLabel.Size = new System.Drawing.Size(42, 13);
+            this.volumeLabel.TabIndex = 5;
+            this.volumeLabel.Text = "Volume";
             // 
-            // bitrateValueLabel
+            // waveformPanel
             // 
-            this.bitrateValueLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.bitrateValueLabel.AutoSize = true;
-            this.bitrateValueLabel.Location = new System.Drawing.Point(3, 6);
-            this.bitrateValueLabel.Name = "lblC2SFadeIn";
-            this.bitrateValueLabel.Size = new System.Drawing.Size(43, 13);
-            this.bitrateValueLabel.TabIndex = 2;
-            this.bitrateValueLabel.Text = "Fade In";
-            // 
-            // heightBox
-            // 
-            this.heightBox.DecimalPlaces = 1;
-            this.heightBox.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            65536});
-            this.heightBox.Location = new System.Drawing.Point(63, 3);
-            this.heightBox.Maximum = new decimal(new int[] {
-            7200,
-            0,
-            0,
-            0});
-            this.heightBox.Name = "nudC2SFadeIn";
-            this.heightBox.Size = new System.Drawing.Size(71, 20);
-            this.heightBox.TabIndex = 3;
-            // 
-            // qualityBox
-            // 
-            this.qualityBox.DecimalPlaces = 1;
-            this.qualityBox.Increment = new decimal(new int[] {
-            5,
-            0,
-            0,
-            65536});
-            this.qualityBox.Location = new System.Drawing.Point(63, 81);
-            this.qualityBox.Minimum = new decimal(new int[] {
-            100,
-            0,
-            0,
-            -2147483648});
-            this.qualityBox.Name = "nudC2SVolume";
-            this.qualityBox.Size = new System.Drawing.Size(71, 20);
-            this.qualityBox.TabIndex = 4;
-            // 
-            // qualityLabel
-            // 
-            this.qualityLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.qualityLabel.AutoSize = true;
-            this.qualityLabel.Location = new System.Drawing.Point(3, 85);
-            this.qualityLabel.Name = "lblC2SVolume";
-            this.qualityLabel.Size = new System.Drawing.Size(42, 13);
-            this.qualityLabel.TabIndex = 5;
-            this.qualityLabel.Text = "Volume";
-            // 
-            // progressPanel
-            // 
-            this.progressPanel.AutoScroll = true;
-            this.progressPanel.Controls.Add(this.playerBar);
-            this.progressPanel.Location = new System.Drawing.Point(6, 6);
-            this.progressPanel.Name = "pnlC2SWaveform";
-            this.progressPanel.Size = new System.Drawing.Size(651, 164);
-            this.progressPanel.TabIndex = 1;
+            this.waveformPanel.AutoScroll = true;
+            this.waveformPanel.Controls.Add(this.playerBar);
+            this.waveformPanel.Location = new System.Drawing.Point(6, 6);
+            this.waveformPanel.Name = "pnlC2SWaveform";
+            this.waveformPanel.Size = new System.Drawing.Size(651, 164);
+            this.waveformPanel.TabIndex = 1;
             // 
             // playerBar
             // 
@@ -1828,87 +1828,87 @@ namespace Zalnetra {
             this.playerBar.UnselectedBkgndLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(51)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.playerBar.UnselectedLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(16)))), ((int)(((byte)(96)))), ((int)(((byte)(114)))));
             // 
-            // finishedTab
+            // troubleshootTab
             // 
-            this.finishedTab.BackColor = System.Drawing.Color.White;
-            this.finishedTab.Controls.Add(this.finishedButton);
-            this.finishedTab.Controls.Add(this.finishedLayout);
-            this.finishedTab.Location = new System.Drawing.Point(4, 22);
-            this.finishedTab.Name = "tabVideoFileTroubleshoot";
-            this.finishedTab.Size = new System.Drawing.Size(996, 174);
-            this.finishedTab.TabIndex = 3;
-            this.finishedTab.Text = "Troubleshoot";
+            this.troubleshootTab.BackColor = System.Drawing.Color.White;
+            this.troubleshootTab.Controls.Add(this.troubleshootNormalModeButton);
+            this.troubleshootTab.Controls.Add(this.troubleshootLayout);
+            this.troubleshootTab.Location = new System.Drawing.Point(4, 22);
+            this.troubleshootTab.Name = "tabVideoFileTroubleshoot";
+            this.troubleshootTab.Size = new System.Drawing.Size(996, 174);
+            this.troubleshootTab.TabIndex = 3;
+            this.troubleshootTab.Text = "Troubleshoot";
             // 
-            // finishedButton
+            // troubleshootNormalModeButton
             // 
-            this.finishedButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.finishedButton.Location = new System.Drawing.Point(876, 127);
-            this.finishedButton.Name = "cmdC2TNormalMode";
-            this.finishedButton.Size = new System.Drawing.Size(110, 35);
-            this.finishedButton.TabIndex = 1;
-            this.finishedButton.Text = "Normal Mode";
-            this.finishedButton.UseVisualStyleBackColor = true;
-            this.finishedButton.Click += new System.EventHandler(this.ShowNormalModeTab);
+            this.troubleshootNormalModeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.troubleshootNormalModeButton.Location = new System.Drawing.Point(876, 127);
+            this.troubleshootNormalModeButton.Name = "cmdC2TNormalMode";
+            this.troubleshootNormalModeButton.Size = new System.Drawing.Size(110, 35);
+            this.troubleshootNormalModeButton.TabIndex = 1;
+            this.troubleshootNormalModeButton.Text = "Normal Mode";
+            this.troubleshootNormalModeButton.UseVisualStyleBackColor = true;
+            this.troubleshootNormalModeButton.Click += new System.EventHandler(this.ShowNormalModeTab);
             // 
-            // finishedLayout
+            // troubleshootLayout
             // 
-            this.finishedLayout.ColumnCount = 2;
-            this.finishedLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.finishedLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.finishedLayout.Controls.Add(this.finishedLabel, 0, 0);
-            this.finishedLayout.Controls.Add(this.finishedFormatCombo, 1, 0);
-            this.finishedLayout.Controls.Add(this.finishedRateLabel, 0, 1);
-            this.finishedLayout.Controls.Add(this.endBox, 1, 1);
-            this.finishedLayout.Location = new System.Drawing.Point(6, 6);
-            this.finishedLayout.Name = "tlpC2T";
-            this.finishedLayout.RowCount = 4;
-            this.finishedLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.finishedLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.finishedLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.finishedLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.finishedLayout.Size = new System.Drawing.Size(270, 105);
-            this.finishedLayout.TabIndex = 0;
+            this.troubleshootLayout.ColumnCount = 2;
+            this.troubleshootLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.troubleshootLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.troubleshootLayout.Controls.Add(this.videoDecoderLabel, 0, 0);
+            this.troubleshootLayout.Controls.Add(this.videoDecoderCombo, 1, 0);
+            this.troubleshootLayout.Controls.Add(this.testAudioLabel, 0, 1);
+            this.troubleshootLayout.Controls.Add(this.testAudioCombo, 1, 1);
+            this.troubleshootLayout.Location = new System.Drawing.Point(6, 6);
+            this.troubleshootLayout.Name = "tlpC2T";
+            this.troubleshootLayout.RowCount = 4;
+            this.troubleshootLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.troubleshootLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.troubleshootLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.troubleshootLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.troubleshootLayout.Size = new System.Drawing.Size(270, 105);
+            this.troubleshootLayout.TabIndex = 0;
             // 
-            // finishedLabel
+            // videoDecoderLabel
             // 
-            this.finishedLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.finishedLabel.AutoSize = true;
-            this.finishedLabel.Location = new System.Drawing.Point(3, 6);
-            this.finishedLabel.Name = "lblC2TVideoDecoder";
-            this.finishedLabel.Size = new System.Drawing.Size(78, 13);
-            this.finishedLabel.TabIndex = 0;
-            this.finishedLabel.Text = "Video Decoder";
+            this.videoDecoderLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.videoDecoderLabel.AutoSize = true;
+            this.videoDecoderLabel.Location = new System.Drawing.Point(3, 6);
+            this.videoDecoderLabel.Name = "lblC2TVideoDecoder";
+            this.videoDecoderLabel.Size = new System.Drawing.Size(78, 13);
+            this.videoDecoderLabel.TabIndex = 0;
+            this.videoDecoderLabel.Text = "Video Decoder";
             // 
-            // finishedFormatCombo
+            // videoDecoderCombo
             // 
-            this.finishedFormatCombo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.finishedFormatCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.finishedFormatCombo.FormattingEnabled = true;
-            this.finishedFormatCombo.Items.AddRange(new object[] {
+            this.videoDecoderCombo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.videoDecoderCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.videoDecoderCombo.FormattingEnabled = true;
+            this.videoDecoderCombo.Items.AddRange(new object[] {
             "Default Decoder",
             "Alternate Decoder #1",
             "Alternate Decoder #2"});
-            this.finishedFormatCombo.Location = new System.Drawing.Point(101, 3);
-            this.finishedFormatCombo.Name = "cmbC2TVideoDecoder";
-            this.finishedFormatCombo.Size = new System.Drawing.Size(166, 21);
-            this.finishedFormatCombo.TabIndex = 3;
+            this.videoDecoderCombo.Location = new System.Drawing.Point(101, 3);
+            this.videoDecoderCombo.Name = "cmbC2TVideoDecoder";
+            this.videoDecoderCombo.Size = new System.Drawing.Size(166, 21);
+            this.videoDecoderCombo.TabIndex = 3;
             // 
-            // finishedRateLabel
+            // testAudioLabel
             // 
-            this.finishedRateLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.finishedRateLabel.AutoSize = true;
-            this.finishedRateLabel.Location = new System.Drawing.Point(3, 32);
-            this.finishedRateLabel.Name = "lblC2TTestVideo";
-            this.finishedRateLabel.Size = new System.Drawing.Size(92, 13);
-            this.finishedRateLabel.TabIndex = 6;
-            this.finishedRateLabel.Text = "Create Test Audio";
+            this.testAudioLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.testAudioLabel.AutoSize = true;
+            this.testAudioLabel.Location = new System.Drawing.Point(3, 32);
+            this.testAudioLabel.Name = "lblC2TTestVideo";
+            this.testAudioLabel.Size = new System.Drawing.Size(92, 13);
+            this.testAudioLabel.TabIndex = 6;
+            this.testAudioLabel.Text = "Create Test Audio";
             // 
-            // endBox
+            // testAudioCombo
             // 
-            this.endBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.endBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.endBox.FormattingEnabled = true;
-            this.endBox.Items.AddRange(new object[] {
+            this.testAudioCombo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.testAudioCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.testAudioCombo.FormattingEnabled = true;
+            this.testAudioCombo.Items.AddRange(new object[] {
             "Off",
             "15 Seconds Long",
             "30 Seconds Long",
@@ -1916,155 +1916,155 @@ namespace Zalnetra {
             "60 Seconds Long",
             "2 Minutes Long",
             "4 Minutes Long"});
-            this.endBox.Location = new System.Drawing.Point(101, 29);
-            this.endBox.Name = "cmbC2TTestVideo";
-            this.endBox.Size = new System.Drawing.Size(166, 21);
-            this.endBox.TabIndex = 7;
+            this.testAudioCombo.Location = new System.Drawing.Point(101, 29);
+            this.testAudioCombo.Name = "cmbC2TTestVideo";
+            this.testAudioCombo.Size = new System.Drawing.Size(166, 21);
+            this.testAudioCombo.TabIndex = 7;
             // 
-            // audioTab
+            // downloadsTab
             // 
-            this.audioTab.BackColor = System.Drawing.Color.White;
-            this.audioTab.Controls.Add(this.audioFileList);
-            this.audioTab.Controls.Add(this.audioConvertButton);
-            this.audioTab.Controls.Add(this.audioRemoveButton);
-            this.audioTab.Controls.Add(this.audioMoveUpButton);
-            this.audioTab.Controls.Add(this.audioMoveDownButton);
-            this.audioTab.Controls.Add(this.audioBrowseButton);
-            this.audioTab.Location = new System.Drawing.Point(4, 22);
-            this.audioTab.Name = "tabConvertDownloads";
-            this.audioTab.Size = new System.Drawing.Size(1004, 649);
-            this.audioTab.TabIndex = 5;
-            this.audioTab.Text = "Downloads";
+            this.downloadsTab.BackColor = System.Drawing.Color.White;
+            this.downloadsTab.Controls.Add(this.downloadList);
+            this.downloadsTab.Controls.Add(this.downloadRemoveAllButton);
+            this.downloadsTab.Controls.Add(this.downloadOpenFolderButton);
+            this.downloadsTab.Controls.Add(this.downloadCancelButton);
+            this.downloadsTab.Controls.Add(this.downloadRemoveButton);
+            this.downloadsTab.Controls.Add(this.downloadOpenButton);
+            this.downloadsTab.Location = new System.Drawing.Point(4, 22);
+            this.downloadsTab.Name = "tabConvertDownloads";
+            this.downloadsTab.Size = new System.Drawing.Size(1004, 649);
+            this.downloadsTab.TabIndex = 5;
+            this.downloadsTab.Text = "Downloads";
             // 
-            // audioFileList
+            // downloadList
             // 
-            this.audioFileList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.downloadList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.audioFileList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.downloadList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.nameColumn,
-            this.pathColumn,
-            this.durationColumn,
             this.sizeColumn,
-            this.formatColumn,
-            this.statusColumn,
-            this.progressColumn});
-            this.audioFileList.FullRowSelect = true;
-            this.audioFileList.Location = new System.Drawing.Point(6, 52);
-            this.audioFileList.Name = "lvC4Downloads";
-            this.audioFileList.Size = new System.Drawing.Size(990, 594);
-            this.audioFileList.TabIndex = 7;
-            this.audioFileList.UseCompatibleStateImageBehavior = false;
-            this.audioFileList.View = System.Windows.Forms.View.Details;
+            this.downloadedColumn,
+            this.progressColumn,
+            this.doneColumn,
+            this.speedColumn,
+            this.etaColumn});
+            this.downloadList.FullRowSelect = true;
+            this.downloadList.Location = new System.Drawing.Point(6, 52);
+            this.downloadList.Name = "lvC4Downloads";
+            this.downloadList.Size = new System.Drawing.Size(990, 594);
+            this.downloadList.TabIndex = 7;
+            this.downloadList.UseCompatibleStateImageBehavior = false;
+            this.downloadList.View = System.Windows.Forms.View.Details;
             // 
             // nameColumn
             // 
             this.nameColumn.Text = "Name";
             this.nameColumn.Width = 380;
             // 
-            // pathColumn
-            // 
-            this.pathColumn.Text = "Size";
-            this.pathColumn.Width = 100;
-            // 
-            // durationColumn
-            // 
-            this.durationColumn.Text = "Downloaded";
-            this.durationColumn.Width = 100;
-            // 
             // sizeColumn
             // 
-            this.sizeColumn.Text = "Progress";
-            this.sizeColumn.Width = 140;
+            this.sizeColumn.Text = "Size";
+            this.sizeColumn.Width = 100;
             // 
-            // formatColumn
+            // downloadedColumn
             // 
-            this.formatColumn.Text = "Done";
-            // 
-            // statusColumn
-            // 
-            this.statusColumn.Text = "Down Speed";
-            this.statusColumn.Width = 100;
+            this.downloadedColumn.Text = "Downloaded";
+            this.downloadedColumn.Width = 100;
             // 
             // progressColumn
             // 
-            this.progressColumn.Text = "ETA";
-            this.progressColumn.Width = 100;
+            this.progressColumn.Text = "Progress";
+            this.progressColumn.Width = 140;
             // 
-            // audioConvertButton
+            // doneColumn
             // 
-            this.audioConvertButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.audioConvertButton.Location = new System.Drawing.Point(886, 6);
-            this.audioConvertButton.Name = "cmdC4RemoveAll";
-            this.audioConvertButton.Size = new System.Drawing.Size(110, 35);
-            this.audioConvertButton.TabIndex = 6;
-            this.audioConvertButton.Text = "Remove All";
-            this.audioConvertButton.UseVisualStyleBackColor = true;
-            this.audioConvertButton.Click += new System.EventHandler(this.RemoveCompletedDownloads);
+            this.doneColumn.Text = "Done";
             // 
-            // audioRemoveButton
+            // speedColumn
             // 
-            this.audioRemoveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.audioRemoveButton.Location = new System.Drawing.Point(770, 6);
-            this.audioRemoveButton.Name = "cmdC4OpenFolder";
-            this.audioRemoveButton.Size = new System.Drawing.Size(110, 35);
-            this.audioRemoveButton.TabIndex = 5;
-            this.audioRemoveButton.Text = "Open Folder";
-            this.audioRemoveButton.UseVisualStyleBackColor = true;
-            this.audioRemoveButton.Click += new System.EventHandler(this.OpenDownloadFolder);
+            this.speedColumn.Text = "Down Speed";
+            this.speedColumn.Width = 100;
             // 
-            // audioMoveUpButton
+            // etaColumn
             // 
-            this.audioMoveUpButton.Location = new System.Drawing.Point(238, 6);
-            this.audioMoveUpButton.Name = "cmdC4Cancel";
-            this.audioMoveUpButton.Size = new System.Drawing.Size(110, 35);
-            this.audioMoveUpButton.TabIndex = 4;
-            this.audioMoveUpButton.Text = "Cancel";
-            this.audioMoveUpButton.UseVisualStyleBackColor = true;
-            this.audioMoveUpButton.Click += new System.EventHandler(this.CancelSelectedDownload);
+            this.etaColumn.Text = "ETA";
+            this.etaColumn.Width = 100;
             // 
-            // audioMoveDownButton
+            // downloadRemoveAllButton
             // 
-            this.audioMoveDownButton.Location = new System.Drawing.Point(122, 6);
-            this.audioMoveDownButton.Name = "cmdC4Remove";
-            this.audioMoveDownButton.Size = new System.Drawing.Size(110, 35);
-            this.audioMoveDownButton.TabIndex = 3;
-            this.audioMoveDownButton.Text = "Remove";
-            this.audioMoveDownButton.UseVisualStyleBackColor = true;
-            this.audioMoveDownButton.Click += new System.EventHandler(this.RemoveSelectedDownload);
+            this.downloadRemoveAllButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.downloadRemoveAllButton.Location = new System.Drawing.Point(886, 6);
+            this.downloadRemoveAllButton.Name = "cmdC4RemoveAll";
+            this.downloadRemoveAllButton.Size = new System.Drawing.Size(110, 35);
+            this.downloadRemoveAllButton.TabIndex = 6;
+            this.downloadRemoveAllButton.Text = "Remove All";
+            this.downloadRemoveAllButton.UseVisualStyleBackColor = true;
+            this.downloadRemoveAllButton.Click += new System.EventHandler(this.RemoveCompletedDownloads);
             // 
-            // audioBrowseButton
+            // downloadOpenFolderButton
             // 
-            this.audioBrowseButton.Location = new System.Drawing.Point(6, 6);
-            this.audioBrowseButton.Name = "cmdC4Open";
-            this.audioBrowseButton.Size = new System.Drawing.Size(110, 35);
-            this.audioBrowseButton.TabIndex = 2;
-            this.audioBrowseButton.Text = "Open";
-            this.audioBrowseButton.UseVisualStyleBackColor = true;
-            this.audioBrowseButton.Click += new System.EventHandler(this.OpenDownloadedFile);
+            this.downloadOpenFolderButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.downloadOpenFolderButton.Location = new System.Drawing.Point(770, 6);
+            this.downloadOpenFolderButton.Name = "cmdC4OpenFolder";
+            this.downloadOpenFolderButton.Size = new System.Drawing.Size(110, 35);
+            this.downloadOpenFolderButton.TabIndex = 5;
+            this.downloadOpenFolderButton.Text = "Open Folder";
+            this.downloadOpenFolderButton.UseVisualStyleBackColor = true;
+            this.downloadOpenFolderButton.Click += new System.EventHandler(this.OpenDownloadFolder);
             // 
-            // convertPage
+            // downloadCancelButton
             // 
-            this.convertPage.BackColor = System.Drawing.Color.White;
-            this.convertPage.Controls.Add(this.startPreviewButton);
-            this.convertPage.Controls.Add(this.logBox);
-            this.convertPage.Controls.Add(this.startButton);
-            this.convertPage.Controls.Add(this.autoStartCheck2);
-            this.convertPage.Location = new System.Drawing.Point(4, 22);
-            this.convertPage.Name = "tabConvertConsole";
-            this.convertPage.Size = new System.Drawing.Size(1004, 649);
-            this.convertPage.TabIndex = 3;
-            this.convertPage.Text = "Console";
+            this.downloadCancelButton.Location = new System.Drawing.Point(238, 6);
+            this.downloadCancelButton.Name = "cmdC4Cancel";
+            this.downloadCancelButton.Size = new System.Drawing.Size(110, 35);
+            this.downloadCancelButton.TabIndex = 4;
+            this.downloadCancelButton.Text = "Cancel";
+            this.downloadCancelButton.UseVisualStyleBackColor = true;
+            this.downloadCancelButton.Click += new System.EventHandler(this.CancelSelectedDownload);
             // 
-            // startPreviewButton
+            // downloadRemoveButton
             // 
-            this.startPreviewButton.Location = new System.Drawing.Point(728, 6);
-            this.startPreviewButton.Name = "cmdC5Copy";
-            this.startPreviewButton.Size = new System.Drawing.Size(130, 25);
-            this.startPreviewButton.TabIndex = 3;
-            this.startPreviewButton.Text = "Copy Console";
-            this.startPreviewButton.UseVisualStyleBackColor = true;
-            this.startPreviewButton.Click += new System.EventHandler(this.CopyLogToClipboard);
+            this.downloadRemoveButton.Location = new System.Drawing.Point(122, 6);
+            this.downloadRemoveButton.Name = "cmdC4Remove";
+            this.downloadRemoveButton.Size = new System.Drawing.Size(110, 35);
+            this.downloadRemoveButton.TabIndex = 3;
+            this.downloadRemoveButton.Text = "Remove";
+            this.downloadRemoveButton.UseVisualStyleBackColor = true;
+            this.downloadRemoveButton.Click += new System.EventHandler(this.RemoveSelectedDownload);
+            // 
+            // downloadOpenButton
+            // 
+            this.downloadOpenButton.Location = new System.Drawing.Point(6, 6);
+            this.downloadOpenButton.Name = "cmdC4Open";
+            this.downloadOpenButton.Size = new System.Drawing.Size(110, 35);
+            this.downloadOpenButton.TabIndex = 2;
+            this.downloadOpenButton.Text = "Open";
+            this.downloadOpenButton.UseVisualStyleBackColor = true;
+            this.downloadOpenButton.Click += new System.EventHandler(this.OpenDownloadedFile);
+            // 
+            // consolePage
+            // 
+            this.consolePage.BackColor = System.Drawing.Color.White;
+            this.consolePage.Controls.Add(this.copyConsoleButton);
+            this.consolePage.Controls.Add(this.logBox);
+            this.consolePage.Controls.Add(this.clearConsoleButton);
+            this.consolePage.Controls.Add(this.consoleEnabledCheck);
+            this.consolePage.Location = new System.Drawing.Point(4, 22);
+            this.consolePage.Name = "tabConvertConsole";
+            this.consolePage.Size = new System.Drawing.Size(1004, 649);
+            this.consolePage.TabIndex = 3;
+            this.consolePage.Text = "Console";
+            // 
+            // copyConsoleButton
+            // 
+            this.copyConsoleButton.Location = new System.Drawing.Point(728, 6);
+            this.copyConsoleButton.Name = "cmdC5Copy";
+            this.copyConsoleButton.Size = new System.Drawing.Size(130, 25);
+            this.copyConsoleButton.TabIndex = 3;
+            this.copyConsoleButton.Text = "Copy Console";
+            this.copyConsoleButton.UseVisualStyleBackColor = true;
+            this.copyConsoleButton.Click += new System.EventHandler(this.CopyLogToClipboard);
             // 
             // logBox
             // 
@@ -2077,126 +2077,126 @@ namespace Zalnetra {
             this.logBox.TabIndex = 2;
             this.logBox.Text = "";
             // 
-            // startButton
+            // clearConsoleButton
             // 
-            this.startButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.startButton.Location = new System.Drawing.Point(864, 6);
-            this.startButton.Name = "cmbC5Clear";
-            this.startButton.Size = new System.Drawing.Size(130, 25);
-            this.startButton.TabIndex = 1;
-            this.startButton.Text = "Clear Console";
-            this.startButton.UseVisualStyleBackColor = true;
-            this.startButton.Click += new System.EventHandler(this.ClearLog);
+            this.clearConsoleButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.clearConsoleButton.Location = new System.Drawing.Point(864, 6);
+            this.clearConsoleButton.Name = "cmbC5Clear";
+            this.clearConsoleButton.Size = new System.Drawing.Size(130, 25);
+            this.clearConsoleButton.TabIndex = 1;
+            this.clearConsoleButton.Text = "Clear Console";
+            this.clearConsoleButton.UseVisualStyleBackColor = true;
+            this.clearConsoleButton.Click += new System.EventHandler(this.ClearLog);
             // 
-            // autoStartCheck2
+            // consoleEnabledCheck
             // 
-            this.autoStartCheck2.AutoSize = true;
-            this.autoStartCheck2.Location = new System.Drawing.Point(12, 11);
-            this.autoStartCheck2.Name = "chkC5Enable";
-            this.autoStartCheck2.Size = new System.Drawing.Size(100, 17);
-            this.autoStartCheck2.TabIndex = 0;
-            this.autoStartCheck2.Text = "Enable Console";
-            this.autoStartCheck2.UseVisualStyleBackColor = true;
+            this.consoleEnabledCheck.AutoSize = true;
+            this.consoleEnabledCheck.Location = new System.Drawing.Point(12, 11);
+            this.consoleEnabledCheck.Name = "chkC5Enable";
+            this.consoleEnabledCheck.Size = new System.Drawing.Size(100, 17);
+            this.consoleEnabledCheck.TabIndex = 0;
+            this.consoleEnabledCheck.Text = "Enable Console";
+            this.consoleEnabledCheck.UseVisualStyleBackColor = true;
             // 
-            // queueTab
+            // libraryTab
             // 
-            this.queueTab.BackColor = System.Drawing.Color.White;
-            this.queueTab.Controls.Add(this.queueInputBox);
-            this.queueTab.Controls.Add(this.queueSaveButton);
-            this.queueTab.Controls.Add(this.queueInputLabel);
-            this.queueTab.Controls.Add(this.queueOutputBox);
-            this.queueTab.Controls.Add(this.queueFolderLabel);
-            this.queueTab.Controls.Add(this.queueOpenButton);
-            this.queueTab.Controls.Add(this.queueGroup);
-            this.queueTab.Controls.Add(this.indexList);
-            this.queueTab.Controls.Add(this.queueStartButton);
-            this.queueTab.Controls.Add(this.queueAddButton);
-            this.queueTab.Controls.Add(this.queueRemoveButton);
-            this.queueTab.Controls.Add(this.queueClearButton);
-            this.queueTab.Controls.Add(this.queueUpButton);
-            this.queueTab.Controls.Add(this.queueDownButton);
-            this.queueTab.Controls.Add(this.deviceList);
-            this.queueTab.Location = new System.Drawing.Point(4, 22);
-            this.queueTab.Name = "tabLibrary";
-            this.queueTab.Size = new System.Drawing.Size(1012, 677);
-            this.queueTab.TabIndex = 6;
-            this.queueTab.Text = "Library";
+            this.libraryTab.BackColor = System.Drawing.Color.White;
+            this.libraryTab.Controls.Add(this.libraryPcFolderBox);
+            this.libraryTab.Controls.Add(this.libraryPcFolderButton);
+            this.libraryTab.Controls.Add(this.pcFilesLabel);
+            this.libraryTab.Controls.Add(this.libraryDeviceFolderBox);
+            this.libraryTab.Controls.Add(this.deviceFilesLabel);
+            this.libraryTab.Controls.Add(this.libraryDeviceFolderButton);
+            this.libraryTab.Controls.Add(this.editNameGroup);
+            this.libraryTab.Controls.Add(this.pcList);
+            this.libraryTab.Controls.Add(this.playFileButton);
+            this.libraryTab.Controls.Add(this.deleteFileButton);
+            this.libraryTab.Controls.Add(this.moveToPcButton);
+            this.libraryTab.Controls.Add(this.moveToDeviceButton);
+            this.libraryTab.Controls.Add(this.copyToPcButton);
+            this.libraryTab.Controls.Add(this.copyToDeviceButton);
+            this.libraryTab.Controls.Add(this.deviceList);
+            this.libraryTab.Location = new System.Drawing.Point(4, 22);
+            this.libraryTab.Name = "tabLibrary";
+            this.libraryTab.Size = new System.Drawing.Size(1012, 677);
+            this.libraryTab.TabIndex = 6;
+            this.libraryTab.Text = "Library";
             // 
-            // queueInputBox
+            // libraryPcFolderBox
             // 
-            this.queueInputBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.libraryPcFolderBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.queueInputBox.Location = new System.Drawing.Point(8, 40);
-            this.queueInputBox.Name = "txtLPCFolder";
-            this.queueInputBox.ReadOnly = true;
-            this.queueInputBox.Size = new System.Drawing.Size(377, 20);
-            this.queueInputBox.TabIndex = 14;
+            this.libraryPcFolderBox.Location = new System.Drawing.Point(8, 40);
+            this.libraryPcFolderBox.Name = "txtLPCFolder";
+            this.libraryPcFolderBox.ReadOnly = true;
+            this.libraryPcFolderBox.Size = new System.Drawing.Size(377, 20);
+            this.libraryPcFolderBox.TabIndex = 14;
             // 
-            // queueSaveButton
+            // libraryPcFolderButton
             // 
-            this.queueSaveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.queueSaveButton.Location = new System.Drawing.Point(391, 37);
-            this.queueSaveButton.Name = "cmdLPCFolder";
-            this.queueSaveButton.Size = new System.Drawing.Size(110, 23);
-            this.queueSaveButton.TabIndex = 13;
-            this.queueSaveButton.Text = "Change Folder";
-            this.queueSaveButton.UseVisualStyleBackColor = true;
-            this.queueSaveButton.Click += new System.EventHandler(this.ApplySourceFolder);
+            this.libraryPcFolderButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.libraryPcFolderButton.Location = new System.Drawing.Point(391, 37);
+            this.libraryPcFolderButton.Name = "cmdLPCFolder";
+            this.libraryPcFolderButton.Size = new System.Drawing.Size(110, 23);
+            this.libraryPcFolderButton.TabIndex = 13;
+            this.libraryPcFolderButton.Text = "Change Folder";
+            this.libraryPcFolderButton.UseVisualStyleBackColor = true;
+            this.libraryPcFolderButton.Click += new System.EventHandler(this.ChangePcFolder);
             // 
-            // queueInputLabel
+            // pcFilesLabel
             // 
-            this.queueInputLabel.AutoSize = true;
-            this.queueInputLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.queueInputLabel.Location = new System.Drawing.Point(3, 8);
-            this.queueInputLabel.Name = "lblLPC";
-            this.queueInputLabel.Size = new System.Drawing.Size(105, 29);
-            this.queueInputLabel.TabIndex = 12;
-            this.queueInputLabel.Text = "PC Files";
+            this.pcFilesLabel.AutoSize = true;
+            this.pcFilesLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pcFilesLabel.Location = new System.Drawing.Point(3, 8);
+            this.pcFilesLabel.Name = "lblLPC";
+            this.pcFilesLabel.Size = new System.Drawing.Size(105, 29);
+            this.pcFilesLabel.TabIndex = 12;
+            this.pcFilesLabel.Text = "PC Files";
             // 
-            // queueOutputBox
+            // libraryDeviceFolderBox
             // 
-            this.queueOutputBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.queueOutputBox.Location = new System.Drawing.Point(507, 40);
-            this.queueOutputBox.Name = "txtLDeviceFolder";
-            this.queueOutputBox.ReadOnly = true;
-            this.queueOutputBox.Size = new System.Drawing.Size(377, 20);
-            this.queueOutputBox.TabIndex = 11;
+            this.libraryDeviceFolderBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.libraryDeviceFolderBox.Location = new System.Drawing.Point(507, 40);
+            this.libraryDeviceFolderBox.Name = "txtLDeviceFolder";
+            this.libraryDeviceFolderBox.ReadOnly = true;
+            this.libraryDeviceFolderBox.Size = new System.Drawing.Size(377, 20);
+            this.libraryDeviceFolderBox.TabIndex = 11;
             // 
-            // queueFolderLabel
+            // deviceFilesLabel
             // 
-            this.queueFolderLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.queueFolderLabel.AutoSize = true;
-            this.queueFolderLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.queueFolderLabel.Location = new System.Drawing.Point(502, 8);
-            this.queueFolderLabel.Name = "lblLDevice";
-            this.queueFolderLabel.Size = new System.Drawing.Size(146, 29);
-            this.queueFolderLabel.TabIndex = 10;
-            this.queueFolderLabel.Text = "Device Files";
+            this.deviceFilesLabel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.deviceFilesLabel.AutoSize = true;
+            this.deviceFilesLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.deviceFilesLabel.Location = new System.Drawing.Point(502, 8);
+            this.deviceFilesLabel.Name = "lblLDevice";
+            this.deviceFilesLabel.Size = new System.Drawing.Size(146, 29);
+            this.deviceFilesLabel.TabIndex = 10;
+            this.deviceFilesLabel.Text = "Device Files";
             // 
-            // queueOpenButton
+            // libraryDeviceFolderButton
             // 
-            this.queueOpenButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.queueOpenButton.Location = new System.Drawing.Point(890, 37);
-            this.queueOpenButton.Name = "cmdLDeviceFolder";
-            this.queueOpenButton.Size = new System.Drawing.Size(110, 23);
-            this.queueOpenButton.TabIndex = 9;
-            this.queueOpenButton.Text = "Change Folder";
-            this.queueOpenButton.UseVisualStyleBackColor = true;
-            this.queueOpenButton.Click += new System.EventHandler(this.ApplyTargetFolder);
+            this.libraryDeviceFolderButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.libraryDeviceFolderButton.Location = new System.Drawing.Point(890, 37);
+            this.libraryDeviceFolderButton.Name = "cmdLDeviceFolder";
+            this.libraryDeviceFolderButton.Size = new System.Drawing.Size(110, 23);
+            this.libraryDeviceFolderButton.TabIndex = 9;
+            this.libraryDeviceFolderButton.Text = "Change Folder";
+            this.libraryDeviceFolderButton.UseVisualStyleBackColor = true;
+            this.libraryDeviceFolderButton.Click += new System.EventHandler(this.ChangeDeviceFolder);
             // 
-            // queueGroup
+            // editNameGroup
             // 
-            this.queueGroup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.queueGroup.Controls.Add(this.indexLabel);
-            this.queueGroup.Controls.Add(this.deviceLabel);
-            this.queueGroup.Controls.Add(this.queueBrowseButton);
-            this.queueGroup.Controls.Add(this.deviceNameBox);
-            this.queueGroup.Location = new System.Drawing.Point(8, 594);
-            this.queueGroup.Name = "grpLEditName";
-            this.queueGroup.Size = new System.Drawing.Size(300, 75);
-            this.queueGroup.TabIndex = 8;
-            this.queueGroup.TabStop = false;
-            this.queueGroup.Text = "Edit Filename";
+            this.editNameGroup.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.editNameGroup.Controls.Add(this.indexLabel);
+            this.editNameGroup.Controls.Add(this.editNameListLabel);
+            this.editNameGroup.Controls.Add(this.editNameApplyButton);
+            this.editNameGroup.Controls.Add(this.editNameBox);
+            this.editNameGroup.Location = new System.Drawing.Point(8, 594);
+            this.editNameGroup.Name = "grpLEditName";
+            this.editNameGroup.Size = new System.Drawing.Size(300, 75);
+            this.editNameGroup.TabIndex = 8;
+            this.editNameGroup.TabStop = false;
+            this.editNameGroup.Text = "Edit Filename";
             // 
             // indexLabel
             // 
@@ -2208,139 +2208,139 @@ namespace Zalnetra {
             this.indexLabel.Text = "IndexN";
             this.indexLabel.Visible = false;
             // 
-            // deviceLabel
+            // editNameListLabel
             // 
-            this.deviceLabel.AutoSize = true;
-            this.deviceLabel.Location = new System.Drawing.Point(6, 45);
-            this.deviceLabel.Name = "lblLEditNameListView";
-            this.deviceLabel.Size = new System.Drawing.Size(49, 13);
-            this.deviceLabel.TabIndex = 2;
-            this.deviceLabel.Text = "DeviceN";
-            this.deviceLabel.Visible = false;
+            this.editNameListLabel.AutoSize = true;
+            this.editNameListLabel.Location = new System.Drawing.Point(6, 45);
+            this.editNameListLabel.Name = "lblLEditNameListView";
+            this.editNameListLabel.Size = new System.Drawing.Size(49, 13);
+            this.editNameListLabel.TabIndex = 2;
+            this.editNameListLabel.Text = "DeviceN";
+            this.editNameListLabel.Visible = false;
             // 
-            // queueBrowseButton
+            // editNameApplyButton
             // 
-            this.queueBrowseButton.Location = new System.Drawing.Point(219, 45);
-            this.queueBrowseButton.Name = "cmdLEditName";
-            this.queueBrowseButton.Size = new System.Drawing.Size(75, 23);
-            this.queueBrowseButton.TabIndex = 1;
-            this.queueBrowseButton.Text = "Apply";
-            this.queueBrowseButton.UseVisualStyleBackColor = true;
-            this.queueBrowseButton.Click += new System.EventHandler(this.TransferSelectedFile);
+            this.editNameApplyButton.Location = new System.Drawing.Point(219, 45);
+            this.editNameApplyButton.Name = "cmdLEditName";
+            this.editNameApplyButton.Size = new System.Drawing.Size(75, 23);
+            this.editNameApplyButton.TabIndex = 1;
+            this.editNameApplyButton.Text = "Apply";
+            this.editNameApplyButton.UseVisualStyleBackColor = true;
+            this.editNameApplyButton.Click += new System.EventHandler(this.TransferSelectedFile);
             // 
-            // deviceNameBox
+            // editNameBox
             // 
-            this.deviceNameBox.Location = new System.Drawing.Point(6, 19);
-            this.deviceNameBox.Name = "txtLEditName";
-            this.deviceNameBox.Size = new System.Drawing.Size(288, 20);
-            this.deviceNameBox.TabIndex = 0;
+            this.editNameBox.Location = new System.Drawing.Point(6, 19);
+            this.editNameBox.Name = "txtLEditName";
+            this.editNameBox.Size = new System.Drawing.Size(288, 20);
+            this.editNameBox.TabIndex = 0;
             // 
-            // indexList
+            // pcList
             // 
-            this.indexList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.pcList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.indexList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.queueNameColumn,
-            this.queueSourceColumn,
-            this.queueTargetColumn});
-            this.indexList.Location = new System.Drawing.Point(8, 66);
-            this.indexList.Name = "lvLPCFiles";
-            this.indexList.Size = new System.Drawing.Size(493, 522);
-            this.indexList.TabIndex = 7;
-            this.indexList.UseCompatibleStateImageBehavior = false;
-            this.indexList.View = System.Windows.Forms.View.Details;
-            this.indexList.SelectedIndexChanged += new System.EventHandler(this.SelectPcFile);
+            this.pcList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.pcNameColumn,
+            this.pcSizeColumn,
+            this.pcDateColumn});
+            this.pcList.Location = new System.Drawing.Point(8, 66);
+            this.pcList.Name = "lvLPCFiles";
+            this.pcList.Size = new System.Drawing.Size(493, 522);
+            this.pcList.TabIndex = 7;
+            this.pcList.UseCompatibleStateImageBehavior = false;
+            this.pcList.View = System.Windows.Forms.View.Details;
+            this.pcList.SelectedIndexChanged += new System.EventHandler(this.SelectPcFile);
             // 
-            // queueNameColumn
+            // pcNameColumn
             // 
-            this.queueNameColumn.Text = "Name";
-            this.queueNameColumn.Width = 210;
+            this.pcNameColumn.Text = "Name";
+            this.pcNameColumn.Width = 210;
             // 
-            // queueSourceColumn
+            // pcSizeColumn
             // 
-            this.queueSourceColumn.Text = "Size";
-            this.queueSourceColumn.Width = 100;
+            this.pcSizeColumn.Text = "Size";
+            this.pcSizeColumn.Width = 100;
             // 
-            // queueTargetColumn
+            // pcDateColumn
             // 
-            this.queueTargetColumn.Text = "Date";
-            this.queueTargetColumn.Width = 130;
+            this.pcDateColumn.Text = "Date";
+            this.pcDateColumn.Width = 130;
             // 
-            // queueStartButton
+            // playFileButton
             // 
-            this.queueStartButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.queueStartButton.Location = new System.Drawing.Point(658, 594);
-            this.queueStartButton.Name = "cmdLPlay";
-            this.queueStartButton.Size = new System.Drawing.Size(110, 35);
-            this.queueStartButton.TabIndex = 6;
-            this.queueStartButton.Text = "Play File";
-            this.queueStartButton.UseVisualStyleBackColor = true;
-            this.queueStartButton.Click += new System.EventHandler(this.OpenSelectedFile);
+            this.playFileButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.playFileButton.Location = new System.Drawing.Point(658, 594);
+            this.playFileButton.Name = "cmdLPlay";
+            this.playFileButton.Size = new System.Drawing.Size(110, 35);
+            this.playFileButton.TabIndex = 6;
+            this.playFileButton.Text = "Play File";
+            this.playFileButton.UseVisualStyleBackColor = true;
+            this.playFileButton.Click += new System.EventHandler(this.OpenSelectedFile);
             // 
-            // queueAddButton
+            // deleteFileButton
             // 
-            this.queueAddButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.queueAddButton.Location = new System.Drawing.Point(658, 635);
-            this.queueAddButton.Name = "cmdLDelete";
-            this.queueAddButton.Size = new System.Drawing.Size(110, 35);
-            this.queueAddButton.TabIndex = 5;
-            this.queueAddButton.Text = "Delete File";
-            this.queueAddButton.UseVisualStyleBackColor = true;
-            this.queueAddButton.Click += new System.EventHandler(this.DeleteSelectedFiles);
+            this.deleteFileButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.deleteFileButton.Location = new System.Drawing.Point(658, 635);
+            this.deleteFileButton.Name = "cmdLDelete";
+            this.deleteFileButton.Size = new System.Drawing.Size(110, 35);
+            this.deleteFileButton.TabIndex = 5;
+            this.deleteFileButton.Text = "Delete File";
+            this.deleteFileButton.UseVisualStyleBackColor = true;
+            this.deleteFileButton.Click += new System.EventHandler(this.DeleteSelectedFiles);
             // 
-            // queueRemoveButton
+            // moveToPcButton
             // 
-            this.queueRemoveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.queueRemoveButton.Location = new System.Drawing.Point(774, 594);
-            this.queueRemoveButton.Name = "cmdLMoveToPC";
-            this.queueRemoveButton.Size = new System.Drawing.Size(110, 35);
-            this.queueRemoveButton.TabIndex = 4;
-            this.queueRemoveButton.Text = "Move to PC";
-            this.queueRemoveButton.UseVisualStyleBackColor = true;
-            this.queueRemoveButton.Click += new System.EventHandler(this.CopySelectedDeviceFilesToPc);
+            this.moveToPcButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.moveToPcButton.Location = new System.Drawing.Point(774, 594);
+            this.moveToPcButton.Name = "cmdLMoveToPC";
+            this.moveToPcButton.Size = new System.Drawing.Size(110, 35);
+            this.moveToPcButton.TabIndex = 4;
+            this.moveToPcButton.Text = "Move to PC";
+            this.moveToPcButton.UseVisualStyleBackColor = true;
+            this.moveToPcButton.Click += new System.EventHandler(this.MoveSelectedDeviceFilesToPc);
             // 
-            // queueClearButton
+            // moveToDeviceButton
             // 
-            this.queueClearButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.queueClearButton.Location = new System.Drawing.Point(774, 635);
-            this.queueClearButton.Name = "cmdLMoveToDevice";
-            this.queueClearButton.Size = new System.Drawing.Size(110, 35);
-            this.queueClearButton.TabIndex = 3;
-            this.queueClearButton.Text = "Move to Device";
-            this.queueClearButton.UseVisualStyleBackColor = true;
-            this.queueClearButton.Click += new System.EventHandler(this.CopySelectedPcFilesToDevice);
+            this.moveToDeviceButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.moveToDeviceButton.Location = new System.Drawing.Point(774, 635);
+            this.moveToDeviceButton.Name = "cmdLMoveToDevice";
+            this.moveToDeviceButton.Size = new System.Drawing.Size(110, 35);
+            this.moveToDeviceButton.TabIndex = 3;
+            this.moveToDeviceButton.Text = "Move to Device";
+            this.moveToDeviceButton.UseVisualStyleBackColor = true;
+            this.moveToDeviceButton.Click += new System.EventHandler(this.MoveSelectedPcFilesToDevice);
             // 
-            // queueUpButton
+            // copyToPcButton
             // 
-            this.queueUpButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.queueUpButton.Location = new System.Drawing.Point(890, 594);
-            this.queueUpButton.Name = "cmdLCopyToPC";
-            this.queueUpButton.Size = new System.Drawing.Size(110, 35);
-            this.queueUpButton.TabIndex = 2;
-            this.queueUpButton.Text = "Copy to PC";
-            this.queueUpButton.UseVisualStyleBackColor = true;
-            this.queueUpButton.Click += new System.EventHandler(this.ExportSelectedDeviceFiles);
+            this.copyToPcButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.copyToPcButton.Location = new System.Drawing.Point(890, 594);
+            this.copyToPcButton.Name = "cmdLCopyToPC";
+            this.copyToPcButton.Size = new System.Drawing.Size(110, 35);
+            this.copyToPcButton.TabIndex = 2;
+            this.copyToPcButton.Text = "Copy to PC";
+            this.copyToPcButton.UseVisualStyleBackColor = true;
+            this.copyToPcButton.Click += new System.EventHandler(this.CopySelectedDeviceFilesToPc);
             // 
-            // queueDownButton
+            // copyToDeviceButton
             // 
-            this.queueDownButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.queueDownButton.Location = new System.Drawing.Point(890, 635);
-            this.queueDownButton.Name = "cmdLCopyToDevice";
-            this.queueDownButton.Size = new System.Drawing.Size(110, 35);
-            this.queueDownButton.TabIndex = 1;
-            this.queueDownButton.Text = "Copy to Device";
-            this.queueDownButton.UseVisualStyleBackColor = true;
-            this.queueDownButton.Click += new System.EventHandler(this.MoveSelectedPcFiles);
+            this.copyToDeviceButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.copyToDeviceButton.Location = new System.Drawing.Point(890, 635);
+            this.copyToDeviceButton.Name = "cmdLCopyToDevice";
+            this.copyToDeviceButton.Size = new System.Drawing.Size(110, 35);
+            this.copyToDeviceButton.TabIndex = 1;
+            this.copyToDeviceButton.Text = "Copy to Device";
+            this.copyToDeviceButton.UseVisualStyleBackColor = true;
+            this.copyToDeviceButton.Click += new System.EventHandler(this.CopySelectedPcFilesToDevice);
             // 
             // deviceList
             // 
             this.deviceList.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.deviceList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-            this.queueStatusColumn,
-            this.queueProgressColumn,
-            this.queueSizeColumn});
+            this.deviceNameColumn,
+            this.deviceSizeColumn,
+            this.deviceDateColumn});
             this.deviceList.Location = new System.Drawing.Point(507, 66);
             this.deviceList.Name = "lvLDeviceFiles";
             this.deviceList.Size = new System.Drawing.Size(493, 522);
@@ -2349,228 +2349,228 @@ namespace Zalnetra {
             this.deviceList.View = System.Windows.Forms.View.Details;
             this.deviceList.SelectedIndexChanged += new System.EventHandler(this.SelectDeviceFile);
             // 
-            // queueStatusColumn
+            // deviceNameColumn
             // 
-            this.queueStatusColumn.Text = "Name";
-            this.queueStatusColumn.Width = 210;
+            this.deviceNameColumn.Text = "Name";
+            this.deviceNameColumn.Width = 210;
             // 
-            // queueProgressColumn
+            // deviceSizeColumn
             // 
-            this.queueProgressColumn.Text = "Size";
-            this.queueProgressColumn.Width = 100;
+            this.deviceSizeColumn.Text = "Size";
+            this.deviceSizeColumn.Width = 100;
             // 
-            // queueSizeColumn
+            // deviceDateColumn
             // 
-            this.queueSizeColumn.Text = "Date";
-            this.queueSizeColumn.Width = 130;
+            this.deviceDateColumn.Text = "Date";
+            this.deviceDateColumn.Width = 130;
             // 
-            // videoTab
+            // settingsTab
             // 
-            this.videoTab.BackColor = System.Drawing.Color.White;
-            this.videoTab.Controls.Add(this.ringtoneTabs);
-            this.videoTab.Location = new System.Drawing.Point(4, 22);
-            this.videoTab.Name = "tabSettings";
-            this.videoTab.Padding = new System.Windows.Forms.Padding(0, 2, 0, 0);
-            this.videoTab.Size = new System.Drawing.Size(1012, 677);
-            this.videoTab.TabIndex = 2;
-            this.videoTab.Text = "Settings";
+            this.settingsTab.BackColor = System.Drawing.Color.White;
+            this.settingsTab.Controls.Add(this.settingsTabs);
+            this.settingsTab.Location = new System.Drawing.Point(4, 22);
+            this.settingsTab.Name = "tabSettings";
+            this.settingsTab.Padding = new System.Windows.Forms.Padding(0, 2, 0, 0);
+            this.settingsTab.Size = new System.Drawing.Size(1012, 677);
+            this.settingsTab.TabIndex = 2;
+            this.settingsTab.Text = "Settings";
             // 
-            // ringtoneTabs
+            // settingsTabs
             // 
-            this.ringtoneTabs.Controls.Add(this.powerTab);
-            this.ringtoneTabs.Controls.Add(this.ringtoneMakerTab);
-            this.ringtoneTabs.Controls.Add(this.settingsTab);
-            this.ringtoneTabs.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.ringtoneTabs.Location = new System.Drawing.Point(0, 2);
-            this.ringtoneTabs.Name = "tabSettingsMain";
-            this.ringtoneTabs.SelectedIndex = 0;
-            this.ringtoneTabs.Size = new System.Drawing.Size(1012, 675);
-            this.ringtoneTabs.TabIndex = 0;
+            this.settingsTabs.Controls.Add(this.encodingTab);
+            this.settingsTabs.Controls.Add(this.converterTab);
+            this.settingsTabs.Controls.Add(this.interfaceTab);
+            this.settingsTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.settingsTabs.Location = new System.Drawing.Point(0, 2);
+            this.settingsTabs.Name = "tabSettingsMain";
+            this.settingsTabs.SelectedIndex = 0;
+            this.settingsTabs.Size = new System.Drawing.Size(1012, 675);
+            this.settingsTabs.TabIndex = 0;
             // 
-            // powerTab
+            // encodingTab
             // 
-            this.powerTab.BackColor = System.Drawing.Color.White;
-            this.powerTab.Controls.Add(this.powerSaveButton);
-            this.powerTab.Controls.Add(this.powerGroup);
-            this.powerTab.Location = new System.Drawing.Point(4, 22);
-            this.powerTab.Name = "tabSettingsEncoding";
-            this.powerTab.Size = new System.Drawing.Size(1004, 649);
-            this.powerTab.TabIndex = 1;
-            this.powerTab.Text = "Encoding";
+            this.encodingTab.BackColor = System.Drawing.Color.White;
+            this.encodingTab.Controls.Add(this.encodingSaveButton);
+            this.encodingTab.Controls.Add(this.profilesGroup);
+            this.encodingTab.Location = new System.Drawing.Point(4, 22);
+            this.encodingTab.Name = "tabSettingsEncoding";
+            this.encodingTab.Size = new System.Drawing.Size(1004, 649);
+            this.encodingTab.TabIndex = 1;
+            this.encodingTab.Text = "Encoding";
             // 
-            // powerSaveButton
+            // encodingSaveButton
             // 
-            this.powerSaveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.powerSaveButton.Location = new System.Drawing.Point(860, 608);
-            this.powerSaveButton.Name = "cmdS2SaveSettings";
-            this.powerSaveButton.Size = new System.Drawing.Size(136, 35);
-            this.powerSaveButton.TabIndex = 57;
-            this.powerSaveButton.Text = "Save Settings";
-            this.powerSaveButton.UseVisualStyleBackColor = true;
-            this.powerSaveButton.Click += new System.EventHandler(this.SaveProfileSettingsOnChange);
+            this.encodingSaveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.encodingSaveButton.Location = new System.Drawing.Point(860, 608);
+            this.encodingSaveButton.Name = "cmdS2SaveSettings";
+            this.encodingSaveButton.Size = new System.Drawing.Size(136, 35);
+            this.encodingSaveButton.TabIndex = 57;
+            this.encodingSaveButton.Text = "Save Settings";
+            this.encodingSaveButton.UseVisualStyleBackColor = true;
+            this.encodingSaveButton.Click += new System.EventHandler(this.SaveEncodingSettings);
             // 
-            // powerGroup
+            // profilesGroup
             // 
-            this.powerGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.profilesGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.powerGroup.Controls.Add(this.powerBrowseButton);
-            this.powerGroup.Controls.Add(this.powerConvertButton);
-            this.powerGroup.Controls.Add(this.powerPreviewButton);
-            this.powerGroup.Controls.Add(this.powerLayout);
-            this.powerGroup.Location = new System.Drawing.Point(6, 6);
-            this.powerGroup.Name = "grpS2Profiles";
-            this.powerGroup.Size = new System.Drawing.Size(990, 81);
-            this.powerGroup.TabIndex = 55;
-            this.powerGroup.TabStop = false;
-            this.powerGroup.Text = "Encoding Profiles";
+            this.profilesGroup.Controls.Add(this.removeProfileButton);
+            this.profilesGroup.Controls.Add(this.editProfileButton);
+            this.profilesGroup.Controls.Add(this.newProfileButton);
+            this.profilesGroup.Controls.Add(this.profilesLayout);
+            this.profilesGroup.Location = new System.Drawing.Point(6, 6);
+            this.profilesGroup.Name = "grpS2Profiles";
+            this.profilesGroup.Size = new System.Drawing.Size(990, 81);
+            this.profilesGroup.TabIndex = 55;
+            this.profilesGroup.TabStop = false;
+            this.profilesGroup.Text = "Encoding Profiles";
             // 
-            // powerBrowseButton
+            // removeProfileButton
             // 
-            this.powerBrowseButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.powerBrowseButton.Location = new System.Drawing.Point(758, 25);
-            this.powerBrowseButton.Name = "cmdS2PRemoveProfile";
-            this.powerBrowseButton.Size = new System.Drawing.Size(110, 35);
-            this.powerBrowseButton.TabIndex = 7;
-            this.powerBrowseButton.Text = "Remove Profile";
-            this.powerBrowseButton.UseVisualStyleBackColor = true;
-            this.powerBrowseButton.Click += new System.EventHandler(this.DeleteProfile);
+            this.removeProfileButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.removeProfileButton.Location = new System.Drawing.Point(758, 25);
+            this.removeProfileButton.Name = "cmdS2PRemoveProfile";
+            this.removeProfileButton.Size = new System.Drawing.Size(110, 35);
+            this.removeProfileButton.TabIndex = 7;
+            this.removeProfileButton.Text = "Remove Profile";
+            this.removeProfileButton.UseVisualStyleBackColor = true;
+            this.removeProfileButton.Click += new System.EventHandler(this.DeleteProfile);
             // 
-            // powerConvertButton
+            // editProfileButton
             // 
-            this.powerConvertButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.powerConvertButton.Location = new System.Drawing.Point(874, 25);
-            this.powerConvertButton.Name = "cmdS2PEditProfile";
-            this.powerConvertButton.Size = new System.Drawing.Size(110, 35);
-            this.powerConvertButton.TabIndex = 6;
-            this.powerConvertButton.Text = "Edit Profile";
-            this.powerConvertButton.UseVisualStyleBackColor = true;
-            this.powerConvertButton.Click += new System.EventHandler(this.EditProfile);
+            this.editProfileButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.editProfileButton.Location = new System.Drawing.Point(874, 25);
+            this.editProfileButton.Name = "cmdS2PEditProfile";
+            this.editProfileButton.Size = new System.Drawing.Size(110, 35);
+            this.editProfileButton.TabIndex = 6;
+            this.editProfileButton.Text = "Edit Profile";
+            this.editProfileButton.UseVisualStyleBackColor = true;
+            this.editProfileButton.Click += new System.EventHandler(this.EditProfile);
             // 
-            // powerPreviewButton
+            // newProfileButton
             // 
-            this.powerPreviewButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.powerPreviewButton.Location = new System.Drawing.Point(642, 25);
-            this.powerPreviewButton.Name = "cmdS2PNewProfile";
-            this.powerPreviewButton.Size = new System.Drawing.Size(110, 35);
-            this.powerPreviewButton.TabIndex = 3;
-            this.powerPreviewButton.Text = "New Profile";
-            this.powerPreviewButton.UseVisualStyleBackColor = true;
-            this.powerPreviewButton.Click += new System.EventHandler(this.AddProfile);
+            this.newProfileButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.newProfileButton.Location = new System.Drawing.Point(642, 25);
+            this.newProfileButton.Name = "cmdS2PNewProfile";
+            this.newProfileButton.Size = new System.Drawing.Size(110, 35);
+            this.newProfileButton.TabIndex = 3;
+            this.newProfileButton.Text = "New Profile";
+            this.newProfileButton.UseVisualStyleBackColor = true;
+            this.newProfileButton.Click += new System.EventHandler(this.AddProfile);
             // 
-            // powerLayout
+            // profilesLayout
             // 
-            this.powerLayout.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.profilesLayout.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.powerLayout.ColumnCount = 2;
-            this.powerLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.powerLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.powerLayout.Controls.Add(this.powerFormatLabel, 0, 0);
-            this.powerLayout.Controls.Add(this.powerRateLabel, 0, 1);
-            this.powerLayout.Controls.Add(this.filterBox, 1, 0);
-            this.powerLayout.Controls.Add(this.powerRateCombo, 1, 1);
-            this.powerLayout.Location = new System.Drawing.Point(6, 19);
-            this.powerLayout.Name = "tlpS2Profiles";
-            this.powerLayout.RowCount = 2;
-            this.powerLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 25F));
-            this.powerLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 25F));
-            this.powerLayout.Size = new System.Drawing.Size(400, 53);
-            this.powerLayout.TabIndex = 2;
+            this.profilesLayout.ColumnCount = 2;
+            this.profilesLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.profilesLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.profilesLayout.Controls.Add(this.encodingDeviceLabel, 0, 0);
+            this.profilesLayout.Controls.Add(this.encodingProfileLabel, 0, 1);
+            this.profilesLayout.Controls.Add(this.encodingDeviceCombo, 1, 0);
+            this.profilesLayout.Controls.Add(this.encodingProfileCombo, 1, 1);
+            this.profilesLayout.Location = new System.Drawing.Point(6, 19);
+            this.profilesLayout.Name = "tlpS2Profiles";
+            this.profilesLayout.RowCount = 2;
+            this.profilesLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 25F));
+            this.profilesLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 25F));
+            this.profilesLayout.Size = new System.Drawing.Size(400, 53);
+            this.profilesLayout.TabIndex = 2;
             // 
-            // powerFormatLabel
+            // encodingDeviceLabel
             // 
-            this.powerFormatLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.powerFormatLabel.AutoSize = true;
-            this.powerFormatLabel.Location = new System.Drawing.Point(3, 6);
-            this.powerFormatLabel.Name = "lblS2PDevice";
-            this.powerFormatLabel.Size = new System.Drawing.Size(41, 13);
-            this.powerFormatLabel.TabIndex = 1;
-            this.powerFormatLabel.Text = "Device";
+            this.encodingDeviceLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.encodingDeviceLabel.AutoSize = true;
+            this.encodingDeviceLabel.Location = new System.Drawing.Point(3, 6);
+            this.encodingDeviceLabel.Name = "lblS2PDevice";
+            this.encodingDeviceLabel.Size = new System.Drawing.Size(41, 13);
+            this.encodingDeviceLabel.TabIndex = 1;
+            this.encodingDeviceLabel.Text = "Device";
             // 
-            // powerRateLabel
+            // encodingProfileLabel
             // 
-            this.powerRateLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.powerRateLabel.AutoSize = true;
-            this.powerRateLabel.Location = new System.Drawing.Point(3, 32);
-            this.powerRateLabel.Name = "lblS2PProfile";
-            this.powerRateLabel.Size = new System.Drawing.Size(36, 13);
-            this.powerRateLabel.TabIndex = 2;
-            this.powerRateLabel.Text = "Profile";
+            this.encodingProfileLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.encodingProfileLabel.AutoSize = true;
+            this.encodingProfileLabel.Location = new System.Drawing.Point(3, 32);
+            this.encodingProfileLabel.Name = "lblS2PProfile";
+            this.encodingProfileLabel.Size = new System.Drawing.Size(36, 13);
+            this.encodingProfileLabel.TabIndex = 2;
+            this.encodingProfileLabel.Text = "Profile";
             // 
-            // filterBox
+            // encodingDeviceCombo
             // 
-            this.filterBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.filterBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.filterBox.FormattingEnabled = true;
-            this.filterBox.Location = new System.Drawing.Point(50, 3);
-            this.filterBox.Name = "cmbS2PDevice";
-            this.filterBox.Size = new System.Drawing.Size(347, 21);
-            this.filterBox.TabIndex = 4;
-            this.filterBox.SelectedIndexChanged += new System.EventHandler(this.OnProfileTypeChanged);
+            this.encodingDeviceCombo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.encodingDeviceCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.encodingDeviceCombo.FormattingEnabled = true;
+            this.encodingDeviceCombo.Location = new System.Drawing.Point(50, 3);
+            this.encodingDeviceCombo.Name = "cmbS2PDevice";
+            this.encodingDeviceCombo.Size = new System.Drawing.Size(347, 21);
+            this.encodingDeviceCombo.TabIndex = 4;
+            this.encodingDeviceCombo.SelectedIndexChanged += new System.EventHandler(this.OnEncodingDeviceChanged);
             // 
-            // powerRateCombo
+            // encodingProfileCombo
             // 
-            this.powerRateCombo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.powerRateCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.powerRateCombo.FormattingEnabled = true;
-            this.powerRateCombo.Location = new System.Drawing.Point(50, 28);
-            this.powerRateCombo.Name = "cmbS2PProfile";
-            this.powerRateCombo.Size = new System.Drawing.Size(347, 21);
-            this.powerRateCombo.TabIndex = 5;
+            this.encodingProfileCombo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.encodingProfileCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.encodingProfileCombo.FormattingEnabled = true;
+            this.encodingProfileCombo.Location = new System.Drawing.Point(50, 28);
+            this.encodingProfileCombo.Name = "cmbS2PProfile";
+            this.encodingProfileCombo.Size = new System.Drawing.Size(347, 21);
+            this.encodingProfileCombo.TabIndex = 5;
             // 
-            // ringtoneMakerTab
+            // converterTab
             // 
-            this.ringtoneMakerTab.BackColor = System.Drawing.Color.White;
-            this.ringtoneMakerTab.Controls.Add(this.finishedGroup);
-            this.ringtoneMakerTab.Controls.Add(this.fileGroup);
-            this.ringtoneMakerTab.Controls.Add(this.saveSettingsButton);
-            this.ringtoneMakerTab.Controls.Add(this.settingsGroup);
-            this.ringtoneMakerTab.Location = new System.Drawing.Point(4, 22);
-            this.ringtoneMakerTab.Name = "tabSettingsConverter";
-            this.ringtoneMakerTab.Padding = new System.Windows.Forms.Padding(3);
-            this.ringtoneMakerTab.Size = new System.Drawing.Size(1004, 649);
-            this.ringtoneMakerTab.TabIndex = 0;
-            this.ringtoneMakerTab.Text = "Converter";
+            this.converterTab.BackColor = System.Drawing.Color.White;
+            this.converterTab.Controls.Add(this.pspGroup);
+            this.converterTab.Controls.Add(this.downloadSettingsGroup);
+            this.converterTab.Controls.Add(this.saveSettingsButton);
+            this.converterTab.Controls.Add(this.settingsGroup);
+            this.converterTab.Location = new System.Drawing.Point(4, 22);
+            this.converterTab.Name = "tabSettingsConverter";
+            this.converterTab.Padding = new System.Windows.Forms.Padding(3);
+            this.converterTab.Size = new System.Drawing.Size(1004, 649);
+            this.converterTab.TabIndex = 0;
+            this.converterTab.Text = "Converter";
             // 
-            // finishedGroup
+            // pspGroup
             // 
-            this.finishedGroup.Controls.Add(this.finishedPathLayout);
-            this.finishedGroup.Location = new System.Drawing.Point(6, 272);
-            this.finishedGroup.Name = "grpS1PSP";
-            this.finishedGroup.Size = new System.Drawing.Size(990, 54);
-            this.finishedGroup.TabIndex = 56;
-            this.finishedGroup.TabStop = false;
-            this.finishedGroup.Text = "PSP Settings";
-            this.finishedGroup.Visible = false;
+            this.pspGroup.Controls.Add(this.pspLayout);
+            this.pspGroup.Location = new System.Drawing.Point(6, 272);
+            this.pspGroup.Name = "grpS1PSP";
+            this.pspGroup.Size = new System.Drawing.Size(990, 54);
+            this.pspGroup.TabIndex = 56;
+            this.pspGroup.TabStop = false;
+            this.pspGroup.Text = "PSP Settings";
+            this.pspGroup.Visible = false;
             // 
-            // finishedPathLayout
+            // pspLayout
             // 
-            this.finishedPathLayout.ColumnCount = 2;
-            this.finishedPathLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.finishedPathLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.finishedPathLayout.Controls.Add(this.finishedTypeLabel, 0, 0);
-            this.finishedPathLayout.Controls.Add(this.finishedTypeCombo, 1, 0);
-            this.finishedPathLayout.Location = new System.Drawing.Point(6, 19);
-            this.finishedPathLayout.Name = "tlpS1PSP1";
-            this.finishedPathLayout.RowCount = 1;
-            this.finishedPathLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
-            this.finishedPathLayout.Size = new System.Drawing.Size(506, 27);
-            this.finishedPathLayout.TabIndex = 0;
+            this.pspLayout.ColumnCount = 2;
+            this.pspLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pspLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pspLayout.Controls.Add(this.firmwareLabel, 0, 0);
+            this.pspLayout.Controls.Add(this.firmwareCombo, 1, 0);
+            this.pspLayout.Location = new System.Drawing.Point(6, 19);
+            this.pspLayout.Name = "tlpS1PSP1";
+            this.pspLayout.RowCount = 1;
+            this.pspLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.pspLayout.Size = new System.Drawing.Size(506, 27);
+            this.pspLayout.TabIndex = 0;
             // 
-            // finishedTypeLabel
+            // firmwareLabel
             // 
-            this.finishedTypeLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.finishedTypeLabel.AutoSize = true;
-            this.finishedTypeLabel.Location = new System.Drawing.Point(3, 7);
-            this.finishedTypeLabel.Name = "lblS1PSPFirmware";
-            this.finishedTypeLabel.Size = new System.Drawing.Size(87, 13);
-            this.finishedTypeLabel.TabIndex = 0;
-            this.finishedTypeLabel.Text = "Firmware Version";
+            this.firmwareLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.firmwareLabel.AutoSize = true;
+            this.firmwareLabel.Location = new System.Drawing.Point(3, 7);
+            this.firmwareLabel.Name = "lblS1PSPFirmware";
+            this.firmwareLabel.Size = new System.Drawing.Size(87, 13);
+            this.firmwareLabel.TabIndex = 0;
+            this.firmwareLabel.Text = "Firmware Version";
             // 
-            // finishedTypeCombo
+            // firmwareCombo
             // 
-            this.finishedTypeCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.finishedTypeCombo.FormattingEnabled = true;
-            this.finishedTypeCombo.Items.AddRange(new object[] {
+            this.firmwareCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.firmwareCombo.FormattingEnabled = true;
+            this.firmwareCombo.Items.AddRange(new object[] {
             "6.31",
             "6.30",
             "6.20",
@@ -2623,76 +2623,76 @@ namespace Zalnetra {
             "1.51",
             "1.50",
             "1.00"});
-            this.finishedTypeCombo.Location = new System.Drawing.Point(96, 3);
-            this.finishedTypeCombo.Name = "cmbS1PSPFirmware";
-            this.finishedTypeCombo.Size = new System.Drawing.Size(120, 21);
-            this.finishedTypeCombo.TabIndex = 2;
+            this.firmwareCombo.Location = new System.Drawing.Point(96, 3);
+            this.firmwareCombo.Name = "cmbS1PSPFirmware";
+            this.firmwareCombo.Size = new System.Drawing.Size(120, 21);
+            this.firmwareCombo.TabIndex = 2;
             // 
-            // fileGroup
+            // downloadSettingsGroup
             // 
-            this.fileGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.downloadSettingsGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.fileGroup.Controls.Add(this.browseNormalButton);
-            this.fileGroup.Controls.Add(this.normalOptionCheck);
-            this.fileGroup.Controls.Add(this.fileLayout);
-            this.fileGroup.Location = new System.Drawing.Point(6, 191);
-            this.fileGroup.Name = "grpS1Downloads";
-            this.fileGroup.Size = new System.Drawing.Size(990, 75);
-            this.fileGroup.TabIndex = 55;
-            this.fileGroup.TabStop = false;
-            this.fileGroup.Text = "Download Settings";
+            this.downloadSettingsGroup.Controls.Add(this.downloadFolderBrowseButton);
+            this.downloadSettingsGroup.Controls.Add(this.autoConvertDownloadsCheck);
+            this.downloadSettingsGroup.Controls.Add(this.downloadSettingsLayout);
+            this.downloadSettingsGroup.Location = new System.Drawing.Point(6, 191);
+            this.downloadSettingsGroup.Name = "grpS1Downloads";
+            this.downloadSettingsGroup.Size = new System.Drawing.Size(990, 75);
+            this.downloadSettingsGroup.TabIndex = 55;
+            this.downloadSettingsGroup.TabStop = false;
+            this.downloadSettingsGroup.Text = "Download Settings";
             // 
-            // browseNormalButton
+            // downloadFolderBrowseButton
             // 
-            this.browseNormalButton.Location = new System.Drawing.Point(518, 22);
-            this.browseNormalButton.Name = "cmdS1DownloadDir";
-            this.browseNormalButton.Size = new System.Drawing.Size(90, 20);
-            this.browseNormalButton.TabIndex = 7;
-            this.browseNormalButton.Text = "Browse";
-            this.browseNormalButton.UseVisualStyleBackColor = true;
-            this.browseNormalButton.Click += new System.EventHandler(this.NormalizeWorkingFolder);
+            this.downloadFolderBrowseButton.Location = new System.Drawing.Point(518, 22);
+            this.downloadFolderBrowseButton.Name = "cmdS1DownloadDir";
+            this.downloadFolderBrowseButton.Size = new System.Drawing.Size(90, 20);
+            this.downloadFolderBrowseButton.TabIndex = 7;
+            this.downloadFolderBrowseButton.Text = "Browse";
+            this.downloadFolderBrowseButton.UseVisualStyleBackColor = true;
+            this.downloadFolderBrowseButton.Click += new System.EventHandler(this.BrowseDownloadFolder);
             // 
-            // normalOptionCheck
+            // autoConvertDownloadsCheck
             // 
-            this.normalOptionCheck.AutoSize = true;
-            this.normalOptionCheck.Location = new System.Drawing.Point(12, 52);
-            this.normalOptionCheck.Name = "chkS1ConvertDownloads";
-            this.normalOptionCheck.Size = new System.Drawing.Size(214, 17);
-            this.normalOptionCheck.TabIndex = 15;
-            this.normalOptionCheck.Text = "Automatically Convert Video Downloads";
-            this.normalOptionCheck.UseVisualStyleBackColor = true;
+            this.autoConvertDownloadsCheck.AutoSize = true;
+            this.autoConvertDownloadsCheck.Location = new System.Drawing.Point(12, 52);
+            this.autoConvertDownloadsCheck.Name = "chkS1ConvertDownloads";
+            this.autoConvertDownloadsCheck.Size = new System.Drawing.Size(214, 17);
+            this.autoConvertDownloadsCheck.TabIndex = 15;
+            this.autoConvertDownloadsCheck.Text = "Automatically Convert Video Downloads";
+            this.autoConvertDownloadsCheck.UseVisualStyleBackColor = true;
             // 
-            // fileLayout
+            // downloadSettingsLayout
             // 
-            this.fileLayout.ColumnCount = 2;
-            this.fileLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.fileLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.fileLayout.Controls.Add(this.fileNameLabel, 0, 0);
-            this.fileLayout.Controls.Add(this.nameBox, 1, 0);
-            this.fileLayout.Location = new System.Drawing.Point(6, 19);
-            this.fileLayout.Name = "tlpS1Downloads1";
-            this.fileLayout.RowCount = 1;
-            this.fileLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.fileLayout.Size = new System.Drawing.Size(506, 26);
-            this.fileLayout.TabIndex = 13;
+            this.downloadSettingsLayout.ColumnCount = 2;
+            this.downloadSettingsLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.downloadSettingsLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.downloadSettingsLayout.Controls.Add(this.downloadFolderLabel, 0, 0);
+            this.downloadSettingsLayout.Controls.Add(this.downloadFolderBox, 1, 0);
+            this.downloadSettingsLayout.Location = new System.Drawing.Point(6, 19);
+            this.downloadSettingsLayout.Name = "tlpS1Downloads1";
+            this.downloadSettingsLayout.RowCount = 1;
+            this.downloadSettingsLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.downloadSettingsLayout.Size = new System.Drawing.Size(506, 26);
+            this.downloadSettingsLayout.TabIndex = 13;
             // 
-            // fileNameLabel
+            // downloadFolderLabel
             // 
-            this.fileNameLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.fileNameLabel.AutoSize = true;
-            this.fileNameLabel.Location = new System.Drawing.Point(3, 6);
-            this.fileNameLabel.Name = "lblS1DownloadDir";
-            this.fileNameLabel.Size = new System.Drawing.Size(87, 13);
-            this.fileNameLabel.TabIndex = 0;
-            this.fileNameLabel.Text = "Download Folder";
+            this.downloadFolderLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.downloadFolderLabel.AutoSize = true;
+            this.downloadFolderLabel.Location = new System.Drawing.Point(3, 6);
+            this.downloadFolderLabel.Name = "lblS1DownloadDir";
+            this.downloadFolderLabel.Size = new System.Drawing.Size(87, 13);
+            this.downloadFolderLabel.TabIndex = 0;
+            this.downloadFolderLabel.Text = "Download Folder";
             // 
-            // nameBox
+            // downloadFolderBox
             // 
-            this.nameBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.nameBox.Location = new System.Drawing.Point(96, 3);
-            this.nameBox.Name = "txtS1DownloadDir";
-            this.nameBox.Size = new System.Drawing.Size(407, 20);
-            this.nameBox.TabIndex = 4;
+            this.downloadFolderBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.downloadFolderBox.Location = new System.Drawing.Point(96, 3);
+            this.downloadFolderBox.Name = "txtS1DownloadDir";
+            this.downloadFolderBox.Size = new System.Drawing.Size(407, 20);
+            this.downloadFolderBox.TabIndex = 4;
             // 
             // saveSettingsButton
             // 
@@ -2703,15 +2703,15 @@ namespace Zalnetra {
             this.saveSettingsButton.TabIndex = 52;
             this.saveSettingsButton.Text = "Save Settings";
             this.saveSettingsButton.UseVisualStyleBackColor = true;
-            this.saveSettingsButton.Click += new System.EventHandler(this.SaveCurrentProfile);
+            this.saveSettingsButton.Click += new System.EventHandler(this.SaveConverterSettings);
             // 
             // settingsGroup
             // 
             this.settingsGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.settingsGroup.Controls.Add(this.finishedOpenButton);
-            this.settingsGroup.Controls.Add(this.nextStepButton);
-            this.settingsGroup.Controls.Add(this.powerOptionCheck);
+            this.settingsGroup.Controls.Add(this.deviceFolderBrowseButton);
+            this.settingsGroup.Controls.Add(this.outputFolderBrowseButton);
+            this.settingsGroup.Controls.Add(this.autoItunesAddCheck);
             this.settingsGroup.Controls.Add(this.settingsLayout);
             this.settingsGroup.Location = new System.Drawing.Point(6, 6);
             this.settingsGroup.Name = "grpS1Default";
@@ -2720,51 +2720,51 @@ namespace Zalnetra {
             this.settingsGroup.TabStop = false;
             this.settingsGroup.Text = "Ringtone Creator Defaults";
             // 
-            // finishedOpenButton
+            // deviceFolderBrowseButton
             // 
-            this.finishedOpenButton.Location = new System.Drawing.Point(518, 97);
-            this.finishedOpenButton.Name = "cmdS1DDeviceDir";
-            this.finishedOpenButton.Size = new System.Drawing.Size(90, 23);
-            this.finishedOpenButton.TabIndex = 15;
-            this.finishedOpenButton.Text = "Browse";
-            this.finishedOpenButton.UseVisualStyleBackColor = true;
-            this.finishedOpenButton.Click += new System.EventHandler(this.NormalizeAndApplyPath);
+            this.deviceFolderBrowseButton.Location = new System.Drawing.Point(518, 97);
+            this.deviceFolderBrowseButton.Name = "cmdS1DDeviceDir";
+            this.deviceFolderBrowseButton.Size = new System.Drawing.Size(90, 23);
+            this.deviceFolderBrowseButton.TabIndex = 15;
+            this.deviceFolderBrowseButton.Text = "Browse";
+            this.deviceFolderBrowseButton.UseVisualStyleBackColor = true;
+            this.deviceFolderBrowseButton.Click += new System.EventHandler(this.BrowseDeviceFolder);
             // 
-            // nextStepButton
+            // outputFolderBrowseButton
             // 
-            this.nextStepButton.Location = new System.Drawing.Point(518, 22);
-            this.nextStepButton.Name = "cmdS1DOutputDir";
-            this.nextStepButton.Size = new System.Drawing.Size(90, 20);
-            this.nextStepButton.TabIndex = 7;
-            this.nextStepButton.Text = "Browse";
-            this.nextStepButton.UseVisualStyleBackColor = true;
-            this.nextStepButton.Click += new System.EventHandler(this.NormalizeLibraryPath);
+            this.outputFolderBrowseButton.Location = new System.Drawing.Point(518, 22);
+            this.outputFolderBrowseButton.Name = "cmdS1DOutputDir";
+            this.outputFolderBrowseButton.Size = new System.Drawing.Size(90, 20);
+            this.outputFolderBrowseButton.TabIndex = 7;
+            this.outputFolderBrowseButton.Text = "Browse";
+            this.outputFolderBrowseButton.UseVisualStyleBackColor = true;
+            this.outputFolderBrowseButton.Click += new System.EventHandler(this.BrowseOutputFolder);
             // 
-            // powerOptionCheck
+            // autoItunesAddCheck
             // 
-            this.powerOptionCheck.AutoSize = true;
-            this.powerOptionCheck.Location = new System.Drawing.Point(12, 156);
-            this.powerOptionCheck.Name = "chkS1DAutoItunesAdd";
-            this.powerOptionCheck.Size = new System.Drawing.Size(172, 17);
-            this.powerOptionCheck.TabIndex = 14;
-            this.powerOptionCheck.Text = "Add Ringtone to iTunes Library";
-            this.powerOptionCheck.UseVisualStyleBackColor = true;
+            this.autoItunesAddCheck.AutoSize = true;
+            this.autoItunesAddCheck.Location = new System.Drawing.Point(12, 156);
+            this.autoItunesAddCheck.Name = "chkS1DAutoItunesAdd";
+            this.autoItunesAddCheck.Size = new System.Drawing.Size(172, 17);
+            this.autoItunesAddCheck.TabIndex = 14;
+            this.autoItunesAddCheck.Text = "Add Ringtone to iTunes Library";
+            this.autoItunesAddCheck.UseVisualStyleBackColor = true;
             // 
             // settingsLayout
             // 
             this.settingsLayout.ColumnCount = 2;
             this.settingsLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.settingsLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.settingsLayout.Controls.Add(this.optionLabel, 0, 0);
-            this.settingsLayout.Controls.Add(this.defaultNameBox, 1, 0);
-            this.settingsLayout.Controls.Add(this.channelsCombo, 1, 4);
-            this.settingsLayout.Controls.Add(this.channelsLabel, 0, 4);
-            this.settingsLayout.Controls.Add(this.formatCombo, 1, 1);
-            this.settingsLayout.Controls.Add(this.bitrateLabel, 0, 1);
-            this.settingsLayout.Controls.Add(this.formatLabel, 0, 2);
-            this.settingsLayout.Controls.Add(this.bitrateCombo, 1, 2);
-            this.settingsLayout.Controls.Add(this.finishedPathLabel, 0, 3);
-            this.settingsLayout.Controls.Add(this.commentBox, 1, 3);
+            this.settingsLayout.Controls.Add(this.outputFolderLabel, 0, 0);
+            this.settingsLayout.Controls.Add(this.outputFolderBox, 1, 0);
+            this.settingsLayout.Controls.Add(this.cpuUsageCombo, 1, 4);
+            this.settingsLayout.Controls.Add(this.cpuUsageLabel, 0, 4);
+            this.settingsLayout.Controls.Add(this.defaultDeviceCombo, 1, 1);
+            this.settingsLayout.Controls.Add(this.defaultDeviceLabel, 0, 1);
+            this.settingsLayout.Controls.Add(this.defaultProfileLabel, 0, 2);
+            this.settingsLayout.Controls.Add(this.defaultProfileCombo, 1, 2);
+            this.settingsLayout.Controls.Add(this.deviceFolderLabel, 0, 3);
+            this.settingsLayout.Controls.Add(this.deviceFolderBox, 1, 3);
             this.settingsLayout.Location = new System.Drawing.Point(6, 19);
             this.settingsLayout.Name = "tlpS1Default1";
             this.settingsLayout.RowCount = 5;
@@ -2776,238 +2776,238 @@ namespace Zalnetra {
             this.settingsLayout.Size = new System.Drawing.Size(506, 131);
             this.settingsLayout.TabIndex = 11;
             // 
-            // optionLabel
+            // outputFolderLabel
             // 
-            this.optionLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.optionLabel.AutoSize = true;
-            this.optionLabel.Location = new System.Drawing.Point(3, 6);
-            this.optionLabel.Name = "lblS1DOutputDir";
-            this.optionLabel.Size = new System.Drawing.Size(84, 13);
-            this.optionLabel.TabIndex = 13;
-            this.optionLabel.Text = "Output Directory";
+            this.outputFolderLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.outputFolderLabel.AutoSize = true;
+            this.outputFolderLabel.Location = new System.Drawing.Point(3, 6);
+            this.outputFolderLabel.Name = "lblS1DOutputDir";
+            this.outputFolderLabel.Size = new System.Drawing.Size(84, 13);
+            this.outputFolderLabel.TabIndex = 13;
+            this.outputFolderLabel.Text = "Output Directory";
             // 
-            // defaultNameBox
+            // outputFolderBox
             // 
-            this.defaultNameBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.defaultNameBox.Location = new System.Drawing.Point(95, 3);
-            this.defaultNameBox.Name = "txtS1DOutputDir";
-            this.defaultNameBox.Size = new System.Drawing.Size(408, 20);
-            this.defaultNameBox.TabIndex = 15;
+            this.outputFolderBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.outputFolderBox.Location = new System.Drawing.Point(95, 3);
+            this.outputFolderBox.Name = "txtS1DOutputDir";
+            this.outputFolderBox.Size = new System.Drawing.Size(408, 20);
+            this.outputFolderBox.TabIndex = 15;
             // 
-            // channelsCombo
+            // cpuUsageCombo
             // 
-            this.channelsCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.channelsCombo.FormattingEnabled = true;
-            this.channelsCombo.Items.AddRange(new object[] {
+            this.cpuUsageCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cpuUsageCombo.FormattingEnabled = true;
+            this.cpuUsageCombo.Items.AddRange(new object[] {
             "Low",
             "BelowNormal",
             "Normal",
             "AboveNormal",
             "High"});
-            this.channelsCombo.Location = new System.Drawing.Point(95, 107);
-            this.channelsCombo.Name = "cmbS1DCpuUsage";
-            this.channelsCombo.Size = new System.Drawing.Size(121, 21);
-            this.channelsCombo.TabIndex = 11;
+            this.cpuUsageCombo.Location = new System.Drawing.Point(95, 107);
+            this.cpuUsageCombo.Name = "cmbS1DCpuUsage";
+            this.cpuUsageCombo.Size = new System.Drawing.Size(121, 21);
+            this.cpuUsageCombo.TabIndex = 11;
             // 
-            // channelsLabel
+            // cpuUsageLabel
             // 
-            this.channelsLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.channelsLabel.AutoSize = true;
-            this.channelsLabel.Location = new System.Drawing.Point(3, 111);
-            this.channelsLabel.Name = "lblS1DCpuUsage";
-            this.channelsLabel.Size = new System.Drawing.Size(63, 13);
-            this.channelsLabel.TabIndex = 12;
-            this.channelsLabel.Text = "CPU Usage";
+            this.cpuUsageLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.cpuUsageLabel.AutoSize = true;
+            this.cpuUsageLabel.Location = new System.Drawing.Point(3, 111);
+            this.cpuUsageLabel.Name = "lblS1DCpuUsage";
+            this.cpuUsageLabel.Size = new System.Drawing.Size(63, 13);
+            this.cpuUsageLabel.TabIndex = 12;
+            this.cpuUsageLabel.Text = "CPU Usage";
             // 
-            // formatCombo
+            // defaultDeviceCombo
             // 
-            this.formatCombo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.formatCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.formatCombo.FormattingEnabled = true;
-            this.formatCombo.Location = new System.Drawing.Point(95, 29);
-            this.formatCombo.Name = "cmbS1DDevice";
-            this.formatCombo.Size = new System.Drawing.Size(408, 21);
-            this.formatCombo.TabIndex = 9;
-            this.formatCombo.SelectedIndexChanged += new System.EventHandler(this.OnPrimaryProfileChanged);
+            this.defaultDeviceCombo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.defaultDeviceCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.defaultDeviceCombo.FormattingEnabled = true;
+            this.defaultDeviceCombo.Location = new System.Drawing.Point(95, 29);
+            this.defaultDeviceCombo.Name = "cmbS1DDevice";
+            this.defaultDeviceCombo.Size = new System.Drawing.Size(408, 21);
+            this.defaultDeviceCombo.TabIndex = 9;
+            this.defaultDeviceCombo.SelectedIndexChanged += new System.EventHandler(this.OnDefaultDeviceChanged);
             // 
-            // bitrateLabel
+            // defaultDeviceLabel
             // 
-            this.bitrateLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.bitrateLabel.AutoSize = true;
-            this.bitrateLabel.Location = new System.Drawing.Point(3, 32);
-            this.bitrateLabel.Name = "lblS1DDevice";
-            this.bitrateLabel.Size = new System.Drawing.Size(41, 13);
-            this.bitrateLabel.TabIndex = 7;
-            this.bitrateLabel.Text = "Device";
+            this.defaultDeviceLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.defaultDeviceLabel.AutoSize = true;
+            this.defaultDeviceLabel.Location = new System.Drawing.Point(3, 32);
+            this.defaultDeviceLabel.Name = "lblS1DDevice";
+            this.defaultDeviceLabel.Size = new System.Drawing.Size(41, 13);
+            this.defaultDeviceLabel.TabIndex = 7;
+            this.defaultDeviceLabel.Text = "Device";
             // 
-            // formatLabel
+            // defaultProfileLabel
             // 
-            this.formatLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.formatLabel.AutoSize = true;
-            this.formatLabel.Location = new System.Drawing.Point(3, 58);
-            this.formatLabel.Name = "lblS1DProfile";
-            this.formatLabel.Size = new System.Drawing.Size(36, 13);
-            this.formatLabel.TabIndex = 8;
-            this.formatLabel.Text = "Profile";
+            this.defaultProfileLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.defaultProfileLabel.AutoSize = true;
+            this.defaultProfileLabel.Location = new System.Drawing.Point(3, 58);
+            this.defaultProfileLabel.Name = "lblS1DProfile";
+            this.defaultProfileLabel.Size = new System.Drawing.Size(36, 13);
+            this.defaultProfileLabel.TabIndex = 8;
+            this.defaultProfileLabel.Text = "Profile";
             // 
-            // bitrateCombo
+            // defaultProfileCombo
             // 
-            this.bitrateCombo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.bitrateCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.bitrateCombo.FormattingEnabled = true;
-            this.bitrateCombo.Location = new System.Drawing.Point(95, 55);
-            this.bitrateCombo.Name = "cmbS1DProfile";
-            this.bitrateCombo.Size = new System.Drawing.Size(408, 21);
-            this.bitrateCombo.TabIndex = 10;
+            this.defaultProfileCombo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.defaultProfileCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.defaultProfileCombo.FormattingEnabled = true;
+            this.defaultProfileCombo.Location = new System.Drawing.Point(95, 55);
+            this.defaultProfileCombo.Name = "cmbS1DProfile";
+            this.defaultProfileCombo.Size = new System.Drawing.Size(408, 21);
+            this.defaultProfileCombo.TabIndex = 10;
             // 
-            // finishedPathLabel
+            // deviceFolderLabel
             // 
-            this.finishedPathLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.finishedPathLabel.AutoSize = true;
-            this.finishedPathLabel.Location = new System.Drawing.Point(3, 84);
-            this.finishedPathLabel.Name = "lblS1DDeviceDir";
-            this.finishedPathLabel.Size = new System.Drawing.Size(86, 13);
-            this.finishedPathLabel.TabIndex = 16;
-            this.finishedPathLabel.Text = "Device Directory";
+            this.deviceFolderLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.deviceFolderLabel.AutoSize = true;
+            this.deviceFolderLabel.Location = new System.Drawing.Point(3, 84);
+            this.deviceFolderLabel.Name = "lblS1DDeviceDir";
+            this.deviceFolderLabel.Size = new System.Drawing.Size(86, 13);
+            this.deviceFolderLabel.TabIndex = 16;
+            this.deviceFolderLabel.Text = "Device Directory";
             // 
-            // commentBox
+            // deviceFolderBox
             // 
-            this.commentBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.commentBox.Location = new System.Drawing.Point(95, 81);
-            this.commentBox.Name = "txtS1DDeviceDir";
-            this.commentBox.Size = new System.Drawing.Size(408, 20);
-            this.commentBox.TabIndex = 17;
+            this.deviceFolderBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.deviceFolderBox.Location = new System.Drawing.Point(95, 81);
+            this.deviceFolderBox.Name = "txtS1DDeviceDir";
+            this.deviceFolderBox.Size = new System.Drawing.Size(408, 20);
+            this.deviceFolderBox.TabIndex = 17;
             // 
-            // settingsTab
+            // interfaceTab
             // 
-            this.settingsTab.BackColor = System.Drawing.Color.White;
-            this.settingsTab.Controls.Add(this.zoomGroup);
-            this.settingsTab.Controls.Add(this.wizardGoButton);
-            this.settingsTab.Controls.Add(this.advancedGroup);
-            this.settingsTab.Location = new System.Drawing.Point(4, 22);
-            this.settingsTab.Name = "tabSettingsUI";
-            this.settingsTab.Size = new System.Drawing.Size(1004, 649);
-            this.settingsTab.TabIndex = 2;
-            this.settingsTab.Text = "User Interface";
+            this.interfaceTab.BackColor = System.Drawing.Color.White;
+            this.interfaceTab.Controls.Add(this.generalGroup);
+            this.interfaceTab.Controls.Add(this.interfaceSaveButton);
+            this.interfaceTab.Controls.Add(this.creatorGroup);
+            this.interfaceTab.Location = new System.Drawing.Point(4, 22);
+            this.interfaceTab.Name = "tabSettingsUI";
+            this.interfaceTab.Size = new System.Drawing.Size(1004, 649);
+            this.interfaceTab.TabIndex = 2;
+            this.interfaceTab.Text = "User Interface";
             // 
-            // zoomGroup
+            // generalGroup
             // 
-            this.zoomGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.generalGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.zoomGroup.Controls.Add(this.autoStartCheck);
-            this.zoomGroup.Location = new System.Drawing.Point(6, 95);
-            this.zoomGroup.Name = "grpS3General";
-            this.zoomGroup.Size = new System.Drawing.Size(990, 44);
-            this.zoomGroup.TabIndex = 3;
-            this.zoomGroup.TabStop = false;
-            this.zoomGroup.Text = "General";
+            this.generalGroup.Controls.Add(this.hideToTrayCheck);
+            this.generalGroup.Location = new System.Drawing.Point(6, 95);
+            this.generalGroup.Name = "grpS3General";
+            this.generalGroup.Size = new System.Drawing.Size(990, 44);
+            this.generalGroup.TabIndex = 3;
+            this.generalGroup.TabStop = false;
+            this.generalGroup.Text = "General";
             // 
-            // autoStartCheck
+            // hideToTrayCheck
             // 
-            this.autoStartCheck.AutoSize = true;
-            this.autoStartCheck.Location = new System.Drawing.Point(12, 19);
-            this.autoStartCheck.Name = "chkS3GHideToTray";
-            this.autoStartCheck.Size = new System.Drawing.Size(139, 17);
-            this.autoStartCheck.TabIndex = 0;
-            this.autoStartCheck.Text = "Minimize to System Tray";
-            this.autoStartCheck.UseVisualStyleBackColor = true;
+            this.hideToTrayCheck.AutoSize = true;
+            this.hideToTrayCheck.Location = new System.Drawing.Point(12, 19);
+            this.hideToTrayCheck.Name = "chkS3GHideToTray";
+            this.hideToTrayCheck.Size = new System.Drawing.Size(139, 17);
+            this.hideToTrayCheck.TabIndex = 0;
+            this.hideToTrayCheck.Text = "Minimize to System Tray";
+            this.hideToTrayCheck.UseVisualStyleBackColor = true;
             // 
-            // wizardGoButton
+            // interfaceSaveButton
             // 
-            this.wizardGoButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.wizardGoButton.Location = new System.Drawing.Point(860, 608);
-            this.wizardGoButton.Name = "cmdS3SaveSettings";
-            this.wizardGoButton.Size = new System.Drawing.Size(136, 35);
-            this.wizardGoButton.TabIndex = 1;
-            this.wizardGoButton.Text = "Save Settings";
-            this.wizardGoButton.UseVisualStyleBackColor = true;
-            this.wizardGoButton.Click += new System.EventHandler(this.ApplySettingsChange);
+            this.interfaceSaveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.interfaceSaveButton.Location = new System.Drawing.Point(860, 608);
+            this.interfaceSaveButton.Name = "cmdS3SaveSettings";
+            this.interfaceSaveButton.Size = new System.Drawing.Size(136, 35);
+            this.interfaceSaveButton.TabIndex = 1;
+            this.interfaceSaveButton.Text = "Save Settings";
+            this.interfaceSaveButton.UseVisualStyleBackColor = true;
+            this.interfaceSaveButton.Click += new System.EventHandler(this.SaveInterfaceSettings);
             // 
-            // advancedGroup
+            // creatorGroup
             // 
-            this.advancedGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.creatorGroup.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.advancedGroup.Controls.Add(this.advancedLayout);
-            this.advancedGroup.Location = new System.Drawing.Point(6, 6);
-            this.advancedGroup.Name = "grpS3Convert";
-            this.advancedGroup.Size = new System.Drawing.Size(990, 83);
-            this.advancedGroup.TabIndex = 0;
-            this.advancedGroup.TabStop = false;
-            this.advancedGroup.Text = "Ringtone Creator";
+            this.creatorGroup.Controls.Add(this.creatorLayout);
+            this.creatorGroup.Location = new System.Drawing.Point(6, 6);
+            this.creatorGroup.Name = "grpS3Convert";
+            this.creatorGroup.Size = new System.Drawing.Size(990, 83);
+            this.creatorGroup.TabIndex = 0;
+            this.creatorGroup.TabStop = false;
+            this.creatorGroup.Text = "Ringtone Creator";
             // 
-            // advancedLayout
+            // creatorLayout
             // 
-            this.advancedLayout.ColumnCount = 2;
-            this.advancedLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.advancedLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.advancedLayout.Controls.Add(this.formatBox, 1, 1);
-            this.advancedLayout.Controls.Add(this.advancedLabel, 0, 1);
-            this.advancedLayout.Controls.Add(this.wizardStatusLabel, 0, 0);
-            this.advancedLayout.Controls.Add(this.deviceBox, 1, 0);
-            this.advancedLayout.Location = new System.Drawing.Point(6, 19);
-            this.advancedLayout.Name = "tlpS3CV1";
-            this.advancedLayout.RowCount = 2;
-            this.advancedLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.advancedLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
-            this.advancedLayout.Size = new System.Drawing.Size(270, 53);
-            this.advancedLayout.TabIndex = 0;
+            this.creatorLayout.ColumnCount = 2;
+            this.creatorLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.creatorLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.creatorLayout.Controls.Add(this.creatorModeCombo, 1, 1);
+            this.creatorLayout.Controls.Add(this.creatorModeLabel, 0, 1);
+            this.creatorLayout.Controls.Add(this.normalStepsLabel, 0, 0);
+            this.creatorLayout.Controls.Add(this.normalStepsCombo, 1, 0);
+            this.creatorLayout.Location = new System.Drawing.Point(6, 19);
+            this.creatorLayout.Name = "tlpS3CV1";
+            this.creatorLayout.RowCount = 2;
+            this.creatorLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.creatorLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 26F));
+            this.creatorLayout.Size = new System.Drawing.Size(270, 53);
+            this.creatorLayout.TabIndex = 0;
             // 
-            // formatBox
+            // creatorModeCombo
             // 
-            this.formatBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.formatBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.formatBox.FormattingEnabled = true;
-            this.formatBox.Items.AddRange(new object[] {
+            this.creatorModeCombo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.creatorModeCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.creatorModeCombo.FormattingEnabled = true;
+            this.creatorModeCombo.Items.AddRange(new object[] {
             "Prompt",
             "Normal",
             "Power"});
-            this.formatBox.Location = new System.Drawing.Point(109, 29);
-            this.formatBox.Name = "cmbS3CVMode";
-            this.formatBox.Size = new System.Drawing.Size(158, 21);
-            this.formatBox.TabIndex = 1;
+            this.creatorModeCombo.Location = new System.Drawing.Point(109, 29);
+            this.creatorModeCombo.Name = "cmbS3CVMode";
+            this.creatorModeCombo.Size = new System.Drawing.Size(158, 21);
+            this.creatorModeCombo.TabIndex = 1;
             // 
-            // advancedLabel
+            // creatorModeLabel
             // 
-            this.advancedLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.advancedLabel.AutoSize = true;
-            this.advancedLabel.Location = new System.Drawing.Point(3, 33);
-            this.advancedLabel.Name = "lblS3CVMode";
-            this.advancedLabel.Size = new System.Drawing.Size(71, 13);
-            this.advancedLabel.TabIndex = 0;
-            this.advancedLabel.Text = "Creator Mode";
+            this.creatorModeLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.creatorModeLabel.AutoSize = true;
+            this.creatorModeLabel.Location = new System.Drawing.Point(3, 33);
+            this.creatorModeLabel.Name = "lblS3CVMode";
+            this.creatorModeLabel.Size = new System.Drawing.Size(71, 13);
+            this.creatorModeLabel.TabIndex = 0;
+            this.creatorModeLabel.Text = "Creator Mode";
             // 
-            // wizardStatusLabel
+            // normalStepsLabel
             // 
-            this.wizardStatusLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.wizardStatusLabel.AutoSize = true;
-            this.wizardStatusLabel.Location = new System.Drawing.Point(3, 6);
-            this.wizardStatusLabel.Name = "lblS3CVSteps";
-            this.wizardStatusLabel.Size = new System.Drawing.Size(100, 13);
-            this.wizardStatusLabel.TabIndex = 2;
-            this.wizardStatusLabel.Text = "Normal Mode Steps";
+            this.normalStepsLabel.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.normalStepsLabel.AutoSize = true;
+            this.normalStepsLabel.Location = new System.Drawing.Point(3, 6);
+            this.normalStepsLabel.Name = "lblS3CVSteps";
+            this.normalStepsLabel.Size = new System.Drawing.Size(100, 13);
+            this.normalStepsLabel.TabIndex = 2;
+            this.normalStepsLabel.Text = "Normal Mode Steps";
             // 
-            // deviceBox
+            // normalStepsCombo
             // 
-            this.deviceBox.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.deviceBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.deviceBox.FormattingEnabled = true;
-            this.deviceBox.Items.AddRange(new object[] {
+            this.normalStepsCombo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.normalStepsCombo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.normalStepsCombo.FormattingEnabled = true;
+            this.normalStepsCombo.Items.AddRange(new object[] {
             "Show All Steps",
             "Skip Step 2"});
-            this.deviceBox.Location = new System.Drawing.Point(109, 3);
-            this.deviceBox.Name = "cmbS3CVSteps";
-            this.deviceBox.Size = new System.Drawing.Size(158, 21);
-            this.deviceBox.TabIndex = 3;
+            this.normalStepsCombo.Location = new System.Drawing.Point(109, 3);
+            this.normalStepsCombo.Name = "cmbS3CVSteps";
+            this.normalStepsCombo.Size = new System.Drawing.Size(158, 21);
+            this.normalStepsCombo.TabIndex = 3;
             // 
-            // startupTab
+            // interstitialTab
             // 
-            this.startupTab.Controls.Add(this.adBrowser);
-            this.startupTab.Location = new System.Drawing.Point(4, 22);
-            this.startupTab.Name = "tabInterstitial";
-            this.startupTab.Size = new System.Drawing.Size(1012, 677);
-            this.startupTab.TabIndex = 5;
-            this.startupTab.Text = "Interstitial";
-            this.startupTab.UseVisualStyleBackColor = true;
+            this.interstitialTab.Controls.Add(this.adBrowser);
+            this.interstitialTab.Location = new System.Drawing.Point(4, 22);
+            this.interstitialTab.Name = "tabInterstitial";
+            this.interstitialTab.Size = new System.Drawing.Size(1012, 677);
+            this.interstitialTab.TabIndex = 5;
+            this.interstitialTab.Text = "Interstitial";
+            this.interstitialTab.UseVisualStyleBackColor = true;
             // 
             // adBrowser
             // 
@@ -3051,8 +3051,8 @@ namespace Zalnetra {
             this.mainToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.helpTabButton,
             this.convertToolButton,
-            this.queueToolButton,
-            this.ringtoneToolButton,
+            this.libraryToolButton,
+            this.settingsToolButton,
             this.helpModeButton,
             this.toolStripTitle});
             this.mainToolStrip.Location = new System.Drawing.Point(0, 0);
@@ -3081,24 +3081,24 @@ namespace Zalnetra {
             this.convertToolButton.Text = "Ringtone";
             this.convertToolButton.Click += new System.EventHandler(this.ShowConvertTab);
             // 
-            // queueToolButton
+            // libraryToolButton
             // 
-            this.queueToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbLibrary.Image")));
-            this.queueToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.queueToolButton.Name = "tsbLibrary";
-            this.queueToolButton.Size = new System.Drawing.Size(60, 22);
-            this.queueToolButton.Text = "Library";
-            this.queueToolButton.Visible = false;
-            this.queueToolButton.Click += new System.EventHandler(this.ShowRingtoneTab);
+            this.libraryToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbLibrary.Image")));
+            this.libraryToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.libraryToolButton.Name = "tsbLibrary";
+            this.libraryToolButton.Size = new System.Drawing.Size(60, 22);
+            this.libraryToolButton.Text = "Library";
+            this.libraryToolButton.Visible = false;
+            this.libraryToolButton.Click += new System.EventHandler(this.ShowLibraryTab);
             // 
-            // ringtoneToolButton
+            // settingsToolButton
             // 
-            this.ringtoneToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbSettings.Image")));
-            this.ringtoneToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.ringtoneToolButton.Name = "tsbSettings";
-            this.ringtoneToolButton.Size = new System.Drawing.Size(66, 22);
-            this.ringtoneToolButton.Text = "Settings";
-            this.ringtoneToolButton.Click += new System.EventHandler(this.ShowVideoTab);
+            this.settingsToolButton.Image = ((System.Drawing.Image)(resources.GetObject("tsbSettings.Image")));
+            this.settingsToolButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.settingsToolButton.Name = "tsbSettings";
+            this.settingsToolButton.Size = new System.Drawing.Size(66, 22);
+            this.settingsToolButton.Text = "Settings";
+            this.settingsToolButton.Click += new System.EventHandler(this.ShowSettingsTab);
             // 
             // helpModeButton
             // 
@@ -3135,14 +3135,14 @@ namespace Zalnetra {
             this.helpTab.ResumeLayout(false);
             this.helpTab.PerformLayout();
             this.helpGroup.ResumeLayout(false);
-            this.audioGroup.ResumeLayout(false);
-            this.audioGroup.PerformLayout();
+            this.aboutGroup.ResumeLayout(false);
+            this.aboutGroup.PerformLayout();
             this.donateGroup.ResumeLayout(false);
             this.donateGroup.PerformLayout();
             this.helpToolStrip.ResumeLayout(false);
             this.helpToolStrip.PerformLayout();
-            this.statusGroup.ResumeLayout(false);
-            this.statusGroup.PerformLayout();
+            this.versionGroup.ResumeLayout(false);
+            this.versionGroup.PerformLayout();
             this.convertTab.ResumeLayout(false);
             this.convertTabs.ResumeLayout(false);
             this.wizardPage.ResumeLayout(false);
@@ -3152,16 +3152,16 @@ namespace Zalnetra {
             this.wizardPanel.PerformLayout();
             this.wizardToolStrip.ResumeLayout(false);
             this.wizardToolStrip.PerformLayout();
-            this.mainTabs2.ResumeLayout(false);
+            this.makerTabs.ResumeLayout(false);
             this.normalTab.ResumeLayout(false);
-            this.powerPanel.ResumeLayout(false);
-            this.powerPanel.PerformLayout();
-            this.powerPanelLayout.ResumeLayout(false);
-            this.powerPanelLayout.PerformLayout();
+            this.normalTwoPanel.ResumeLayout(false);
+            this.normalTwoPanel.PerformLayout();
+            this.normalTwoLayout.ResumeLayout(false);
+            this.normalTwoLayout.PerformLayout();
             this.normalThreePanel.ResumeLayout(false);
             this.normalThreePanel.PerformLayout();
-            this.audioLayout.ResumeLayout(false);
-            this.audioLayout.PerformLayout();
+            this.normalThreeLayout.ResumeLayout(false);
+            this.normalThreeLayout.PerformLayout();
             this.normalPanel.ResumeLayout(false);
             this.normalPanel.PerformLayout();
             this.normalLayout.ResumeLayout(false);
@@ -3169,8 +3169,8 @@ namespace Zalnetra {
             this.powerWizardTab.ResumeLayout(false);
             this.powerWizardLayout.ResumeLayout(false);
             this.powerWizardLayout.PerformLayout();
-            this.resultTab.ResumeLayout(false);
-            this.resultTab.PerformLayout();
+            this.progressTab.ResumeLayout(false);
+            this.progressTab.PerformLayout();
             this.progressDetailLayout.ResumeLayout(false);
             this.progressDetailLayout.PerformLayout();
             this.progressLayout.ResumeLayout(false);
@@ -3183,57 +3183,57 @@ namespace Zalnetra {
             this.progressButtonLayout.PerformLayout();
             this.progressInfoLayout.ResumeLayout(false);
             this.progressInfoLayout.PerformLayout();
-            this.convertTab2.ResumeLayout(false);
-            this.progressGroup.ResumeLayout(false);
-            this.logLayout.ResumeLayout(false);
-            this.logLayout.PerformLayout();
+            this.selectionTab.ResumeLayout(false);
+            this.selectionGroup.ResumeLayout(false);
+            this.selectionLayout.ResumeLayout(false);
+            this.selectionLayout.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.startSecondsBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.endSecondsBox)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.frameRateBox)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.widthBox)).EndInit();
-            this.logGroup.ResumeLayout(false);
-            this.timeLayout.ResumeLayout(false);
-            this.timeLayout.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.bitrateBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.durationBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.decimalPlacesBox)).EndInit();
+            this.optionsGroup.ResumeLayout(false);
+            this.optionsLayout.ResumeLayout(false);
+            this.optionsLayout.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.loopGapBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fadeOutBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fadeInBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.volumeBox)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.heightBox)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.qualityBox)).EndInit();
-            this.progressPanel.ResumeLayout(false);
-            this.finishedTab.ResumeLayout(false);
-            this.finishedLayout.ResumeLayout(false);
-            this.finishedLayout.PerformLayout();
-            this.audioTab.ResumeLayout(false);
-            this.convertPage.ResumeLayout(false);
-            this.convertPage.PerformLayout();
-            this.queueTab.ResumeLayout(false);
-            this.queueTab.PerformLayout();
-            this.queueGroup.ResumeLayout(false);
-            this.queueGroup.PerformLayout();
-            this.videoTab.ResumeLayout(false);
-            this.ringtoneTabs.ResumeLayout(false);
-            this.powerTab.ResumeLayout(false);
-            this.powerGroup.ResumeLayout(false);
-            this.powerLayout.ResumeLayout(false);
-            this.powerLayout.PerformLayout();
-            this.ringtoneMakerTab.ResumeLayout(false);
-            this.finishedGroup.ResumeLayout(false);
-            this.finishedPathLayout.ResumeLayout(false);
-            this.finishedPathLayout.PerformLayout();
-            this.fileGroup.ResumeLayout(false);
-            this.fileGroup.PerformLayout();
-            this.fileLayout.ResumeLayout(false);
-            this.fileLayout.PerformLayout();
+            this.waveformPanel.ResumeLayout(false);
+            this.troubleshootTab.ResumeLayout(false);
+            this.troubleshootLayout.ResumeLayout(false);
+            this.troubleshootLayout.PerformLayout();
+            this.downloadsTab.ResumeLayout(false);
+            this.consolePage.ResumeLayout(false);
+            this.consolePage.PerformLayout();
+            this.libraryTab.ResumeLayout(false);
+            this.libraryTab.PerformLayout();
+            this.editNameGroup.ResumeLayout(false);
+            this.editNameGroup.PerformLayout();
+            this.settingsTab.ResumeLayout(false);
+            this.settingsTabs.ResumeLayout(false);
+            this.encodingTab.ResumeLayout(false);
+            this.profilesGroup.ResumeLayout(false);
+            this.profilesLayout.ResumeLayout(false);
+            this.profilesLayout.PerformLayout();
+            this.converterTab.ResumeLayout(false);
+            this.pspGroup.ResumeLayout(false);
+            this.pspLayout.ResumeLayout(false);
+            this.pspLayout.PerformLayout();
+            this.downloadSettingsGroup.ResumeLayout(false);
+            this.downloadSettingsGroup.PerformLayout();
+            this.downloadSettingsLayout.ResumeLayout(false);
+            this.downloadSettingsLayout.PerformLayout();
             this.settingsGroup.ResumeLayout(false);
             this.settingsGroup.PerformLayout();
             this.settingsLayout.ResumeLayout(false);
             this.settingsLayout.PerformLayout();
-            this.settingsTab.ResumeLayout(false);
-            this.zoomGroup.ResumeLayout(false);
-            this.zoomGroup.PerformLayout();
-            this.advancedGroup.ResumeLayout(false);
-            this.advancedLayout.ResumeLayout(false);
-            this.advancedLayout.PerformLayout();
-            this.startupTab.ResumeLayout(false);
+            this.interfaceTab.ResumeLayout(false);
+            this.generalGroup.ResumeLayout(false);
+            this.generalGroup.PerformLayout();
+            this.creatorGroup.ResumeLayout(false);
+            this.creatorLayout.ResumeLayout(false);
+            this.creatorLayout.PerformLayout();
+            this.interstitialTab.ResumeLayout(false);
             this.trayMenu.ResumeLayout(false);
             this.mainToolStrip.ResumeLayout(false);
             this.mainToolStrip.PerformLayout();

@@ -14,7 +14,7 @@ namespace Zalnetra
 	{
 		private Core.ConversionBridge Converter;
 		private bool isBusy;
-		private string inputPath;
+		private string deviceArgument;
 		private System.Media.SoundPlayer soundPlayer;
 		private MainForm.ListRowUpdater listUpdater;
 
@@ -23,21 +23,21 @@ namespace Zalnetra
 		private System.Windows.Forms.TabControl mainTabs;
 		private System.Windows.Forms.TabPage convertTab;
 		private System.Windows.Forms.TabControl convertTabs;
-		private System.Windows.Forms.TabPage convertPage;
-		private System.Windows.Forms.CheckBox autoStartCheck2;
-		private System.Windows.Forms.Button startButton;
+		private System.Windows.Forms.TabPage consolePage;
+		private System.Windows.Forms.CheckBox consoleEnabledCheck;
+		private System.Windows.Forms.Button clearConsoleButton;
 		private System.Windows.Forms.RichTextBox logBox;
-		private System.Windows.Forms.TabPage videoTab;
-		private System.Windows.Forms.TabControl ringtoneTabs;
-		private System.Windows.Forms.TabPage ringtoneMakerTab;
+		private System.Windows.Forms.TabPage settingsTab;
+		private System.Windows.Forms.TabControl settingsTabs;
+		private System.Windows.Forms.TabPage converterTab;
 		private System.Windows.Forms.GroupBox settingsGroup;
 		private System.Windows.Forms.TableLayoutPanel settingsLayout;
-		private System.Windows.Forms.Label formatLabel;
-		private System.Windows.Forms.Label bitrateLabel;
-		private System.Windows.Forms.ComboBox formatCombo;
-		private System.Windows.Forms.ComboBox bitrateCombo;
-		private System.Windows.Forms.ComboBox channelsCombo;
-		private System.Windows.Forms.Label channelsLabel;
+		private System.Windows.Forms.Label defaultProfileLabel;
+		private System.Windows.Forms.Label defaultDeviceLabel;
+		private System.Windows.Forms.ComboBox defaultDeviceCombo;
+		private System.Windows.Forms.ComboBox defaultProfileCombo;
+		private System.Windows.Forms.ComboBox cpuUsageCombo;
+		private System.Windows.Forms.Label cpuUsageLabel;
 		private System.Windows.Forms.Button saveSettingsButton;
 		private System.Windows.Forms.TabPage helpTab;
 		private System.Windows.Forms.NotifyIcon trayIcon;
@@ -47,217 +47,217 @@ namespace Zalnetra
 		private System.Windows.Forms.ToolStrip mainToolStrip;
 		private System.Windows.Forms.ToolStripButton helpTabButton;
 		private System.Windows.Forms.ToolStripButton convertToolButton;
-		private System.Windows.Forms.ToolStripButton ringtoneToolButton;
-		private System.Windows.Forms.GroupBox statusGroup;
-		private System.Windows.Forms.Label statusLabel;
+		private System.Windows.Forms.ToolStripButton settingsToolButton;
+		private System.Windows.Forms.GroupBox versionGroup;
+		private System.Windows.Forms.Label versionLabel;
 		private System.Windows.Forms.GroupBox donateGroup;
 		private System.Windows.Forms.LinkLabel donateLink;
 		private System.Windows.Forms.Label donateLabel;
 		private System.Windows.Forms.ToolStrip helpToolStrip;
-		private System.Windows.Forms.ToolStripButton homeToolButton;
-		private System.Windows.Forms.ToolStripButton backToolButton;
-		private System.Windows.Forms.ToolStripButton forwardToolButton;
-		private System.Windows.Forms.ToolStripButton refreshToolButton;
+		private System.Windows.Forms.ToolStripButton helpBackButton;
+		private System.Windows.Forms.ToolStripButton helpForwardButton;
+		private System.Windows.Forms.ToolStripButton helpReloadButton;
+		private System.Windows.Forms.ToolStripButton helpHomeButton;
 		private System.Windows.Forms.TabPage wizardPage;
 		private System.Windows.Forms.Panel wizardPanel;
 		private System.Windows.Forms.GroupBox wizardGroup;
 		private System.Windows.Forms.Label wizardTitleLabel;
-		private System.Windows.Forms.TabControl mainTabs2;
+		private System.Windows.Forms.TabControl makerTabs;
 		private System.Windows.Forms.TabPage normalTab;
-		private System.Windows.Forms.Button normalStartButton;
+		private System.Windows.Forms.Button normalSelectFileButton;
 		private System.Windows.Forms.TableLayoutPanel normalLayout;
 		private System.Windows.Forms.TextBox inputFileNameBox;
 		private System.Windows.Forms.Label inputFileLabel;
 		private System.Windows.Forms.Label fileLabel;
 		private System.Windows.Forms.ToolStripButton helpModeButton;
-		private System.Windows.Forms.GroupBox fileGroup;
-		private System.Windows.Forms.Button browseNormalButton;
-		private System.Windows.Forms.TableLayoutPanel fileLayout;
-		private System.Windows.Forms.Label fileNameLabel;
-		private System.Windows.Forms.TextBox nameBox;
-		private System.Windows.Forms.CheckBox normalOptionCheck;
-		private System.Windows.Forms.Label optionLabel;
-		private System.Windows.Forms.CheckBox powerOptionCheck;
-		private System.Windows.Forms.Button nextStepButton;
-		private System.Windows.Forms.TextBox defaultNameBox;
-		private System.Windows.Forms.Label defaultNameLabel;
+		private System.Windows.Forms.GroupBox downloadSettingsGroup;
+		private System.Windows.Forms.Button downloadFolderBrowseButton;
+		private System.Windows.Forms.TableLayoutPanel downloadSettingsLayout;
+		private System.Windows.Forms.Label downloadFolderLabel;
+		private System.Windows.Forms.TextBox downloadFolderBox;
+		private System.Windows.Forms.CheckBox autoConvertDownloadsCheck;
+		private System.Windows.Forms.Label outputFolderLabel;
+		private System.Windows.Forms.CheckBox autoItunesAddCheck;
+		private System.Windows.Forms.Button outputFolderBrowseButton;
+		private System.Windows.Forms.TextBox outputFolderBox;
+		private System.Windows.Forms.Label helpOnlineLabel;
 		private System.Windows.Forms.ToolStripSeparator toolSeparator;
-		private System.Windows.Forms.ToolStripButton playToolButton;
-		private System.Windows.Forms.TabPage audioTab;
-		private System.Windows.Forms.Button audioBrowseButton;
-		private System.Windows.Forms.Button audioConvertButton;
-		private System.Windows.Forms.Button audioRemoveButton;
-		private System.Windows.Forms.Button audioMoveUpButton;
-		private System.Windows.Forms.Button audioMoveDownButton;
-		private System.Windows.Forms.ListView audioFileList;
+		private System.Windows.Forms.ToolStripButton downloaderToolButton;
+		private System.Windows.Forms.TabPage downloadsTab;
+		private System.Windows.Forms.Button downloadOpenButton;
+		private System.Windows.Forms.Button downloadRemoveAllButton;
+		private System.Windows.Forms.Button downloadOpenFolderButton;
+		private System.Windows.Forms.Button downloadCancelButton;
+		private System.Windows.Forms.Button downloadRemoveButton;
+		private System.Windows.Forms.ListView downloadList;
 		private System.Windows.Forms.ColumnHeader nameColumn;
-		private System.Windows.Forms.ColumnHeader pathColumn;
-		private System.Windows.Forms.ColumnHeader durationColumn;
 		private System.Windows.Forms.ColumnHeader sizeColumn;
-		private System.Windows.Forms.ColumnHeader formatColumn;
-		private System.Windows.Forms.ColumnHeader statusColumn;
+		private System.Windows.Forms.ColumnHeader downloadedColumn;
 		private System.Windows.Forms.ColumnHeader progressColumn;
-		private System.Windows.Forms.GroupBox audioGroup;
+		private System.Windows.Forms.ColumnHeader doneColumn;
+		private System.Windows.Forms.ColumnHeader speedColumn;
+		private System.Windows.Forms.ColumnHeader etaColumn;
+		private System.Windows.Forms.GroupBox aboutGroup;
 		private System.Windows.Forms.GroupBox helpGroup;
-		private System.Windows.Forms.Button audioStartButton;
-		private System.Windows.Forms.Label audioLabel;
-		private System.Windows.Forms.TableLayoutPanel audioLayout;
+		private System.Windows.Forms.Button powerModeButton;
+		private System.Windows.Forms.Label powerModeLabel;
+		private System.Windows.Forms.TableLayoutPanel normalThreeLayout;
 		private System.Windows.Forms.TextBox outputFileNameBox;
 		private System.Windows.Forms.Label outputFileLabel;
-		private System.Windows.Forms.Button outputBrowseButton;
+		private System.Windows.Forms.Button normalNextButton;
 		private System.Windows.Forms.Panel normalPanel;
 		private System.Windows.Forms.Panel normalThreePanel;
-		private System.Windows.Forms.Label normalLabel;
+		private System.Windows.Forms.Label normalThreeLabel;
 		private System.Windows.Forms.Label normalTitleLabel;
-		private System.Windows.Forms.TabPage powerTab;
-		private System.Windows.Forms.GroupBox powerGroup;
-		private System.Windows.Forms.Button powerBrowseButton;
-		private System.Windows.Forms.Button powerConvertButton;
-		private System.Windows.Forms.Button powerPreviewButton;
-		private System.Windows.Forms.TableLayoutPanel powerLayout;
-		private System.Windows.Forms.Label powerFormatLabel;
-		private System.Windows.Forms.Label powerRateLabel;
-		private System.Windows.Forms.ComboBox filterBox;
-		private System.Windows.Forms.ComboBox powerRateCombo;
-		private System.Windows.Forms.Button powerSaveButton;
+		private System.Windows.Forms.TabPage encodingTab;
+		private System.Windows.Forms.GroupBox profilesGroup;
+		private System.Windows.Forms.Button removeProfileButton;
+		private System.Windows.Forms.Button editProfileButton;
+		private System.Windows.Forms.Button newProfileButton;
+		private System.Windows.Forms.TableLayoutPanel profilesLayout;
+		private System.Windows.Forms.Label encodingDeviceLabel;
+		private System.Windows.Forms.Label encodingProfileLabel;
+		private System.Windows.Forms.ComboBox encodingDeviceCombo;
+		private System.Windows.Forms.ComboBox encodingProfileCombo;
+		private System.Windows.Forms.Button encodingSaveButton;
 		private System.Windows.Forms.TabPage powerWizardTab;
 		private System.Windows.Forms.TableLayoutPanel powerWizardLayout;
-		private System.Windows.Forms.Label sourceLabel;
-		private System.Windows.Forms.Label targetLabel;
+		private System.Windows.Forms.Label powerProfileLabel;
+		private System.Windows.Forms.Label powerDeviceLabel;
 		private System.Windows.Forms.ComboBox deviceCombo;
 		private System.Windows.Forms.ComboBox profileCombo;
-		private System.Windows.Forms.Panel powerPanel;
-		private System.Windows.Forms.TableLayoutPanel powerPanelLayout;
-		private System.Windows.Forms.Label startLabel;
-		private System.Windows.Forms.Label endLabel;
-		private System.Windows.Forms.Button startBrowseButton;
-		private System.Windows.Forms.TextBox outputNameBox;
-		private System.Windows.Forms.Button createButton;
-		private System.Windows.Forms.TabPage settingsTab;
-		private System.Windows.Forms.GroupBox advancedGroup;
-		private System.Windows.Forms.TableLayoutPanel advancedLayout;
-		private System.Windows.Forms.Label advancedLabel;
-		private System.Windows.Forms.ComboBox formatBox;
+		private System.Windows.Forms.Panel normalTwoPanel;
+		private System.Windows.Forms.TableLayoutPanel normalTwoLayout;
+		private System.Windows.Forms.Label normalOutputDirLabel;
+		private System.Windows.Forms.Label normalTwoLabel;
+		private System.Windows.Forms.Button normalOutputDirBrowseButton;
+		private System.Windows.Forms.TextBox normalOutputDirBox;
+		private System.Windows.Forms.Button powerNextButton;
+		private System.Windows.Forms.TabPage interfaceTab;
+		private System.Windows.Forms.GroupBox creatorGroup;
+		private System.Windows.Forms.TableLayoutPanel creatorLayout;
+		private System.Windows.Forms.Label creatorModeLabel;
+		private System.Windows.Forms.ComboBox creatorModeCombo;
 		private System.Windows.Forms.ToolStrip wizardToolStrip;
-		private System.Windows.Forms.ToolStripButton wizardHomeButton;
 		private System.Windows.Forms.ToolStripButton wizardBackButton;
 		private System.Windows.Forms.ToolStripButton wizardForwardButton;
-		private System.Windows.Forms.ToolStripButton wizardRefreshButton;
-		private System.Windows.Forms.Button wizardGoButton;
-		private System.Windows.Forms.Label wizardStatusLabel;
-		private System.Windows.Forms.ComboBox deviceBox;
-		private System.Windows.Forms.TabPage startupTab;
+		private System.Windows.Forms.ToolStripButton wizardReloadButton;
+		private System.Windows.Forms.ToolStripButton newFileToolButton;
+		private System.Windows.Forms.Button interfaceSaveButton;
+		private System.Windows.Forms.Label normalStepsLabel;
+		private System.Windows.Forms.ComboBox normalStepsCombo;
+		private System.Windows.Forms.TabPage interstitialTab;
 		private System.Windows.Forms.ToolStripLabel toolStripTitle;
-		private System.Windows.Forms.Label startupLabel;
-		private System.Windows.Forms.Label titleLabel;
-		private System.Windows.Forms.Label pathLabel;
+		private System.Windows.Forms.Label powerFileLabel;
+		private System.Windows.Forms.Label powerOutputDirLabel;
+		private System.Windows.Forms.Label powerTitleLabel;
 		private System.Windows.Forms.TextBox fileNameBox;
 		private System.Windows.Forms.TextBox targetPathBox;
 		private System.Windows.Forms.TextBox outputTitleBox;
 		private System.Windows.Forms.Button sourceBrowseButton;
 		private System.Windows.Forms.Button targetBrowseButton;
-		private System.Windows.Forms.Button startConvertButton;
-		private System.Windows.Forms.Button startPreviewButton;
-		private System.Windows.Forms.TabPage finishedTab;
-		private System.Windows.Forms.TableLayoutPanel finishedLayout;
-		private System.Windows.Forms.Label finishedLabel;
-		private System.Windows.Forms.ComboBox finishedFormatCombo;
-		private System.Windows.Forms.Label finishedRateLabel;
-		private System.Windows.Forms.ComboBox endBox;
-		private System.Windows.Forms.ToolStripButton convertButton;
-		private System.Windows.Forms.Button finishedButton;
-		private System.Windows.Forms.GroupBox finishedGroup;
-		private System.Windows.Forms.Button finishedOpenButton;
-		private System.Windows.Forms.Label finishedPathLabel;
-		private System.Windows.Forms.TextBox commentBox;
-		private System.Windows.Forms.TableLayoutPanel finishedPathLayout;
-		private System.Windows.Forms.Label finishedTypeLabel;
-		private System.Windows.Forms.ComboBox finishedTypeCombo;
-		private System.Windows.Forms.TabPage queueTab;
-		private System.Windows.Forms.Button queueAddButton;
-		private System.Windows.Forms.Button queueRemoveButton;
-		private System.Windows.Forms.Button queueClearButton;
-		private System.Windows.Forms.Button queueUpButton;
-		private System.Windows.Forms.Button queueDownButton;
+		private System.Windows.Forms.Button quickSelectButton;
+		private System.Windows.Forms.Button copyConsoleButton;
+		private System.Windows.Forms.TabPage troubleshootTab;
+		private System.Windows.Forms.TableLayoutPanel troubleshootLayout;
+		private System.Windows.Forms.Label videoDecoderLabel;
+		private System.Windows.Forms.ComboBox videoDecoderCombo;
+		private System.Windows.Forms.Label testAudioLabel;
+		private System.Windows.Forms.ComboBox testAudioCombo;
+		private System.Windows.Forms.ToolStripButton troubleshootToolButton;
+		private System.Windows.Forms.Button troubleshootNormalModeButton;
+		private System.Windows.Forms.GroupBox pspGroup;
+		private System.Windows.Forms.Button deviceFolderBrowseButton;
+		private System.Windows.Forms.Label deviceFolderLabel;
+		private System.Windows.Forms.TextBox deviceFolderBox;
+		private System.Windows.Forms.TableLayoutPanel pspLayout;
+		private System.Windows.Forms.Label firmwareLabel;
+		private System.Windows.Forms.ComboBox firmwareCombo;
+		private System.Windows.Forms.TabPage libraryTab;
+		private System.Windows.Forms.Button deleteFileButton;
+		private System.Windows.Forms.Button moveToPcButton;
+		private System.Windows.Forms.Button moveToDeviceButton;
+		private System.Windows.Forms.Button copyToPcButton;
+		private System.Windows.Forms.Button copyToDeviceButton;
 		private System.Windows.Forms.ListView deviceList;
-		private System.Windows.Forms.Button queueStartButton;
-		private System.Windows.Forms.ListView indexList;
-		private System.Windows.Forms.ColumnHeader queueNameColumn;
-		private System.Windows.Forms.ColumnHeader queueSourceColumn;
-		private System.Windows.Forms.ColumnHeader queueTargetColumn;
-		private System.Windows.Forms.ColumnHeader queueStatusColumn;
-		private System.Windows.Forms.ColumnHeader queueProgressColumn;
-		private System.Windows.Forms.ColumnHeader queueSizeColumn;
-		private System.Windows.Forms.GroupBox queueGroup;
-		private System.Windows.Forms.Button queueBrowseButton;
-		private System.Windows.Forms.TextBox deviceNameBox;
-		private System.Windows.Forms.Label queueFolderLabel;
-		private System.Windows.Forms.Button queueOpenButton;
-		private System.Windows.Forms.TextBox queueInputBox;
-		private System.Windows.Forms.Button queueSaveButton;
-		private System.Windows.Forms.Label queueInputLabel;
-		private System.Windows.Forms.TextBox queueOutputBox;
-		private System.Windows.Forms.ToolStripButton queueToolButton;
+		private System.Windows.Forms.Button playFileButton;
+		private System.Windows.Forms.ListView pcList;
+		private System.Windows.Forms.ColumnHeader pcNameColumn;
+		private System.Windows.Forms.ColumnHeader pcSizeColumn;
+		private System.Windows.Forms.ColumnHeader pcDateColumn;
+		private System.Windows.Forms.ColumnHeader deviceNameColumn;
+		private System.Windows.Forms.ColumnHeader deviceSizeColumn;
+		private System.Windows.Forms.ColumnHeader deviceDateColumn;
+		private System.Windows.Forms.GroupBox editNameGroup;
+		private System.Windows.Forms.Button editNameApplyButton;
+		private System.Windows.Forms.TextBox editNameBox;
+		private System.Windows.Forms.Label deviceFilesLabel;
+		private System.Windows.Forms.Button libraryDeviceFolderButton;
+		private System.Windows.Forms.TextBox libraryPcFolderBox;
+		private System.Windows.Forms.Button libraryPcFolderButton;
+		private System.Windows.Forms.Label pcFilesLabel;
+		private System.Windows.Forms.TextBox libraryDeviceFolderBox;
+		private System.Windows.Forms.ToolStripButton libraryToolButton;
 		private System.Windows.Forms.Label indexLabel;
-		private System.Windows.Forms.Label deviceLabel;
-		private System.Windows.Forms.TabPage resultTab;
-		private System.Windows.Forms.TabPage convertTab2;
+		private System.Windows.Forms.Label editNameListLabel;
+		private System.Windows.Forms.TabPage progressTab;
+		private System.Windows.Forms.TabPage selectionTab;
 		private System.Windows.Forms.TableLayoutPanel progressLayout;
 		private System.Windows.Forms.TableLayoutPanel progressDetailLayout;
-		private System.Windows.Forms.Label progressFileLabel;
-		private System.Windows.Forms.ComboBox progressFormatCombo;
-		private System.Windows.Forms.Label progressFormatLabel;
-		private System.Windows.Forms.Label progressRateLabel;
+		private System.Windows.Forms.Label progressCpuUsageLabel;
+		private System.Windows.Forms.ComboBox progressCpuUsageCombo;
+		private System.Windows.Forms.Label progressLengthCaptionLabel;
+		private System.Windows.Forms.Label progressLengthLabel;
 		private System.Windows.Forms.TableLayoutPanel progressRateLayout;
-		private System.Windows.Forms.Label progressTimeLabel;
-		private System.Windows.Forms.Label progressStatusLabel;
-		private System.Windows.Forms.Label progressPercentLabel;
-		private System.Windows.Forms.Label progressDoneLabel;
-		private System.Windows.Forms.TableLayoutPanel progressButtonLayout;
-		private System.Windows.Forms.Label progressTitleLabel;
-		private System.Windows.Forms.Label progressDetailLabel;
-		private System.Windows.Forms.TableLayoutPanel progressStatsLayout;
-		private System.Windows.Forms.Label progressSpeedLabel;
-		private System.Windows.Forms.Label progressSizeLabel;
+		private System.Windows.Forms.Label progressProcessedCaptionLabel;
+		private System.Windows.Forms.Label progressElapsedCaptionLabel;
+		private System.Windows.Forms.Label progressProcessedLabel;
 		private System.Windows.Forms.Label progressElapsedLabel;
+		private System.Windows.Forms.TableLayoutPanel progressButtonLayout;
 		private System.Windows.Forms.Label progressRemainingLabel;
+		private System.Windows.Forms.Label progressRemainingCaptionLabel;
+		private System.Windows.Forms.TableLayoutPanel progressStatsLayout;
+		private System.Windows.Forms.Label progressSizeCaptionLabel;
+		private System.Windows.Forms.Label progressSizeLabel;
+		private System.Windows.Forms.Label progressBitrateCaptionLabel;
+		private System.Windows.Forms.Label progressBitrateLabel;
 		private System.Windows.Forms.TableLayoutPanel progressInfoLayout;
-		private System.Windows.Forms.Label progressInputLabel;
-		private System.Windows.Forms.Label progressOutputLabel;
+		private System.Windows.Forms.Label progressCompletedCaptionLabel;
+		private System.Windows.Forms.Label progressCompletedLabel;
 		private System.Windows.Forms.Button progressCancelButton;
 		private System.Windows.Forms.Label progressBarLabel;
 		private System.Windows.Forms.ProgressBar conversionProgressBar;
 		private System.Windows.Forms.Label modeLabel;
-		private System.Windows.Forms.Panel progressPanel;
-		private System.Windows.Forms.GroupBox progressGroup;
-		private System.Windows.Forms.GroupBox logGroup;
-		private System.Windows.Forms.Button logClearButton;
-		private System.Windows.Forms.Button logSaveButton;
-		private System.Windows.Forms.Button logCopyButton;
-		private System.Windows.Forms.TableLayoutPanel logLayout;
-		private System.Windows.Forms.Label logTitleLabel;
-		private System.Windows.Forms.Label logCountLabel;
-		private System.Windows.Forms.Label logSizeLabel;
-		private System.Windows.Forms.Label logTimeLabel;
+		private System.Windows.Forms.Panel waveformPanel;
+		private System.Windows.Forms.GroupBox selectionGroup;
+		private System.Windows.Forms.GroupBox optionsGroup;
+		private System.Windows.Forms.Button zoomOutButton;
+		private System.Windows.Forms.Button zoomInButton;
+		private System.Windows.Forms.Button createRingtoneButton;
+		private System.Windows.Forms.TableLayoutPanel selectionLayout;
+		private System.Windows.Forms.Label startLabel;
+		private System.Windows.Forms.Label endLabel;
+		private System.Windows.Forms.Label durationLabel;
+		private System.Windows.Forms.Label decimalPlacesLabel;
 		private System.Windows.Forms.NumericUpDown startSecondsBox;
 		private System.Windows.Forms.NumericUpDown endSecondsBox;
-		private System.Windows.Forms.TableLayoutPanel timeLayout;
-		private System.Windows.Forms.Label volumeLabel;
+		private System.Windows.Forms.TableLayoutPanel optionsLayout;
+		private System.Windows.Forms.Label fadeOutLabel;
+		private System.Windows.Forms.NumericUpDown fadeOutBox;
+		private System.Windows.Forms.Label fadeInLabel;
+		private System.Windows.Forms.NumericUpDown loopGapBox;
+		private System.Windows.Forms.Label loopGapLabel;
+		private System.Windows.Forms.NumericUpDown durationBox;
+		private System.Windows.Forms.NumericUpDown decimalPlacesBox;
+		private System.Windows.Forms.NumericUpDown fadeInBox;
+		private System.Windows.Forms.Button previewButton;
 		private System.Windows.Forms.NumericUpDown volumeBox;
-		private System.Windows.Forms.Label bitrateValueLabel;
-		private System.Windows.Forms.NumericUpDown bitrateBox;
-		private System.Windows.Forms.Label frameRateLabel;
-		private System.Windows.Forms.NumericUpDown frameRateBox;
-		private System.Windows.Forms.NumericUpDown widthBox;
-		private System.Windows.Forms.NumericUpDown heightBox;
-		private System.Windows.Forms.Button timeResetButton;
-		private System.Windows.Forms.NumericUpDown qualityBox;
-		private System.Windows.Forms.Label qualityLabel;
+		private System.Windows.Forms.Label volumeLabel;
 		private ToolStripBarExControl.ToolStripBarEx playerBar;
-		private System.Windows.Forms.ToolStripButton zoomToolButton;
-		private System.Windows.Forms.TextBox zoomValueBox;
-		private System.Windows.Forms.GroupBox zoomGroup;
-		private System.Windows.Forms.CheckBox autoStartCheck;
+		private System.Windows.Forms.ToolStripButton progressToolButton;
+		private System.Windows.Forms.TextBox aboutBox;
+		private System.Windows.Forms.GroupBox generalGroup;
+		private System.Windows.Forms.CheckBox hideToTrayCheck;
 		private GeckoWebBrowser helpBrowser;
 		private GeckoWebBrowser videoBrowser;
 		private GeckoWebBrowser adBrowser;
@@ -271,23 +271,23 @@ namespace Zalnetra
 				// created those controls; swapping these two calls would throw on null controls.
 				WireBrowserEvents();
 
-				inputPath = "";
+				deviceArgument = "";
 				// With no arguments the path stays empty, and ShowStartupScreen later passes that
-				// empty path to LoadFile.
+				// empty path to LoadDevice.
 				if ( args.Length == 0 ) 
 				{
-					inputPath = "";
+					deviceArgument = "";
 				} else {
 		    		// The first character of the first argument is dropped and the rest is kept as
 		    		// the path; an empty first argument would make the length -1 and throw, which
 		    		// the generic catch below reports.
-		    		inputPath = args[0].Substring( 1, args[0].Length - 1 );
+		    		deviceArgument = args[0].Substring( 1, args[0].Length - 1 );
 				}
 
 				// The bridge receives this form, so it must be created after InitializeComponent;
 				// anything it calls back into on the form already exists by then.
 				Converter = new Core.ConversionBridge(this);
-				Converter.LoadDevice( inputPath );
+				Converter.LoadDevice( deviceArgument );
 				isBusy = false;
 				soundPlayer = new System.Media.SoundPlayer();
 				// The handler is attached before any load is started, so a completed load is never
@@ -311,7 +311,7 @@ namespace Zalnetra
 		{
 			helpBrowser.DocumentTitleChanged += new System.EventHandler(OnHelpDocumentTitleChanged);
 			videoBrowser.DocumentTitleChanged += new System.EventHandler(OnWizardDocumentTitleChanged);
-			adBrowser.DocumentTitleChanged += new System.EventHandler(OnBrowserDocumentCompleted);
+			adBrowser.DocumentTitleChanged += new System.EventHandler(OnAdDocumentTitleChanged);
 			playerBar.SelectionStartChanged += new ToolStripBarExControl.SelectionStartEventHandler(OnStartSelectionChanged);
 			playerBar.SelectionEndChanged += new ToolStripBarExControl.SelectionEndEventHandler(OnEndSelectionChanged);
 		}
@@ -320,12 +320,12 @@ namespace Zalnetra
 		{
 			// The startup tab is selected first and the help tab right after, so its selection
 			// events fire before the help tab becomes the final choice.
-			mainTabs.SelectedTab = startupTab;
+			mainTabs.SelectedTab = interstitialTab;
 			mainTabs.SelectedTab = helpTab;
 			// The help browser stays hidden until its page title reports a known value in
 			// OnHelpDocumentTitleChanged.
 			helpBrowser.Visible = false;
-			LoadFile(inputPath);
+			LoadDevice(deviceArgument);
 		}
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace Zalnetra
 		{
 			// Hiding to the tray happens only when the box is checked and the window is minimized;
 			// a plain resize leaves the window alone.
-			if ( autoStartCheck.Checked == true && this.WindowState == FormWindowState.Minimized )
+			if ( hideToTrayCheck.Checked == true && this.WindowState == FormWindowState.Minimized )
 			{
 				// The tray icon is shown before hiding, so there is always a way back to the
 				// window.
@@ -377,31 +377,31 @@ namespace Zalnetra
 			}
 		}
 
-		private void ShowRingtoneTab(object sender, System.EventArgs e)
+		private void ShowLibraryTab(object sender, System.EventArgs e)
 		{
-			mainTabs.SelectedTab = queueTab;
+			mainTabs.SelectedTab = libraryTab;
 			ClearToolbarChecks();
-			queueToolButton.Checked = true;
+			libraryToolButton.Checked = true;
 			// The queue boxes are refilled from the default-name and comment boxes on every visit,
 			// replacing anything typed in them before.
-			queueInputBox.Text = defaultNameBox.Text;
+			libraryPcFolderBox.Text = outputFolderBox.Text;
 			// Empty values are not passed to the bridge.
-			if ( queueInputBox.Text != "" )
+			if ( libraryPcFolderBox.Text != "" )
 			{
-				Converter.LoadPcFolder(queueInputBox.Text);
+				Converter.LoadPcFolder(libraryPcFolderBox.Text);
 			}
-			queueOutputBox.Text = commentBox.Text;
-			if ( queueOutputBox.Text != "" )
+			libraryDeviceFolderBox.Text = deviceFolderBox.Text;
+			if ( libraryDeviceFolderBox.Text != "" )
 			{
-				Converter.LoadDeviceFolder( queueOutputBox.Text );
+				Converter.LoadDeviceFolder( libraryDeviceFolderBox.Text );
 			}
 		}
 
-		private void ShowVideoTab(object sender, System.EventArgs e)
+		private void ShowSettingsTab(object sender, System.EventArgs e)
 		{
-			mainTabs.SelectedTab = videoTab;
+			mainTabs.SelectedTab = settingsTab;
 			ClearToolbarChecks();
-			ringtoneToolButton.Checked = true;
+			settingsToolButton.Checked = true;
 		}
 
         private void ShowHelpBrowser(object sender, System.EventArgs e)
@@ -427,8 +427,8 @@ namespace Zalnetra
 		{
 			helpTabButton.Checked = false;
 			convertToolButton.Checked = false;
-			queueToolButton.Checked = false;
-			ringtoneToolButton.Checked = false;
+			libraryToolButton.Checked = false;
+			settingsToolButton.Checked = false;
 			helpModeButton.Checked = false;
 		}
 
@@ -579,9 +579,9 @@ namespace Zalnetra
         	}
         }
 		
-		private void SetOutputFormat(object sender, System.EventArgs e)
+		private void ApplyCpuUsage(object sender, System.EventArgs e)
 		{
-			Converter.SetConversionPriority( progressFormatCombo.Text );
+			Converter.SetConversionPriority( progressCpuUsageCombo.Text );
 		}
 
 		//Video Wizard Clicks
@@ -593,7 +593,7 @@ namespace Zalnetra
 			{
 				// Only "Normal" and "Power" have their own wizard pages; any other value loads the
 				// wizard index.
-				if ( formatBox.Text == "Normal" || formatBox.Text == "Power" )
+				if ( creatorModeCombo.Text == "Normal" || creatorModeCombo.Text == "Power" )
 				{
 					// Navigation happens only when the wizard has not shown a page yet or is
 					// blank, so switching tabs does not lose the user's current step.
@@ -601,15 +601,15 @@ namespace Zalnetra
 					{ 
 				    	// The mode name is lowercased to form the folder, for example "Power"
 				    	// gives ".../videowizard/power/1.php".
-				    	videoBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/"+formatBox.Text.ToLower()+"/1.php" + GetVersionQuery() );
+				    	videoBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/"+creatorModeCombo.Text.ToLower()+"/1.php" + GetVersionQuery() );
 					}
-					if ( formatBox.Text == "Normal" )
+					if ( creatorModeCombo.Text == "Normal" )
 					{
-						mainTabs2.SelectedTab = normalTab;
+						makerTabs.SelectedTab = normalTab;
 					}
-					if ( formatBox.Text == "Power" )
+					if ( creatorModeCombo.Text == "Power" )
 					{
-						mainTabs2.SelectedTab = powerWizardTab;
+						makerTabs.SelectedTab = powerWizardTab;
 					}
 				} else {
 					if ( videoBrowser.Visible == false || videoBrowser.Url.ToString() == "about:blank" )
@@ -628,7 +628,7 @@ namespace Zalnetra
 			{
 		    	videoBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/power/1.php" + GetVersionQuery() );
 			}
-			mainTabs2.SelectedTab = powerWizardTab;
+			makerTabs.SelectedTab = powerWizardTab;
         }
 
         /// <summary>
@@ -642,7 +642,7 @@ namespace Zalnetra
 			{
 				videoBrowser.Visible = true;
 				videoBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
-				mainTabs2.SelectedTab = normalTab;
+				makerTabs.SelectedTab = normalTab;
 			}
 			if ( videoBrowser.DocumentTitle == "VideoWizard - Normal - 1" )
 			{
@@ -655,7 +655,7 @@ namespace Zalnetra
 				// Step 1 starts fresh, clearing selections left from an earlier run.
 				ResetSelections();
 
-				mainTabs2.SelectedTab = normalTab;
+				makerTabs.SelectedTab = normalTab;
             }
 			// The "R" titles reset the editor for that mode without changing the selected sub-tab.
 			if ( videoBrowser.DocumentTitle == "VideoWizard - Normal - 1R" )
@@ -667,26 +667,26 @@ namespace Zalnetra
 			if ( videoBrowser.DocumentTitle == "VideoWizard - Normal - 2" )
 			{
 				normalPanel.BackColor = Color.Transparent;
-				powerPanel.BackColor = Color.AliceBlue;
-				powerPanel.Visible = true;
+				normalTwoPanel.BackColor = Color.AliceBlue;
+				normalTwoPanel.Visible = true;
 			}
 			if ( videoBrowser.DocumentTitle == "VideoWizard - Normal - 3" )
 			{
-				powerPanel.BackColor = Color.Transparent;
+				normalTwoPanel.BackColor = Color.Transparent;
 				normalThreePanel.BackColor = Color.AliceBlue;
 				normalThreePanel.Visible = true;
 			}
 			if ( videoBrowser.DocumentTitle == "VideoWizard - Normal - 4" )
 			{
 				normalThreePanel.BackColor = Color.Transparent;
-				convertButton.Visible = false;
+				troubleshootToolButton.Visible = false;
 			}
 
 			if ( videoBrowser.DocumentTitle == "VideoWizard - Power - 1" )
 			{ //VideoWizard Power Start
 				videoBrowser.Visible = true;
 				videoBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
-				mainTabs2.SelectedTab = powerWizardTab;
+				makerTabs.SelectedTab = powerWizardTab;
 			}
 			if ( videoBrowser.DocumentTitle == "VideoWizard - Power - 1R" )
 			{
@@ -706,36 +706,36 @@ namespace Zalnetra
 		{
 			videoBrowser.Refresh();
 		}
-		private void ToggleWizardMode(object sender, System.EventArgs e)
+		private void ShowConversionProgress(object sender, System.EventArgs e)
 		{
 			// The mode label is set from the tab being left, before switching to the result tab;
 			// RestartWizardMode later reads it to know which mode to restart.
-			if ( mainTabs2.SelectedTab == normalTab )
+			if ( makerTabs.SelectedTab == normalTab )
 			{
 				modeLabel.Text = "Normal Mode";
 			}
-			if ( mainTabs2.SelectedTab == powerWizardTab )
+			if ( makerTabs.SelectedTab == powerWizardTab )
 			{
 				modeLabel.Text = "Power Mode";
 			}
-			mainTabs2.SelectedTab = resultTab;
+			makerTabs.SelectedTab = progressTab;
         }
 
-		private void ShowFinishedTab(object sender, System.EventArgs e)
+		private void ShowTroubleshootTab(object sender, System.EventArgs e)
 		{
-			mainTabs2.SelectedTab = finishedTab;
+			makerTabs.SelectedTab = troubleshootTab;
 		}
 
 		private void RestartWizardMode(object sender, System.EventArgs e)
 		{
-			convertButton.Visible = false;
+			troubleshootToolButton.Visible = false;
 			// The label is checked too because by now the result tab may be selected; if both
 			// conditions were met for different modes, both restarts would run.
-			if ( mainTabs2.SelectedTab == normalTab || modeLabel.Text == "Normal Mode" )
+			if ( makerTabs.SelectedTab == normalTab || modeLabel.Text == "Normal Mode" )
 			{
 				StartModeWizard("normal");
 			}
-			if ( mainTabs2.SelectedTab == powerWizardTab || modeLabel.Text == "Power Mode" )
+			if ( makerTabs.SelectedTab == powerWizardTab || modeLabel.Text == "Power Mode" )
 			{
 				StartModeWizard("power");
 			}
@@ -754,26 +754,26 @@ namespace Zalnetra
 			{ 
 				fileLabel.Text = openFileDialog1.FileName;
 				inputFileNameBox.Text = Path.GetFileName( openFileDialog1.FileName );
-				outputNameBox.Text = defaultNameBox.Text;
+				normalOutputDirBox.Text = outputFolderBox.Text;
 				outputFileNameBox.Text = Path.GetFileNameWithoutExtension( openFileDialog1.FileName );
 				Converter.ShowVideoInfo( openFileDialog1.FileName );
 			}
         }
 		
-		private void SanitizeOutputName(object sender, System.EventArgs e)
+		private void BrowseNormalOutputFolder(object sender, System.EventArgs e)
 		{
-			outputNameBox.Text = BrowseFolder( outputNameBox.Text );
+			normalOutputDirBox.Text = BrowseFolder( normalOutputDirBox.Text );
 		}
 		
         private void StartNormalConversion(object sender, System.EventArgs e)
         {
 			modeLabel.Text = "Normal Mode";
-			SaveSettings();
+			SaveWizardProfile();
 			// Settings are saved before the profile is updated, so the conversion uses what the
 			// user has just set.
-			Converter.StartConversion( fileLabel.Text , formatCombo.Text , "WAV Conversion" , "ConvertedAudio" , outputNameBox.Text );
+			Converter.StartConversion( fileLabel.Text , defaultDeviceCombo.Text , "WAV Conversion" , "ConvertedAudio" , normalOutputDirBox.Text );
 			videoBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/normal/4.php" + GetVersionQuery() ); 
-			mainTabs2.SelectedTab = resultTab;
+			makerTabs.SelectedTab = progressTab;
 		}
 
 		private void OnDeviceChanged(object sender, System.EventArgs e)
@@ -800,19 +800,19 @@ namespace Zalnetra
 			if( openFileDialog1.ShowDialog() == DialogResult.OK )
 			{ 
 				fileNameBox.Text = openFileDialog1.FileName;
-				targetPathBox.Text = defaultNameBox.Text;
+				targetPathBox.Text = outputFolderBox.Text;
 				outputTitleBox.Text = Path.GetFileNameWithoutExtension( openFileDialog1.FileName );
 				// A chosen file moves the power wizard on to step 2.
 				videoBrowser.Navigate("http://www.app-vendor.example/software/ringtonemaker2/"+GetPlatformPath()+"/videowizard/power/2.php" + GetVersionQuery() );
             }
         }
 		
-		private void SanitizeTargetName(object sender, System.EventArgs e)
+		private void BrowsePowerOutputFolder(object sender, System.EventArgs e)
 		{
 			targetPathBox.Text = BrowseFolder( targetPathBox.Text );
 		}
 		
-		private void BrowseAndPreview(object sender, System.EventArgs e)
+		private void QuickSelectAndConvert(object sender, System.EventArgs e)
 		{
 			OpenFileDialog openFileDialog1 = new OpenFileDialog();
 			openFileDialog1.Filter = GetFileFilter();
@@ -821,7 +821,7 @@ namespace Zalnetra
 			if( openFileDialog1.ShowDialog() == DialogResult.OK )
 			{ 
 				fileNameBox.Text = openFileDialog1.FileName;
-				targetPathBox.Text = defaultNameBox.Text;
+				targetPathBox.Text = outputFolderBox.Text;
 				outputTitleBox.Text = Path.GetFileNameWithoutExtension( openFileDialog1.FileName );
 				// Unlike BrowsePowerSource, choosing a file here starts the audio conversion right
 				// away, with the same sender and arguments.

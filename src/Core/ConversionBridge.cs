@@ -608,7 +608,7 @@ namespace Zalnetra.Core
 
 		public void AddDeviceName(string displayName)
 		{
-			mainForm.AddProfileName(displayName);
+			mainForm.AddDeviceName(displayName);
 		}
 
 		/// <summary>
@@ -620,14 +620,14 @@ namespace Zalnetra.Core
 			if (kind == 0)
 				mainForm.AddItem(profileName);
 			if (kind == 1)
-				mainForm.AddRingtone(profileName);
+				mainForm.AddEncodingProfile(profileName);
 			if (kind == 2)
-				mainForm.AddProfile(profileName);
+				mainForm.AddDefaultProfile(profileName);
 		}
 
 		public void ShowFirstRunWindow()
 		{
-			mainForm.ShowLibraryWindow();
+			mainForm.ShowFirstRunWindow();
 		}
 
 		public void SetMainFormEnabled(bool enabled)
@@ -643,7 +643,7 @@ namespace Zalnetra.Core
 		{
 			controller.SelectDeviceByDisplayName(device);
 			ApplyProfile(device, controller.GetDeviceProfileName(), controller.GetAppSettings());
-			mainForm.LoadFile(controller.GetSelectedDevice());
+			mainForm.LoadDevice(controller.GetSelectedDevice());
 		}
 
 		public void SetCurrentStatus(string text)
@@ -653,7 +653,7 @@ namespace Zalnetra.Core
 
 		public void SetTimeLeftText(string text)
 		{
-			mainForm.SetFirstStatText(text);
+			mainForm.SetTimeRemainingText(text);
 		}
 
 		public void SetProgress(int num)
@@ -663,27 +663,27 @@ namespace Zalnetra.Core
 
 		public void SetFileSizeText(string text)
 		{
-			mainForm.SetSecondStatText(text);
+			mainForm.SetFileSizeText(text);
 		}
 
 		public void SetBitrateText(string text)
 		{
-			mainForm.SetThirdStatText(text);
+			mainForm.SetBitrateText(text);
 		}
 
 		public void SetElapsedTimeText(string text)
 		{
-			mainForm.SetFourthStatText(text);
+			mainForm.SetTimeElapsedText(text);
 		}
 
 		public void SetProcessedTimeText(string text)
 		{
-			mainForm.SetFifthStatText(text);
+			mainForm.SetProcessedText(text);
 		}
 
 		public void SetAudioLengthText(string text)
 		{
-			mainForm.SetSixthStatText(text);
+			mainForm.SetAudioLengthText(text);
 		}
 
 		public void LogConversionStats()
@@ -698,13 +698,13 @@ namespace Zalnetra.Core
 		public void ShowNoActiveConversion()
 		{
 			mainForm.SetStatusMessage("No Active Conversion");
-			mainForm.SetFirstStatText("");
+			mainForm.SetTimeRemainingText("");
 			mainForm.SetProgressValue(0);
-			mainForm.SetSecondStatText("");
-			mainForm.SetThirdStatText("");
-			mainForm.SetFourthStatText("");
-			mainForm.SetFifthStatText("");
-			mainForm.SetSixthStatText("");
+			mainForm.SetFileSizeText("");
+			mainForm.SetBitrateText("");
+			mainForm.SetTimeElapsedText("");
+			mainForm.SetProcessedText("");
+			mainForm.SetAudioLengthText("");
 		}
 
 		public void ShowConversionDetails(string container, string videoCodec, string audioCodec, string length, 
@@ -726,7 +726,7 @@ namespace Zalnetra.Core
 
 		public void ShowDownload(Zalnetra.Download.DownloadItem download)
 		{
-			mainForm.AddQueueRow(
+			mainForm.AddDownloadRow(
 				download.GetFileName(),
 				download.GetSize(),
 				download.GetDownloaded(),
@@ -739,7 +739,7 @@ namespace Zalnetra.Core
 
 		public void UpdateDownload(int index, Zalnetra.Download.DownloadItem download)
 		{
-			mainForm.UpdateQueueRow(index,
+			mainForm.UpdateDownloadRow(index,
 				download.GetFileName(), download.GetSize(),
 				download.GetDownloaded(),
 				download.GetStatus(),
@@ -822,12 +822,12 @@ namespace Zalnetra.Core
 
 		public void ShowAddedProfile(string profileName)
 		{
-			mainForm.AddRingtoneItem(profileName);
+			mainForm.AddNewProfile(profileName);
 		}
 
 		public void ShowRenamedProfile(string newName)
 		{
-			mainForm.RenameRingtone(newName);
+			mainForm.RenameProfile(newName);
 		}
 
 		public void ClearBusy()
@@ -837,12 +837,12 @@ namespace Zalnetra.Core
 
 		public void ClearPcLibrary()
 		{
-			mainForm.ClearIndexList();
+			mainForm.ClearPcList();
 		}
 
 		public void AddPcLibraryTrack(Zalnetra.Library.Audio.AudioFileInfo track)
 		{
-			mainForm.AddIndexRow(track.GetName(),
+			mainForm.AddPcRow(track.GetName(),
 				track.GetSize(), track.GetDate());
 		}
 
@@ -859,17 +859,17 @@ namespace Zalnetra.Core
 
 		public bool DeleteFiles(string[] paths)
 		{
-			return mainForm.ShellAddFiles(paths);
+			return mainForm.ShellDeleteFiles(paths);
 		}
 
 		public bool MoveFiles(string[] sourcePaths, string[] destinationPaths)
 		{
-			return mainForm.ShellCopyFiles(sourcePaths, destinationPaths);
+			return mainForm.ShellMoveFiles(sourcePaths, destinationPaths);
 		}
 
 		public bool CopyFiles(string[] sourcePaths, string[] destinationPaths)
 		{
-			return mainForm.ShellMoveFiles(sourcePaths, destinationPaths);
+			return mainForm.ShellCopyFiles(sourcePaths, destinationPaths);
 		}
 
 		public void ShowMessage(string caption, string text, string buttons, string icon)
@@ -917,22 +917,22 @@ namespace Zalnetra.Core
 			mainForm.SetHeight(settings.GetGeneralSettings().GetWindow().GetWindowHeight());
 			mainForm.SelectPlatform(displayName);
 			mainForm.SelectProfile(profileName);
-			mainForm.SelectQuality(settings.GetAdvancedSettings().GetOutput().GetProcessPriority());
-			mainForm.SetTitle(settings.GetAdvancedSettings().GetOutput().GetOutputFolder());
-			mainForm.SetComment(settings.GetAdvancedSettings().GetOutput().GetDeviceFolder());
-			mainForm.SetTrimChecked(settings.GetAdvancedSettings().GetOutput().GetAutoItunesAdd());
-			mainForm.SetName(settings.GetAdvancedSettings().GetDownload().GetDownloadFolder());
-			mainForm.SetOptionChecked(settings.GetAdvancedSettings().GetDownload().GetDownloadAutoConvert());
-			mainForm.SetGenre(settings.GetAdvancedSettings().GetFirmware().GetFirmware());
-			mainForm.SelectMediaType(displayName);
-			mainForm.SelectFilter(profileName);
-			mainForm.SelectFilterType(displayName);
-			mainForm.SelectRingtone(profileName);
-			mainForm.SelectDevice(
+			mainForm.SelectCpuUsage(settings.GetAdvancedSettings().GetOutput().GetProcessPriority());
+			mainForm.SetOutputFolder(settings.GetAdvancedSettings().GetOutput().GetOutputFolder());
+			mainForm.SetDeviceFolder(settings.GetAdvancedSettings().GetOutput().GetDeviceFolder());
+			mainForm.SetAutoItunesAdd(settings.GetAdvancedSettings().GetOutput().GetAutoItunesAdd());
+			mainForm.SetDownloadFolder(settings.GetAdvancedSettings().GetDownload().GetDownloadFolder());
+			mainForm.SetDownloadAutoConvert(settings.GetAdvancedSettings().GetDownload().GetDownloadAutoConvert());
+			mainForm.SetFirmware(settings.GetAdvancedSettings().GetFirmware().GetFirmware());
+			mainForm.SelectPowerDevice(displayName);
+			mainForm.SelectPowerProfile(profileName);
+			mainForm.SelectEncodingDevice(displayName);
+			mainForm.SelectEncodingProfile(profileName);
+			mainForm.SelectNormalSteps(
 			settings.GetGeneralSettings().GetVideo().GetVideoFile().GetVideoFileSteps());
-			mainForm.SelectFormat(settings.GetGeneralSettings().GetVideo().GetVideoFile().
+			mainForm.SelectCreatorMode(settings.GetGeneralSettings().GetVideo().GetVideoFile().
 			GetVideoFileMode());
-			mainForm.SetAutoStart(
+			mainForm.SetHideToTray(
 			settings.GetGeneralSettings().GetTray().GetHideToSystemTray());
 		}
 
@@ -945,15 +945,15 @@ namespace Zalnetra.Core
 			string displayName = DeviceCatalog.DisplayNameFromModel(model);
 			mainForm.SelectPlatform(displayName);
 			mainForm.SelectProfile(profileName);
-			mainForm.SelectMediaType(displayName);
-			mainForm.SelectFilter(profileName);
-			mainForm.SelectFilterType(displayName);
-			mainForm.SelectRingtone(profileName);
+			mainForm.SelectPowerDevice(displayName);
+			mainForm.SelectPowerProfile(profileName);
+			mainForm.SelectEncodingDevice(displayName);
+			mainForm.SelectEncodingProfile(profileName);
 
 			if (settings != null)
 			{
-				mainForm.SetComment(settings.GetAdvancedSettings().GetOutput().GetDeviceFolder());
-				mainForm.SetGenre(settings.GetAdvancedSettings().GetFirmware().GetFirmware());
+				mainForm.SetDeviceFolder(settings.GetAdvancedSettings().GetOutput().GetDeviceFolder());
+				mainForm.SetFirmware(settings.GetAdvancedSettings().GetFirmware().GetFirmware());
 			}
 			mainForm.NavigateStart();
 		}

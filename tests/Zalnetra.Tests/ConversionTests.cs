@@ -41,7 +41,7 @@ namespace Zalnetra.Tests
                 folder, folder, iTunes, folder, false, "6.31"));
             form = Start("-" + model);
             form.Show();
-            F<CheckBox>("autoStartCheck2").Checked = true;
+            F<CheckBox>("consoleEnabledCheck").Checked = true;
             return form;
         }
 
@@ -51,7 +51,7 @@ namespace Zalnetra.Tests
 
         private string Status => F<Label>("progressBarLabel").Text;
 
-        private bool EditorOpen => F<TabControl>("mainTabs2").SelectedTab == F<TabPage>("convertTab2");
+        private bool EditorOpen => F<TabControl>("makerTabs").SelectedTab == F<TabPage>("selectionTab");
 
         /// <summary>Raises the wired handler, also for a button on a tab that is not shown.</summary>
         private static void Click(Control control, string handler = "OnClick", EventArgs e = null)
@@ -131,16 +131,16 @@ namespace Zalnetra.Tests
         {
             using (Open("iPhone_1G", "Power", false))
             {
-                HashSet<string> shown = Watch(F<TabPage>("resultTab"));
-                Click(F<Button>("audioStartButton"));
-                Assert.Same(F<TabPage>("powerWizardTab"), F<TabControl>("mainTabs2").SelectedTab);
+                HashSet<string> shown = Watch(F<TabPage>("progressTab"));
+                Click(F<Button>("powerModeButton"));
+                Assert.Same(F<TabPage>("powerWizardTab"), F<TabControl>("makerTabs").SelectedTab);
                 Assert.Equal("iPhone (2G)", F<ComboBox>("deviceCombo").Text);
                 Assert.Equal("VideoWizard", F<ComboBox>("profileCombo").Text);
                 // What Select File fills in, and the default target folder.
                 F<TextBox>("fileNameBox").Text = Tone("song.wav", 6);
                 F<TextBox>("targetPathBox").Text = folder;
 
-                Click(F<Button>("createButton"));
+                Click(F<Button>("powerNextButton"));
                 WaitFor(() => EditorOpen);
 
                 Assert.Equal("pcm_s16le,wav,6", Probe(At("ConvertedAudio.wav")));
@@ -160,7 +160,7 @@ namespace Zalnetra.Tests
             {
                 OpenEditor(Tone("ConvertedAudio.wav", 6));
                 Bar bar = F<Bar>("playerBar");
-                NumericUpDown start = F<NumericUpDown>("startSecondsBox"), end = F<NumericUpDown>("endSecondsBox"), length = F<NumericUpDown>("frameRateBox");
+                NumericUpDown start = F<NumericUpDown>("startSecondsBox"), end = F<NumericUpDown>("endSecondsBox"), length = F<NumericUpDown>("durationBox");
                 int width = bar.Width;
                 Drag(bar, width / 2, width / 3, width / 6);
                 Assert.Equal(1.0, (double)start.Value, 1);
@@ -184,13 +184,13 @@ namespace Zalnetra.Tests
                 Assert.Equal(6, end.Value);
                 Assert.Equal(6.0, Get<double>(bar, "selEnd"));
 
-                F<NumericUpDown>("widthBox").Value = 3;
+                F<NumericUpDown>("decimalPlacesBox").Value = 3;
                 Assert.Equal(0.001m, start.Increment);
                 Assert.Equal(3, length.DecimalPlaces);
 
-                Click(F<Button>("logSaveButton"));
+                Click(F<Button>("zoomInButton"));
                 Assert.Equal(2 * width, bar.Width);
-                Click(F<Button>("logClearButton"));
+                Click(F<Button>("zoomOutButton"));
                 Assert.Equal(width, bar.Width);
             }
         }
@@ -202,11 +202,11 @@ namespace Zalnetra.Tests
             {
                 OpenEditor(Tone("ConvertedAudio.wav", 6));
                 F<NumericUpDown>("startSecondsBox").Value = 1;
-                F<NumericUpDown>("frameRateBox").Value = 2;
-                F<NumericUpDown>("heightBox").Value = 0.5m;
+                F<NumericUpDown>("durationBox").Value = 2;
+                F<NumericUpDown>("fadeInBox").Value = 0.5m;
+                F<NumericUpDown>("fadeOutBox").Value = 0.5m;
                 F<NumericUpDown>("volumeBox").Value = 0.5m;
-                F<NumericUpDown>("qualityBox").Value = 0.5m;
-                Button preview = F<Button>("timeResetButton");
+                Button preview = F<Button>("previewButton");
 
                 // Sox takes its numbers with a point also where the user's decimal separator is a comma.
                 Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
@@ -231,9 +231,9 @@ namespace Zalnetra.Tests
                 F<GeckoWebBrowser>("helpBrowser").Dock = DockStyle.Fill;
                 F<TextBox>("outputTitleBox").Text = "My Tone";
                 F<NumericUpDown>("startSecondsBox").Value = 1;
-                F<NumericUpDown>("frameRateBox").Value = 3;
+                F<NumericUpDown>("durationBox").Value = 3;
 
-                Click(F<Button>("logCopyButton"));
+                Click(F<Button>("createRingtoneButton"));
                 Assert.Contains("/interstitial/index.php?source=CPC", F<GeckoWebBrowser>("adBrowser").Url.ToString());
                 Assert.Contains("/videowizard/power/1.php", F<GeckoWebBrowser>("videoBrowser").Url.ToString());
                 Assert.Equal("", F<TextBox>("fileNameBox").Text);
@@ -270,14 +270,14 @@ namespace Zalnetra.Tests
                 }) { IsBackground = true }.Start();
                 OpenEditor(song);
                 F<TextBox>("fileNameBox").Text = fifo;
-                Click(F<Button>("timeResetButton"));
+                Click(F<Button>("previewButton"));
                 WaitFor(() => File.Exists(At("EditedAudio.wav")) && new FileInfo(At("EditedAudio.wav")).Length > 100000);
 
-                F<ComboBox>("progressFormatCombo").Text = "Low";
+                F<ComboBox>("progressCpuUsageCombo").Text = "Low";
                 Assert.Equal("19", NiceOf(fifo));
 
                 F<TextBox>("fileNameBox").Text = song;
-                Click(F<Button>("createButton"));
+                Click(F<Button>("powerNextButton"));
                 Assert.DoesNotContain("VideoInfo.exe", F<RichTextBox>("logBox").Text);
 
                 string[] asked = Answer("Yes");
@@ -314,7 +314,7 @@ namespace Zalnetra.Tests
                 F<TextBox>("fileNameBox").Text = At("missing.wav");
                 F<TextBox>("targetPathBox").Text = folder;
                 string[] caption = Answer("OK");
-                Click(F<Button>("createButton"));
+                Click(F<Button>("powerNextButton"));
                 WaitFor(() => Status == "Conversion Complete");
 
                 Assert.Equal("Failed to Convert Video (Error Code: 102816)", caption[0]);
@@ -324,14 +324,14 @@ namespace Zalnetra.Tests
                 Assert.False(EditorOpen);
 
                 F<ConversionBridge>("Converter").AppendLogLine("frame=   25 fps=0.0 q=0.0 size=       0kB");
-                Click(F<Button>("startPreviewButton"));
+                Click(F<Button>("copyConsoleButton"));
                 Assert.Contains("missing.wav: no such file or directory", Clipboard.GetText());
                 Assert.DoesNotContain("frame=", Clipboard.GetText());
-                Click(F<Button>("startButton"));
+                Click(F<Button>("clearConsoleButton"));
                 Assert.Equal("", log.Text);
                 // Frame lines alone leave nothing to copy; the clipboard keeps what it had.
                 F<ConversionBridge>("Converter").AppendLogLine("frame=   50 fps=0.0 q=0.0 size=       0kB");
-                Click(F<Button>("startPreviewButton"));
+                Click(F<Button>("copyConsoleButton"));
                 Assert.Contains("missing.wav", Clipboard.GetText());
 
                 // Files FFmpeg can't read fail the same way, in the bundled build's words.
@@ -342,7 +342,7 @@ namespace Zalnetra.Tests
                     File.WriteAllBytes(At(damaged[0]), noise);
                     F<TextBox>("fileNameBox").Text = At(damaged[0]);
                     caption = Answer("OK");
-                    Click(F<Button>("createButton"));
+                    Click(F<Button>("powerNextButton"));
                     WaitFor(() => caption[0] != null);
                     Assert.Equal("Failed to Convert Video (Error Code: " + damaged[1] + ")", caption[0]);
                     Assert.False(EditorOpen);
@@ -357,19 +357,19 @@ namespace Zalnetra.Tests
             {
                 // What Select File fills in, then the Troubleshoot tab's choices.
                 F<Label>("fileLabel").Text = Tone("long.wav", 20);
-                F<TextBox>("outputNameBox").Text = folder;
+                F<TextBox>("normalOutputDirBox").Text = folder;
                 F<TextBox>("outputFileNameBox").Text = "long";
-                F<ComboBox>("finishedFormatCombo").Text = "Alternate Decoder #2";
-                F<ComboBox>("endBox").Text = "15 Seconds Long";
+                F<ComboBox>("videoDecoderCombo").Text = "Alternate Decoder #2";
+                F<ComboBox>("testAudioCombo").Text = "15 Seconds Long";
 
-                Click(F<Button>("outputBrowseButton"));
+                Click(F<Button>("normalNextButton"));
                 AudioProfile saved = (AudioProfile)XML.RootTypes.ProfileList.loadProfileList(home.UserFolder, "Profiles/HTC-Magic.xml")["VideoWizard"];
                 Assert.Equal(15, saved.Duration());
                 Assert.True(saved.VideoAviSynthEnabled());
                 Assert.False(saved.VideoAviSynthAutoFps());
                 WaitFor(() => EditorOpen);
 
-                Click(F<Button>("logCopyButton"));
+                Click(F<Button>("createRingtoneButton"));
                 WaitFor(() => Status == "Conversion Complete");
                 Assert.Equal("mp3,mp3,15", Probe(At("long.mp3")));
             }
@@ -400,7 +400,7 @@ namespace Zalnetra.Tests
         {
             using (Open("iPhone_1G", "Power", false))
             {
-                HashSet<string> shown = Watch(F<TabPage>("resultTab"));
+                HashSet<string> shown = Watch(F<TabPage>("progressTab"));
                 AudioConversionFlow flow = new AudioConversionFlow(Session("MP3", "iPhone_1G", "tone", folder));
                 flow.ParseVideoInfo("VideoDuration=00:01:05.500");
                 flow.ParseVideoInfo("AudioDuration=00:02:00.000");
@@ -412,9 +412,9 @@ namespace Zalnetra.Tests
                 flow = new AudioConversionFlow(Session("MP3", "iPhone_1G", "tone", folder, 15));
                 flow.BuildEditArguments();
                 flow.ParseProgressOutput("  Duration: 00:00:40.00, start: 0.000000, bitrate: 1411 kb/s", 0);
-                Assert.Equal("15s", F<Label>("progressRateLabel").Text);
+                Assert.Equal("15s", F<Label>("progressLengthLabel").Text);
                 flow.ParseProgressOutput("size=     240kB time=15.02 bitrate= 128.1kbits/s", 0);
-                Assert.Equal("99%", F<Label>("progressOutputLabel").Text);
+                Assert.Equal("99%", F<Label>("progressCompletedLabel").Text);
             }
         }
 

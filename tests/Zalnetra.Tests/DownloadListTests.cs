@@ -35,7 +35,7 @@ namespace Zalnetra.Tests
             form = ProgramHome.Start("-iPhone_1G");
             form.Show();
             ProgramHome.Get<TabControl>(form, "mainTabs").SelectedTab = ProgramHome.Get<TabPage>(form, "convertTab");
-            ProgramHome.Get<TabControl>(form, "convertTabs").SelectedTab = ProgramHome.Get<TabPage>(form, "audioTab");
+            ProgramHome.Get<TabControl>(form, "convertTabs").SelectedTab = ProgramHome.Get<TabPage>(form, "downloadsTab");
         }
 
         public void Dispose()
@@ -87,7 +87,7 @@ namespace Zalnetra.Tests
 
         private ListView Rows
         {
-            get { return ProgramHome.Get<ListView>(form, "audioFileList"); }
+            get { return ProgramHome.Get<ListView>(form, "downloadList"); }
         }
 
         private string[] Row(int index)
@@ -117,7 +117,7 @@ namespace Zalnetra.Tests
             Start("slow.wav");
             WaitFor(() => Row(0)[3] == "Downloading...");
             Rows.Items[0].Selected = true;
-            ProgramHome.Get<Button>(form, "audioMoveUpButton").PerformClick();
+            ProgramHome.Get<Button>(form, "downloadCancelButton").PerformClick();
             WaitFor(() => Row(0)[1] == "");
 
             Assert.Equal(new[] { "slow.wav", "", "", "Cancelled", "", "", "" }, Row(0));
@@ -145,9 +145,9 @@ namespace Zalnetra.Tests
             WaitFor(() => Row(2)[3] == "Downloading...");
 
             Rows.Items[1].Selected = true;
-            ProgramHome.Get<Button>(form, "audioMoveDownButton").PerformClick();
+            ProgramHome.Get<Button>(form, "downloadRemoveButton").PerformClick();
             Assert.Equal(new[] { "tone.wav", "slow.wav" }, Rows.Items.Cast<ListViewItem>().Select(i => i.Text));
-            ProgramHome.Get<Button>(form, "audioConvertButton").PerformClick();
+            ProgramHome.Get<Button>(form, "downloadRemoveAllButton").PerformClick();
             Assert.Equal("slow.wav", Rows.Items.Cast<ListViewItem>().Single().Text);
 
             // The running download still finds its own row once the rows before it are gone.

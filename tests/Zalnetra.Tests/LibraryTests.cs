@@ -29,7 +29,7 @@ namespace Zalnetra.Tests
             File.WriteAllText(Path.Combine(device, "b.m4r"), "bbb");
             form = ProgramHome.Start("-iPhone_1G");
             form.Show();
-            form.GetType().GetMethod("ShowRingtoneTab", BindingFlags.NonPublic | BindingFlags.Instance)
+            form.GetType().GetMethod("ShowLibraryTab", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
@@ -56,44 +56,44 @@ namespace Zalnetra.Tests
         [Fact]
         public void ListsTheRingtoneFilesOfBothFolders()
         {
-            Assert.Equal(new[] { "a.mp3" }, Names(List("indexList")));
-            Assert.Equal("1 KB", List("indexList").Items[0].SubItems[1].Text);
+            Assert.Equal(new[] { "a.mp3" }, Names(List("pcList")));
+            Assert.Equal("1 KB", List("pcList").Items[0].SubItems[1].Text);
             Assert.Equal(new[] { "b.m4r" }, Names(List("deviceList")));
         }
 
         [Fact]
         public void ApplyRenamesTheSelectedFileKeepingItsExtension()
         {
-            Select("indexList", "a.mp3");
-            Assert.Equal("a.mp3", ProgramHome.Get<TextBox>(form, "deviceNameBox").Text);
-            ProgramHome.Get<TextBox>(form, "deviceNameBox").Text = "tone";
-            ProgramHome.Get<Button>(form, "queueBrowseButton").PerformClick();
+            Select("pcList", "a.mp3");
+            Assert.Equal("a.mp3", ProgramHome.Get<TextBox>(form, "editNameBox").Text);
+            ProgramHome.Get<TextBox>(form, "editNameBox").Text = "tone";
+            ProgramHome.Get<Button>(form, "editNameApplyButton").PerformClick();
 
             Assert.False(File.Exists(Path.Combine(pc, "a.mp3")));
             Assert.True(File.Exists(Path.Combine(pc, "tone.mp3")));
-            Assert.Equal(new[] { "tone.mp3" }, Names(List("indexList")));
+            Assert.Equal(new[] { "tone.mp3" }, Names(List("pcList")));
         }
 
         [Fact]
         public void DeleteFileDeletesTheSelection()
         {
             Select("deviceList", "b.m4r");
-            ProgramHome.Get<Button>(form, "queueAddButton").PerformClick();
+            ProgramHome.Get<Button>(form, "deleteFileButton").PerformClick();
 
             Assert.False(File.Exists(Path.Combine(device, "b.m4r")));
             Assert.Empty(List("deviceList").Items);
-            Assert.Equal(new[] { "a.mp3" }, Names(List("indexList")));
+            Assert.Equal(new[] { "a.mp3" }, Names(List("pcList")));
         }
 
         [Theory]
-        [InlineData("queueClearButton", true, true)]   // Move to Device
-        [InlineData("queueDownButton", true, false)]   // Copy to Device
-        [InlineData("queueRemoveButton", false, true)] // Move to PC
-        [InlineData("queueUpButton", false, false)]    // Copy to PC
+        [InlineData("moveToDeviceButton", true, true)]   // Move to Device
+        [InlineData("copyToDeviceButton", true, false)]   // Copy to Device
+        [InlineData("moveToPcButton", false, true)] // Move to PC
+        [InlineData("copyToPcButton", false, false)]    // Copy to PC
         public void TransfersMoveOrCopyTheSelectionAndBothListsFollow(string button, bool fromPc, bool move)
         {
             string file = fromPc ? "a.mp3" : "b.m4r", from = fromPc ? pc : device, to = fromPc ? device : pc;
-            string source = fromPc ? "indexList" : "deviceList", target = fromPc ? "deviceList" : "indexList";
+            string source = fromPc ? "pcList" : "deviceList", target = fromPc ? "deviceList" : "pcList";
             Select(source, file);
             ProgramHome.Get<Button>(form, button).PerformClick();
 

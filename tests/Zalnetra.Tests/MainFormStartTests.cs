@@ -17,11 +17,11 @@ namespace Zalnetra.Tests
             using (MainForm form = ProgramHome.Start("-iPhone_1G"))
             {
                 Assert.Equal(new System.Drawing.Rectangle(40, 30, 900, 700), form.Bounds);
-                Assert.Equal("iPhone 3G", ProgramHome.Get<ComboBox>(form, "formatCombo").Text);
-                Assert.Equal("Ringtone Stereo/192kbps", ProgramHome.Get<ComboBox>(form, "bitrateCombo").Text);
+                Assert.Equal("iPhone 3G", ProgramHome.Get<ComboBox>(form, "defaultDeviceCombo").Text);
+                Assert.Equal("Ringtone Stereo/192kbps", ProgramHome.Get<ComboBox>(form, "defaultProfileCombo").Text);
                 Assert.Equal("iPhone 3G", ProgramHome.Get<ComboBox>(form, "deviceCombo").Text);
-                Assert.Equal("Skip Step 2", ProgramHome.Get<ComboBox>(form, "deviceBox").Text);
-                Assert.Equal("High", ProgramHome.Get<ComboBox>(form, "channelsCombo").Text);
+                Assert.Equal("Skip Step 2", ProgramHome.Get<ComboBox>(form, "normalStepsCombo").Text);
+                Assert.Equal("High", ProgramHome.Get<ComboBox>(form, "cpuUsageCombo").Text);
             }
         }
     }

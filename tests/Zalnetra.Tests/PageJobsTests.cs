@@ -82,14 +82,14 @@ namespace Zalnetra.Tests
 
             F<ToolStripButton>("helpModeButton").PerformClick();
             WaitFor(() => Help.DocumentTitle == "Pritator Maker Help");
-            F<ToolStripButton>("homeToolButton").PerformClick();
+            F<ToolStripButton>("helpBackButton").PerformClick();
             WaitFor(() => Help.DocumentTitle == "Pritator Maker");
-            F<ToolStripButton>("backToolButton").PerformClick();
+            F<ToolStripButton>("helpForwardButton").PerformClick();
             WaitFor(() => Help.DocumentTitle == "Pritator Maker Help");
-            F<ToolStripButton>("forwardToolButton").PerformClick();
+            F<ToolStripButton>("helpReloadButton").PerformClick();
             WaitFor(() => site.Asked("/iphone_2g/help/index.php" + Version) == 3);
             F<ToolStripButton>("helpTabButton").PerformClick();
-            F<ToolStripButton>("refreshToolButton").PerformClick();
+            F<ToolStripButton>("helpHomeButton").PerformClick();
             WaitFor(() => Help.DocumentTitle == "Pritator Maker");
 
             Help.Navigate(Site + "iphone_2g/redirect/help.php");
@@ -115,7 +115,7 @@ namespace Zalnetra.Tests
             Open("Normal");
             F<ToolStripButton>("convertToolButton").PerformClick();
             WaitFor(() => Video.DocumentTitle == "VideoWizard - Normal - 1");
-            Button select = F<Button>("normalStartButton");
+            Button select = F<Button>("normalSelectFileButton");
             Assert.True(select.Visible);
             Assert.InRange(form.RectangleToClient(select.RectangleToScreen(select.ClientRectangle)).Right, 0, form.ClientSize.Width);
 
@@ -123,19 +123,19 @@ namespace Zalnetra.Tests
             string tone = Path.Combine(folder, "tone.wav");
             Process.Start("ffmpeg", "-loglevel error -f lavfi -i sine=duration=3 \"" + tone + "\"").WaitForExit();
             F<Label>("fileLabel").Text = tone;
-            F<TextBox>("outputNameBox").Text = folder;
+            F<TextBox>("normalOutputDirBox").Text = folder;
             ProgramHome.Get<Core.ConversionBridge>(form, "Converter").ShowVideoInfo(tone);
             WaitFor(() => Video.DocumentTitle == "VideoWizard - Normal - 2");
             Assert.Contains("/normal/2.php" + Version + "&length=3&con=wav&vco=", Video.Url.ToString());
-            Assert.Equal(Color.AliceBlue, F<Panel>("powerPanel").BackColor);
+            Assert.Equal(Color.AliceBlue, F<Panel>("normalTwoPanel").BackColor);
 
             Video.Navigate(Video.Url.ToString().Replace("/2.php", "/3.php"));
             WaitFor(() => F<Panel>("normalThreePanel").Visible);
-            F<Button>("outputBrowseButton").PerformClick();
-            Assert.Same(F<TabPage>("resultTab"), F<TabControl>("mainTabs2").SelectedTab);
+            F<Button>("normalNextButton").PerformClick();
+            Assert.Same(F<TabPage>("progressTab"), F<TabControl>("makerTabs").SelectedTab);
             WaitFor(() => site.Asked("/iphone_2g/videowizard/normal/4.php" + Version) == 1);
             // The conversion ends by opening the editor on the WAV file it made.
-            WaitFor(() => F<TabControl>("mainTabs2").SelectedTab == F<TabPage>("convertTab2"));
+            WaitFor(() => F<TabControl>("makerTabs").SelectedTab == F<TabPage>("selectionTab"));
             Assert.True(File.Exists(Path.Combine(folder, "ConvertedAudio.wav")));
         }
 
@@ -148,22 +148,22 @@ namespace Zalnetra.Tests
             Video.Navigate(Site + "iphone_2g/videowizard/normal/2.php");
             WaitFor(() => Video.DocumentTitle == "VideoWizard - Normal - 2");
 
-            F<ToolStripButton>("wizardHomeButton").PerformClick();
-            WaitFor(() => Video.DocumentTitle == "VideoWizard - Normal - 1");
             F<ToolStripButton>("wizardBackButton").PerformClick();
-            WaitFor(() => Video.DocumentTitle == "VideoWizard - Normal - 2");
+            WaitFor(() => Video.DocumentTitle == "VideoWizard - Normal - 1");
             F<ToolStripButton>("wizardForwardButton").PerformClick();
+            WaitFor(() => Video.DocumentTitle == "VideoWizard - Normal - 2");
+            F<ToolStripButton>("wizardReloadButton").PerformClick();
             WaitFor(() => site.Asked("/normal/2.php") == 3);
 
-            TabControl steps = F<TabControl>("mainTabs2");
-            F<ToolStripButton>("zoomToolButton").PerformClick();
+            TabControl steps = F<TabControl>("makerTabs");
+            F<ToolStripButton>("progressToolButton").PerformClick();
             Assert.Equal("Normal Mode", F<Label>("modeLabel").Text);
-            Assert.Same(F<TabPage>("resultTab"), steps.SelectedTab);
-            F<ToolStripButton>("convertButton").PerformClick();
-            Assert.Same(F<TabPage>("finishedTab"), steps.SelectedTab);
-            F<Button>("finishedButton").PerformClick();
+            Assert.Same(F<TabPage>("progressTab"), steps.SelectedTab);
+            F<ToolStripButton>("troubleshootToolButton").PerformClick();
+            Assert.Same(F<TabPage>("troubleshootTab"), steps.SelectedTab);
+            F<Button>("troubleshootNormalModeButton").PerformClick();
             Assert.Same(F<TabPage>("normalTab"), steps.SelectedTab);
-            F<ToolStripButton>("wizardRefreshButton").PerformClick();
+            F<ToolStripButton>("newFileToolButton").PerformClick();
             WaitFor(() => Video.DocumentTitle == "VideoWizard - Normal - 1");
         }
 
@@ -177,18 +177,18 @@ namespace Zalnetra.Tests
             WaitFor(() => Ad.DocumentTitle == "Interstitial");
             Assert.False(F<ToolStripButton>("convertToolButton").Available);
             Assert.True(F<ToolStripLabel>("toolStripTitle").Available);
-            Assert.Same(F<TabPage>("startupTab"), F<TabControl>("mainTabs").SelectedTab);
+            Assert.Same(F<TabPage>("interstitialTab"), F<TabControl>("mainTabs").SelectedTab);
 
             string close = "http://www.ringtone-service.example/software/ringtonemaker2/iphone_2g/close/";
             Ad.Navigate(close + "makeringtone.php");
-            WaitFor(() => F<TabControl>("mainTabs2").SelectedTab == F<TabPage>("resultTab") && Ad.Url.ToString() == "about:blank");
+            WaitFor(() => F<TabControl>("makerTabs").SelectedTab == F<TabPage>("progressTab") && Ad.Url.ToString() == "about:blank");
             Assert.Same(F<TabPage>("convertTab"), F<TabControl>("mainTabs").SelectedTab);
             Assert.True(F<ToolStripButton>("convertToolButton").Available);
             Assert.False(F<ToolStripLabel>("toolStripTitle").Available);
             Ad.Navigate(close + "openlibrary.php");
-            WaitFor(() => F<TabControl>("mainTabs").SelectedTab == F<TabPage>("queueTab") && Ad.Url.ToString() == "about:blank");
+            WaitFor(() => F<TabControl>("mainTabs").SelectedTab == F<TabPage>("libraryTab") && Ad.Url.ToString() == "about:blank");
             Ad.Navigate(close + "downloadprogress.php");
-            WaitFor(() => F<TabControl>("convertTabs").SelectedTab == F<TabPage>("audioTab") && Ad.Url.ToString() == "about:blank");
+            WaitFor(() => F<TabControl>("convertTabs").SelectedTab == F<TabPage>("downloadsTab") && Ad.Url.ToString() == "about:blank");
             Assert.Same(F<TabPage>("convertTab"), F<TabControl>("mainTabs").SelectedTab);
             Ad.Navigate(close + "downloadmore.php");
             WaitFor(() => F<TabControl>("mainTabs").SelectedTab == F<TabPage>("helpTab") && Ad.Url.ToString() == "about:blank");
@@ -207,8 +207,8 @@ namespace Zalnetra.Tests
             page.Navigate("http://www.vendor.example/software/ringtonemaker2/iphone_1g/firstrun/1.php?model=iphone_3g");
             WaitFor(() => form.Enabled && firstRun.IsDisposed);
             Assert.Contains("arg=\"iPhone_1G\" name=\"iPhone_3G\" profile=\"Ringtone Stereo/192kbps\"", Devices);
-            Assert.Equal("iPhone 3GS", F<ComboBox>("formatCombo").Text);
-            Assert.Equal("Ringtone Stereo/192kbps", F<ComboBox>("bitrateCombo").Text);
+            Assert.Equal("iPhone 3GS", F<ComboBox>("defaultDeviceCombo").Text);
+            Assert.Equal("Ringtone Stereo/192kbps", F<ComboBox>("defaultProfileCombo").Text);
             Assert.Equal("iPhone 3GS", F<ComboBox>("deviceCombo").Text);
             WaitFor(() => Help.DocumentTitle == "Pritator Maker");
             Assert.Contains("/iphone_3g/start/", Help.Url.ToString());
@@ -226,7 +226,7 @@ namespace Zalnetra.Tests
             ProgramHome.Get<Button>(firstRun, "cmdNokia").PerformClick();
             Assert.True(form.Enabled && firstRun.IsDisposed);
             Assert.Contains("arg=\"NOK-N95\" name=\"NOK-N97\" profile=\"Ringtone Stereo/192kbps\"", Devices);
-            Assert.Equal("N97", F<ComboBox>("formatCombo").Text);
+            Assert.Equal("N97", F<ComboBox>("defaultDeviceCombo").Text);
         }
 
         [Fact]
@@ -250,7 +250,7 @@ namespace Zalnetra.Tests
                 list.SelectedItem = pick[0];
                 ProgramHome.Get<Button>(choice, "cmdDevice").PerformClick();
                 Assert.True(form.Enabled && choice.IsDisposed);
-                Assert.Equal(pick[0], F<ComboBox>("formatCombo").Text);
+                Assert.Equal(pick[0], F<ComboBox>("defaultDeviceCombo").Text);
                 WaitFor(() => Help.DocumentTitle == "Pritator Maker");
                 Assert.Contains(pick[1], Help.Url.ToString());
                 Assert.Empty(form.OwnedForms);
@@ -266,7 +266,7 @@ namespace Zalnetra.Tests
         public void DownloaderAppButtonStartsTheStandInBesideTheProgramFolderOrSaysWhereItLooked()
         {
             Open();
-            F<CheckBox>("autoStartCheck2").Checked = true;
+            F<CheckBox>("consoleEnabledCheck").Checked = true;
             string app = Path.Combine(Path.GetDirectoryName(Application.StartupPath), "Downloader App");
             string log = Path.Combine(app, "DownloaderApp.log");
             File.Delete(log);
@@ -280,13 +280,13 @@ namespace Zalnetra.Tests
             closer.Start();
             try
             {
-                F<ToolStripButton>("playToolButton").PerformClick();
+                F<ToolStripButton>("downloaderToolButton").PerformClick();
                 WaitFor(() => File.Exists(log));
                 Assert.Equal("Downloader App stand-in started for device iphone_2g\n", File.ReadAllText(log));
                 Assert.Null(box);
 
                 Directory.Move(app, app + " moved");
-                F<ToolStripButton>("playToolButton").PerformClick();
+                F<ToolStripButton>("downloaderToolButton").PerformClick();
             }
             finally
             {
@@ -312,8 +312,8 @@ namespace Zalnetra.Tests
         {
             Open();
             F<TabControl>("mainTabs").SelectedTab = F<TabPage>("convertTab");
-            TabControl steps = F<TabControl>("mainTabs2");
-            Panel one = F<Panel>("normalPanel"), two = F<Panel>("powerPanel"), three = F<Panel>("normalThreePanel");
+            TabControl steps = F<TabControl>("makerTabs");
+            Panel one = F<Panel>("normalPanel"), two = F<Panel>("normalTwoPanel"), three = F<Panel>("normalThreePanel");
             F<TextBox>("inputFileNameBox").Text = "tone.wav";
 
             Show(Video, "VideoWizard - Power - 1");
@@ -321,13 +321,13 @@ namespace Zalnetra.Tests
             Show(Video, "VideoWizard - Index");
             Assert.Same(F<TabPage>("normalTab"), steps.SelectedTab);
             Show(Video, "VideoWizard - Normal - 1");
-            Assert.True(one.Visible && one.BackColor == Color.AliceBlue && F<ToolStripButton>("convertButton").Available);
+            Assert.True(one.Visible && one.BackColor == Color.AliceBlue && F<ToolStripButton>("troubleshootToolButton").Available);
             Show(Video, "VideoWizard - Normal - 2");
             Assert.True(two.Visible && two.BackColor == Color.AliceBlue && one.BackColor == Color.Transparent);
             Show(Video, "VideoWizard - Normal - 3");
             Assert.True(three.Visible && three.BackColor == Color.AliceBlue && two.BackColor == Color.Transparent);
             Show(Video, "VideoWizard - Normal - 4");
-            Assert.True(three.BackColor == Color.Transparent && !F<ToolStripButton>("convertButton").Available);
+            Assert.True(three.BackColor == Color.Transparent && !F<ToolStripButton>("troubleshootToolButton").Available);
             Show(Video, "VideoWizard - Power - 1R");
             Assert.True(!one.Visible && !two.Visible && !three.Visible && F<TextBox>("inputFileNameBox").Text == "");
             Assert.Same(F<TabPage>("powerWizardTab"), steps.SelectedTab);
@@ -341,10 +341,10 @@ namespace Zalnetra.Tests
         {
             Open();
             F<TabControl>("mainTabs").SelectedTab = F<TabPage>("convertTab");
-            F<ComboBox>("deviceBox").Text = "Skip Step 2";
+            F<ComboBox>("normalStepsCombo").Text = "Skip Step 2";
             form.NavigateToWizardStep("mp3", "0", "mp3", "6", "0", "0", "0");
             Assert.Equal("http://www.ringtone-wizard.example/software/ringtonemaker2/iphone_2g/videowizard/normal/3.php" + Version + "&length=6&skip=O", Video.Url.ToString());
-            Assert.True(F<Panel>("powerPanel").Visible);
+            Assert.True(F<Panel>("normalTwoPanel").Visible);
         }
 
         [Fact]

@@ -71,35 +71,35 @@ namespace Zalnetra.Tests
         {
             using (MainForm form = ProgramHome.Start("-iPhone_1G"))
             {
-                Get<TextBox>(form, "defaultNameBox").Text = "/tmp/out";
-                Get<ComboBox>(form, "formatCombo").SelectedItem = "iPhone 3G";
-                Get<ComboBox>(form, "bitrateCombo").SelectedItem = "WAV Conversion";
-                Get<TextBox>(form, "commentBox").Text = "/tmp/dev";
-                Get<ComboBox>(form, "channelsCombo").SelectedItem = "Low";
-                Get<CheckBox>(form, "powerOptionCheck").Checked = true;
-                Get<TextBox>(form, "nameBox").Text = "/tmp/down";
-                Get<CheckBox>(form, "normalOptionCheck").Checked = true;
-                Get<ComboBox>(form, "finishedTypeCombo").SelectedItem = "5.00";
-                Get<ComboBox>(form, "deviceBox").SelectedItem = "Skip Step 2";
-                Get<ComboBox>(form, "formatBox").SelectedItem = "Power";
-                Get<CheckBox>(form, "autoStartCheck").Checked = true;
+                Get<TextBox>(form, "outputFolderBox").Text = "/tmp/out";
+                Get<ComboBox>(form, "defaultDeviceCombo").SelectedItem = "iPhone 3G";
+                Get<ComboBox>(form, "defaultProfileCombo").SelectedItem = "WAV Conversion";
+                Get<TextBox>(form, "deviceFolderBox").Text = "/tmp/dev";
+                Get<ComboBox>(form, "cpuUsageCombo").SelectedItem = "Low";
+                Get<CheckBox>(form, "autoItunesAddCheck").Checked = true;
+                Get<TextBox>(form, "downloadFolderBox").Text = "/tmp/down";
+                Get<CheckBox>(form, "autoConvertDownloadsCheck").Checked = true;
+                Get<ComboBox>(form, "firmwareCombo").SelectedItem = "5.00";
+                Get<ComboBox>(form, "normalStepsCombo").SelectedItem = "Skip Step 2";
+                Get<ComboBox>(form, "creatorModeCombo").SelectedItem = "Power";
+                Get<CheckBox>(form, "hideToTrayCheck").Checked = true;
                 Click(form, "saveSettingsButton");
             }
 
             using (MainForm form = ProgramHome.Start("-iPhone_1G"))
             {
-                Assert.Equal("/tmp/out", Get<TextBox>(form, "defaultNameBox").Text);
-                Assert.Equal("iPhone 3G", Get<ComboBox>(form, "formatCombo").Text);
-                Assert.Equal("WAV Conversion", Get<ComboBox>(form, "bitrateCombo").Text);
-                Assert.Equal("/tmp/dev", Get<TextBox>(form, "commentBox").Text);
-                Assert.Equal("Low", Get<ComboBox>(form, "channelsCombo").Text);
-                Assert.True(Get<CheckBox>(form, "powerOptionCheck").Checked);
-                Assert.Equal("/tmp/down", Get<TextBox>(form, "nameBox").Text);
-                Assert.True(Get<CheckBox>(form, "normalOptionCheck").Checked);
-                Assert.Equal("5.00", Get<ComboBox>(form, "finishedTypeCombo").Text);
-                Assert.Equal("Skip Step 2", Get<ComboBox>(form, "deviceBox").Text);
-                Assert.Equal("Power", Get<ComboBox>(form, "formatBox").Text);
-                Assert.True(Get<CheckBox>(form, "autoStartCheck").Checked);
+                Assert.Equal("/tmp/out", Get<TextBox>(form, "outputFolderBox").Text);
+                Assert.Equal("iPhone 3G", Get<ComboBox>(form, "defaultDeviceCombo").Text);
+                Assert.Equal("WAV Conversion", Get<ComboBox>(form, "defaultProfileCombo").Text);
+                Assert.Equal("/tmp/dev", Get<TextBox>(form, "deviceFolderBox").Text);
+                Assert.Equal("Low", Get<ComboBox>(form, "cpuUsageCombo").Text);
+                Assert.True(Get<CheckBox>(form, "autoItunesAddCheck").Checked);
+                Assert.Equal("/tmp/down", Get<TextBox>(form, "downloadFolderBox").Text);
+                Assert.True(Get<CheckBox>(form, "autoConvertDownloadsCheck").Checked);
+                Assert.Equal("5.00", Get<ComboBox>(form, "firmwareCombo").Text);
+                Assert.Equal("Skip Step 2", Get<ComboBox>(form, "normalStepsCombo").Text);
+                Assert.Equal("Power", Get<ComboBox>(form, "creatorModeCombo").Text);
+                Assert.True(Get<CheckBox>(form, "hideToTrayCheck").Checked);
             }
         }
 
@@ -108,38 +108,38 @@ namespace Zalnetra.Tests
         {
             using (MainForm form = ProgramHome.Start("-iPhone_1G"))
             {
-                Click(form, "powerPreviewButton");
+                Click(form, "newProfileButton");
                 Playlist editor = Editor(form);
                 Get<TextBox>(editor, "txtName").Text = "Loud";
                 Get<ComboBox>(editor, "cmbBitrate").Text = "256";
                 Click(editor, "cmdSave");
                 Assert.Equal(256, ((AudioProfile)Profiles()["Loud"]).AudioBitrate());
-                Assert.Equal("Loud", Get<ComboBox>(form, "powerRateCombo").Text);
-                Assert.Contains("Loud", Items(form, "bitrateCombo"));
+                Assert.Equal("Loud", Get<ComboBox>(form, "encodingProfileCombo").Text);
+                Assert.Contains("Loud", Items(form, "defaultProfileCombo"));
                 Assert.Contains("Loud", Items(form, "profileCombo"));
 
-                Click(form, "powerConvertButton");
+                Click(form, "editProfileButton");
                 editor = Editor(form);
                 Assert.Equal("256", Get<ComboBox>(editor, "cmbBitrate").Text);
                 Get<ComboBox>(editor, "cmbBitrate").Text = "64";
                 Click(editor, "cmdSave");
                 Assert.Equal(64, ((AudioProfile)Profiles()["Loud"]).AudioBitrate());
 
-                Click(form, "powerConvertButton");
+                Click(form, "editProfileButton");
                 editor = Editor(form);
                 Get<TextBox>(editor, "txtName").Text = "Quiet";
                 Click(editor, "cmdSave");
                 Assert.False(Profiles().ContainsKey("Loud"));
                 Assert.Equal(64, ((AudioProfile)Profiles()["Quiet"]).AudioBitrate());
-                foreach (string combo in new[] { "powerRateCombo", "bitrateCombo", "profileCombo" })
+                foreach (string combo in new[] { "encodingProfileCombo", "defaultProfileCombo", "profileCombo" })
                 {
                     Assert.Contains("Quiet", Items(form, combo));
                     Assert.DoesNotContain("Loud", Items(form, combo));
                 }
 
-                Assert.Equal("Delete Profile", Answer(DialogResult.Yes, () => Click(form, "powerBrowseButton")));
+                Assert.Equal("Delete Profile", Answer(DialogResult.Yes, () => Click(form, "removeProfileButton")));
                 Assert.False(Profiles().ContainsKey("Quiet"));
-                foreach (string combo in new[] { "powerRateCombo", "bitrateCombo", "profileCombo" })
+                foreach (string combo in new[] { "encodingProfileCombo", "defaultProfileCombo", "profileCombo" })
                     Assert.DoesNotContain("Quiet", Items(form, combo));
             }
         }
@@ -149,7 +149,7 @@ namespace Zalnetra.Tests
         {
             using (MainForm form = ProgramHome.Start("-iPhone_1G"))
             {
-                Click(form, "powerPreviewButton");
+                Click(form, "newProfileButton");
                 Playlist editor = Editor(form);
                 Get<TextBox>(editor, "txtName").Text = "Preview";
                 Assert.Equal("Cannot Save Profile", Answer(DialogResult.OK, () => Click(editor, "cmdSave")));
@@ -157,21 +157,21 @@ namespace Zalnetra.Tests
                 Get<ComboBox>(editor, "cmbBitrate").Text = "384";
                 Assert.Equal("Cannot Save Profile", Answer(DialogResult.OK, () => Click(editor, "cmdSave")));
                 Assert.False(Profiles().ContainsKey("Loud"));
-                Assert.Equal("Cannot Add/Edit Profile", Answer(DialogResult.OK, () => Click(form, "powerConvertButton")));
+                Assert.Equal("Cannot Add/Edit Profile", Answer(DialogResult.OK, () => Click(form, "editProfileButton")));
                 Click(editor, "cmdCancel");
-                Click(form, "powerConvertButton");
+                Click(form, "editProfileButton");
                 Assert.NotSame(editor, Editor(form));
                 Click(Editor(form), "cmdCancel");
 
-                ComboBox profiles = Get<ComboBox>(form, "powerRateCombo");
+                ComboBox profiles = Get<ComboBox>(form, "encodingProfileCombo");
                 profiles.SelectedItem = "VideoWizard";
-                Assert.Equal("Cannot Delete Profile", Answer(DialogResult.Yes, () => Click(form, "powerBrowseButton")));
+                Assert.Equal("Cannot Delete Profile", Answer(DialogResult.Yes, () => Click(form, "removeProfileButton")));
                 foreach (string name in new[] { "Preview", "Ringtone Stereo/192kbps", "WAV Conversion" })
                 {
                     profiles.SelectedItem = name;
-                    Assert.Equal("Delete Profile", Answer(DialogResult.Yes, () => Click(form, "powerBrowseButton")));
+                    Assert.Equal("Delete Profile", Answer(DialogResult.Yes, () => Click(form, "removeProfileButton")));
                 }
-                Assert.Equal("Cannot Delete Profile", Answer(DialogResult.Yes, () => Click(form, "powerBrowseButton")));
+                Assert.Equal("Cannot Delete Profile", Answer(DialogResult.Yes, () => Click(form, "removeProfileButton")));
                 Assert.Equal(new[] { "VideoWizard" }, new ArrayList(Profiles().Keys).ToArray());
             }
         }
@@ -217,7 +217,7 @@ namespace Zalnetra.Tests
                 resize.Invoke(form, new object[] { EventArgs.Empty });
                 Assert.False(tray.Visible);
 
-                Get<CheckBox>(form, "autoStartCheck").Checked = true;
+                Get<CheckBox>(form, "hideToTrayCheck").Checked = true;
                 resize.Invoke(form, new object[] { EventArgs.Empty });
                 Assert.True(tray.Visible);
                 Assert.False(form.Visible);
