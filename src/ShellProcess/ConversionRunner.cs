@@ -25,11 +25,8 @@ namespace Zalnetra.ShellProcess
 
         private void StartCommandLineProcess()
         {
-            string executable = "";
-            string arguements = "";
-
-            executable = m_session.GetExecutable(m_state);
-            arguements = m_session.GetExecutableArgs(m_state);
+            string executable = m_session.GetExecutable(m_state);
+            string arguements = m_session.GetExecutableArgs(m_state);
 
             m_session.LogWarning("EXEC: " + executable + " " + arguements + Environment.NewLine);
 

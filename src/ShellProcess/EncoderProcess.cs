@@ -29,11 +29,8 @@ namespace Zalnetra.ShellProcess
         /// </summary>
         private void StartCommandLineProcess()
         {
-            string executable = "";
-            string arguments = "";
-
-            executable = _flowSession.GetExecutable(sessionPass);
-            arguments = _flowSession.GetExecutableArgs(sessionPass);
+            string executable = _flowSession.GetExecutable(sessionPass);
+            string arguments = _flowSession.GetExecutableArgs(sessionPass);
 
             _flowSession.LogStatus("EXEC: " + executable + " " + arguments + Environment.NewLine);
 

@@ -51,10 +51,10 @@ namespace Zalnetra.ShellProcess {
 
             foreach(DriveInfo mydrive in mydrivelist) {
                 if(mydrive.Name == volume && mydrive.IsReady) {
-                    return (double)mydrive.AvailableFreeSpace;
+                    return mydrive.AvailableFreeSpace;
                 }
             }
-            return (double)0;
+            return 0;
         }
         /// <summary>
         /// Element 0 is the size text from FileSize, element 1 the creation date and time in the
@@ -67,7 +67,7 @@ namespace Zalnetra.ShellProcess {
             long mylong = fi.Length;
             DateTime mydate = fi.CreationTime;
             myvalues[0] = FileSize(mylong);
-            myvalues[1] = mydate.ToShortDateString().ToString() + " " + mydate.ToShortTimeString().ToString();
+            myvalues[1] = mydate.ToShortDateString() + " " + mydate.ToShortTimeString();
             return myvalues;
         }
         public static bool FileExists(string FilePath) {
@@ -77,9 +77,7 @@ namespace Zalnetra.ShellProcess {
         /// Reading Length throws FileNotFoundException for a missing file rather than returning 0.
         /// </summary>
         public static double GetFileSize(string FilePath) {
-            FileInfo fi = new FileInfo(FilePath);
-            double mylong = fi.Length;
-            return mylong;
+            return new FileInfo(FilePath).Length;
         }
         #endregion
         #region Private Methods

@@ -123,8 +123,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
 
         private string GeneratePlugInAddItunesArgs()
         {
-            string generated_arguements = "";
-            generated_arguements = "-add \"<%inputfile%>\"";
+            string generated_arguements = "-add \"<%inputfile%>\"";
             // The file path is wrapped in quotes so paths with spaces reach the helper as one
             // argument, for example -add "C:\My Music\a.m4r".
             generated_arguements = generated_arguements.Replace("<%inputfile%>", this.m_tool.GetFile() );

@@ -142,8 +142,7 @@ namespace Zalnetra.CommandLine.ToolFlows.Tools
 
         private string GeneratePlugInVideoInfoArgs()
         {
-            string generated_arguements = "";
-            generated_arguements = "\"<%inputfile%>\"";
+            string generated_arguements = "\"<%inputfile%>\"";
             generated_arguements = generated_arguements.Replace("<%inputfile%>", m_tool.GetFile() );
             return generated_arguements;
         }

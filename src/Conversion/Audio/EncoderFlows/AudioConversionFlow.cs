@@ -177,8 +177,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
         {
             if (errorCode > 0)
             {
-                string text = "";
-                text = "Your video failed to convert. Error Code: " + errorCode + "\n";
+                string text = "Your video failed to convert. Error Code: " + errorCode + "\n";
                 if (errorCode == 100326)
                 {
                     text += "Your converted video could not be created in the specified directory.\n";
@@ -202,10 +201,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
 
         public void ReportElapsedTime()
         {
-            DateTime now;
-            now = DateTime.Now;
-            TimeSpan timeSpan = now.Subtract(startTime);
-            AudioEncodingSession obj = session;
+            TimeSpan timeSpan = DateTime.Now.Subtract(startTime);
             string[] array = new string[6];
             array[0] = timeSpan.Hours.ToString("00");
             array[1] = "h ";
@@ -213,13 +209,12 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             array[3] = "m ";
             array[4] = timeSpan.Seconds.ToString("00");
             array[5] = "s";
-            obj.SetTimeElapsed(string.Concat(array));
+            session.SetTimeElapsed(string.Concat(array));
         }
 
         public string BuildInputArgument()
         {
-            string text = "";
-            text = "\"<%inputfile%>\"";
+            string text = "\"<%inputfile%>\"";
             text = text.Replace("<%inputfile%>", session.GetQueueItem().GetFile());
             return text;
         }
@@ -231,8 +226,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
 
         public string BuildConversionArguments(string flowName, int passNumber)
         {
-            string text = "";
-            text = "-y -i \"<%inputfile%>\" ";
+            string text = "-y -i \"<%inputfile%>\" ";
             if (session.GetAudioProfile().AudioCodec() == CodecAac)
             {
                 text += "-f mp4 ";
@@ -343,15 +337,13 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             text = text.Replace("<%title%>", session.GetQueueItem().GetTitle().Replace("\"", "\\\""));
             text = text.Replace("<%position%>", session.GetAudioProfile().Position().ToString());
             text = text.Replace("<%duration%>", session.GetAudioProfile().Duration().ToString());
-            int ds = session.GetAudioProfile().AudioBitrate();
-            text = text.Replace("<%abitrate%>", ds.ToString());
+            text = text.Replace("<%abitrate%>", session.GetAudioProfile().AudioBitrate().ToString());
             text = text.Replace("<%stereo%>", session.GetAudioProfile().AudioChannels().ToString());
             text = text.Replace("<%samplerate%>", session.GetAudioProfile().AudioSampleRate().ToString());
             // Volume is converted from percent to a scale where 256 is unchanged: 50% gives 128
             // and 150% gives 384. The fraction is truncated.
             double volumeVal = session.GetAudioProfile().AudioVolume() / 100.0 * 256.0;
-            int df = (int)volumeVal;
-            text = text.Replace("<%volume%>", df.ToString());
+            text = text.Replace("<%volume%>", ((int)volumeVal).ToString());
             text = text.Replace("<%audiocli%>", session.GetAudioProfile().AudioCli());
             text = text.Replace("<%outputfile%>", GetOutputPath());
             return text;
@@ -366,8 +358,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
             session.SetTitle("Editing Audio - Please Wait");
             durationSeconds = 0d;
             string editedFile = session.GetTempPath() + "\\EditedAudio.wav";
-            string arguments = "";
-            arguments = "\"<%inputfile%>\" ";
+            string arguments = "\"<%inputfile%>\" ";
             arguments += "\"<%outputfile%>\" ";
             arguments += "trim <%start%> <%duration%> ";
             if (session.GetQueueItem().GetVolume() != 0d)
@@ -414,8 +405,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
 
         public string BuildAddArguments()
         {
-            string text = "";
-            text = "-add \"<%inputfile%>\"";
+            string text = "-add \"<%inputfile%>\"";
             text = text.Replace("<%inputfile%>", outputPath);
             return text;
         }
@@ -639,9 +629,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                     }
                     text = text + " - " + percent + "%";
                     session.SetCaption(text);
-                    DateTime now;
-                    now = DateTime.Now;
-                    TimeSpan elapsed = now.Subtract(startTime);
+                    TimeSpan elapsed = DateTime.Now.Subtract(startTime);
                     double remainingSeconds = durationSeconds - processedSeconds;
                     // The estimate scales elapsed time by remaining/processed media time: 30 s
                     // processed of 40 s after 15 s elapsed gives 10 / 30 * 15 = 5 s left. When the
@@ -650,7 +638,6 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                     // progress line.
                     int secondsLeft = (int)(remainingSeconds / processedSeconds * elapsed.TotalSeconds);
                     TimeSpan timeLeft = new TimeSpan(0, 0, secondsLeft);
-                    AudioEncodingSession obj = session;
                     string[] array = new string[6];
                     array[0] = timeLeft.Hours.ToString("00");
                     array[1] = "h ";
@@ -658,7 +645,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows
                     array[3] = "m ";
                     array[4] = timeLeft.Seconds.ToString("00");
                     array[5] = "s";
-                    obj.SetTimeLeft(string.Concat(array));
+                    session.SetTimeLeft(string.Concat(array));
                 }
                 catch (Exception ex)
                 {
