@@ -1267,9 +1267,7 @@ namespace Zalnetra
 
         private string getModel(string model, string url)
         {
-            string newModel = url;
-            string[] parts;
-            parts = newModel.Split('?');
+            string[] parts = url.Split('?');
             if (parts.Length < 2) {
                 return model;
             }

@@ -118,16 +118,16 @@ namespace Zalnetra {
         /// Builds one queue row. The id is the item text (sub-item 0) and the six values follow as
         /// sub-items 1 to 6, the layout UpdateRow relies on.
         /// </summary>
-        public void AddDownloadRow(string fileName, string size, string timeLeft, string status, string progress, string rate, string error)
+        public void AddDownloadRow(string fileName, string size, string downloaded, string status, string progress, string rate, string remainingTime)
         {
             ListViewItem iView = new ListViewItem(fileName);
 
             ListViewItem.ListViewSubItem sizeCell = new ListViewItem.ListViewSubItem(iView, size);
-            ListViewItem.ListViewSubItem timeLeftCell = new ListViewItem.ListViewSubItem(iView, timeLeft);
+            ListViewItem.ListViewSubItem timeLeftCell = new ListViewItem.ListViewSubItem(iView, downloaded);
             ListViewItem.ListViewSubItem statusCell = new ListViewItem.ListViewSubItem(iView, status);
             ListViewItem.ListViewSubItem progressCell = new ListViewItem.ListViewSubItem(iView, progress);
             ListViewItem.ListViewSubItem rateCell = new ListViewItem.ListViewSubItem(iView, rate);
-            ListViewItem.ListViewSubItem errorCell = new ListViewItem.ListViewSubItem(iView, error);
+            ListViewItem.ListViewSubItem errorCell = new ListViewItem.ListViewSubItem(iView, remainingTime);
 
             iView.SubItems.Add(sizeCell);
             iView.SubItems.Add(timeLeftCell);
@@ -141,14 +141,14 @@ namespace Zalnetra {
 
         /// <summary>
         /// Writes all seven cells of an existing queue row, marshalled to the UI thread. For
-        /// example, row 3 with id "7" sets item 3's cells to "7", inputFile, outputFormat,
-        /// outputSize, overwriteFile, status and statusReason.
+        /// example, row 3 with file name "7" sets item 3's cells to "7", size, downloaded,
+        /// status, progress, rate and remainingTime.
         /// </summary>
-        public void UpdateDownloadRow(int row, string fileName, string size, string timeLeft, string status, string progress, string rate, string error)
+        public void UpdateDownloadRow(int row, string fileName, string size, string downloaded, string status, string progress, string rate, string remainingTime)
         {
             // All eight values go into one string array so that a single object can pass through
             // the ListRowUpdater delegate. The row index is carried as text in slot 0.
-            string[] args = { row.ToString(), fileName, size, timeLeft, status, progress, rate, error };
+            string[] args = { row.ToString(), fileName, size, downloaded, status, progress, rate, remainingTime };
 
             InvokeRowUpdate(args);
         }
@@ -341,7 +341,6 @@ namespace Zalnetra {
         public void ClearPcList()
         {
             pcList.Items.Clear();
-            pcList.Items.Clear();
         }
 
         public void AddPcRow(string id, string size, string date)
@@ -358,7 +357,6 @@ namespace Zalnetra {
 
         public void ClearDeviceList()
         {
-            deviceList.Items.Clear();
             deviceList.Items.Clear();
         }
 
@@ -461,7 +459,6 @@ namespace Zalnetra {
         public bool ShellDeleteFiles(string[] sourcePaths)
         {
             ShellFileOperation shellObj = new ShellFileOperation();
-            // Despite the method name, this sends the given paths to a shell Delete operation.
             shellObj.Operation = ShellFileOperation.FileOperationKind.Delete;
             shellObj.OwnerHandle = this.Handle;
             shellObj.SourcePaths = sourcePaths;
@@ -472,8 +469,7 @@ namespace Zalnetra {
         public bool ShellMoveFiles(string[] sourcePaths, string[] destinationPaths)
         {
             ShellFileOperation shellObj = new ShellFileOperation();
-            // The operation kind is Move here, and Copy in ShellCopyFiles below. Callers get the
-            // kind named in the body, not in the method name.
+            // The operation kind is Move here, and Copy in ShellCopyFiles below.
             shellObj.Operation = ShellFileOperation.FileOperationKind.Move;
             shellObj.OwnerHandle = this.Handle;
             shellObj.SourcePaths = sourcePaths;

@@ -31,13 +31,13 @@ namespace Zalnetra {
     /// OnStartValueChanged, which pushes the value back to playerBar.
     /// </summary>
     private void OnStartSelectionChanged(object sender, ToolStripBarExControl.SelectionEventArgs e) {
-      this.startSecondsBox.Value = (decimal)((double)e.SelectionValue);
-      this.durationBox.Value = Math.Abs((decimal)(this.endSecondsBox.Value-this.startSecondsBox.Value));
+      this.startSecondsBox.Value = (decimal)e.SelectionValue;
+      this.durationBox.Value = Math.Abs(this.endSecondsBox.Value-this.startSecondsBox.Value);
     }
 
     private void OnEndSelectionChanged(object sender, ToolStripBarExControl.SelectionEventArgs e) {
-      this.endSecondsBox.Value = (decimal)((double)e.SelectionValue);
-      this.durationBox.Value = Math.Abs((decimal)(this.endSecondsBox.Value-this.startSecondsBox.Value));
+      this.endSecondsBox.Value = (decimal)e.SelectionValue;
+      this.durationBox.Value = Math.Abs(this.endSecondsBox.Value-this.startSecondsBox.Value);
     }
 
     /// <summary>
@@ -54,11 +54,11 @@ namespace Zalnetra {
     }
 
     private void OnStartValueChanged(object sender, System.EventArgs e) {
-      this.playerBar.setSelectionStartSeconds((double)((double)this.startSecondsBox.Value));
+      this.playerBar.setSelectionStartSeconds((double)this.startSecondsBox.Value);
     }
 
     private void OnEndValueChanged(object sender, System.EventArgs e) {
-      this.playerBar.setSelectionEndSeconds((double)((double)this.endSecondsBox.Value));
+      this.playerBar.setSelectionEndSeconds((double)this.endSecondsBox.Value);
     }
 
     /// <summary>
@@ -66,7 +66,7 @@ namespace Zalnetra {
     /// must stay within endSecondsBox's Minimum and Maximum or the assignment throws.
     /// </summary>
     private void UpdateEndFromLength(object sender, System.EventArgs e) {
-      this.endSecondsBox.Value = (decimal)((this.startSecondsBox.Value+this.durationBox.Value));
+      this.endSecondsBox.Value = this.startSecondsBox.Value+this.durationBox.Value;
     }
 
     // For Mono: a Value that leaves the shown text unchanged keeps ChangingText set, so a number typed next is taken here on leaving; text showing the Value stays as it is.
@@ -112,10 +112,10 @@ namespace Zalnetra {
     private void TogglePreview(object sender, System.EventArgs e) {
       if(this.previewButton.Text == "Preview") {
         if(this.modeLabel.Text == "Normal Mode") {
-          this.Converter.StartConversion(this.fileLabel.Text, this.defaultDeviceCombo.Text, "Preview", "EditedAudio", this.normalOutputDirBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.durationBox.Value), (double)((double)this.fadeInBox.Value), (double)((double)this.fadeOutBox.Value), (double)((double)this.loopGapBox.Value), (double)((double)this.volumeBox.Value));
+          this.Converter.StartConversion(this.fileLabel.Text, this.defaultDeviceCombo.Text, "Preview", "EditedAudio", this.normalOutputDirBox.Text, (double)this.startSecondsBox.Value, (double)this.durationBox.Value, (double)this.fadeInBox.Value, (double)this.fadeOutBox.Value, (double)this.loopGapBox.Value, (double)this.volumeBox.Value);
         }
         if(this.modeLabel.Text == "Power Mode") {
-          this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, "Preview", "EditedAudio", this.targetPathBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.durationBox.Value), (double)((double)this.fadeInBox.Value), (double)((double)this.fadeOutBox.Value), (double)((double)this.loopGapBox.Value), (double)((double)this.volumeBox.Value));
+          this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, "Preview", "EditedAudio", this.targetPathBox.Text, (double)this.startSecondsBox.Value, (double)this.durationBox.Value, (double)this.fadeInBox.Value, (double)this.fadeOutBox.Value, (double)this.loopGapBox.Value, (double)this.volumeBox.Value);
         }
       }
       if(this.previewButton.Text == "Stop") {
@@ -130,12 +130,12 @@ namespace Zalnetra {
     /// </summary>
     private void CreateRingtone(object sender, System.EventArgs e) {
       if(this.modeLabel.Text == "Normal Mode") {
-        this.Converter.StartConversion(this.fileLabel.Text, this.defaultDeviceCombo.Text, "VideoWizard", this.outputFileNameBox.Text, this.normalOutputDirBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.durationBox.Value), (double)((double)this.fadeInBox.Value), (double)((double)this.fadeOutBox.Value), (double)((double)this.loopGapBox.Value), (double)((double)this.volumeBox.Value));
+        this.Converter.StartConversion(this.fileLabel.Text, this.defaultDeviceCombo.Text, "VideoWizard", this.outputFileNameBox.Text, this.normalOutputDirBox.Text, (double)this.startSecondsBox.Value, (double)this.durationBox.Value, (double)this.fadeInBox.Value, (double)this.fadeOutBox.Value, (double)this.loopGapBox.Value, (double)this.volumeBox.Value);
         this.ShowInterstitial("CN");
         this.StartModeWizard("normal");
       }
       if(this.modeLabel.Text == "Power Mode") {
-        this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, this.profileCombo.Text, this.outputTitleBox.Text, this.targetPathBox.Text, (double)((double)this.startSecondsBox.Value), (double)((double)this.durationBox.Value), (double)((double)this.fadeInBox.Value), (double)((double)this.fadeOutBox.Value), (double)((double)this.loopGapBox.Value), (double)((double)this.volumeBox.Value));
+        this.Converter.StartConversion(this.fileNameBox.Text, this.deviceCombo.Text, this.profileCombo.Text, this.outputTitleBox.Text, this.targetPathBox.Text, (double)this.startSecondsBox.Value, (double)this.durationBox.Value, (double)this.fadeInBox.Value, (double)this.fadeOutBox.Value, (double)this.loopGapBox.Value, (double)this.volumeBox.Value);
         this.ShowInterstitial("CPC");
         this.StartModeWizard("power");
         // In power mode, if no wizard page has been loaded, the result tab is shown instead of an
@@ -242,10 +242,9 @@ namespace Zalnetra {
     /// </summary>
     private void CopyLogToClipboard(object sender, System.EventArgs e) {
       if(this.logBox.Text == "") return;
-      string s = this.logBox.Text;
       string text = "";
       string line;
-      using(StringReader reader = new StringReader(s)) {
+      using(StringReader reader = new StringReader(this.logBox.Text)) {
         while((line = reader.ReadLine()) != null) {
           if(!line.StartsWith("frame=")) {
             text += line+Environment.NewLine;
@@ -565,8 +564,7 @@ namespace Zalnetra {
         return;
       }
       if(this.helpBrowser.DocumentTitle.StartsWith("Redirect:")) {
-        string newUrl = this.helpBrowser.DocumentTitle.Substring(9);
-        this.helpBrowser.Navigate(newUrl);
+        this.helpBrowser.Navigate(this.helpBrowser.DocumentTitle.Substring(9));
         return;
       }
       // Any other page restores the toolbar state that an interstitial page hid.
@@ -765,7 +763,7 @@ namespace Zalnetra {
       this.decimalPlacesBox.Value = new decimal(1);
       this.fadeInBox.Value = new decimal(0);
       this.fadeOutBox.Value = new decimal(0);
-      this.loopGapBox.Value = new decimal(5, 0, 0, false, (byte)1);
+      this.loopGapBox.Value = new decimal(5, 0, 0, false, 1);
       this.playerBar.Width = 150;
       this.playerBar.setNoFile();
     }
