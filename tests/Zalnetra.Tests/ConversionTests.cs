@@ -389,7 +389,7 @@ namespace Zalnetra.Tests
         {
             AudioEncodingSession session = (AudioEncodingSession)FormatterServices.GetUninitializedObject(typeof(AudioEncodingSession));
             Set(session, "_zalnetraGUI", F<ConversionBridge>("Converter"));
-            Set(session, "_zalnetraSettings", Controller);
+            Set(session, "_controller", Controller);
             Set(session, "_queueItem", new AudioConversionJob(file, device, "p", title, output));
             Set(session, "_conversionProfile", profile ?? new AudioProfile("p", "flow", 0, duration, false, true, 0, true, codec, "CBR", 128, 2, 44100, 100, ""));
             return session;
@@ -508,7 +508,7 @@ namespace Zalnetra.Tests
             using (Open("iPhone_1G", "Power", false))
             {
                 iPhoneSoxFfmpegEncoderFlow flow = new iPhoneSoxFfmpegEncoderFlow(Session("AAC-LC", "iPhone_1G", "tone", folder));
-                AudioConversionFlow steps = Get<AudioConversionFlow>(flow, "executables");
+                AudioConversionFlow steps = Get<AudioConversionFlow>(flow, "conversionFlow");
                 Assert.Equal(2, flow.ChangeState(1));
                 Assert.Equal(3, flow.ChangeState(2));
                 int[] sizes = { -1, 999, 1000 }, codes = { 100000, 100001, 0 };

@@ -13,7 +13,7 @@ namespace Zalnetra.Conversion.Audio
     {
         //GUI Referances
         private ConversionBridge _zalnetraGUI;
-        private MainController _zalnetraSettings;
+        private MainController _controller;
         //Model Referances
         private AudioConversionJob _queueItem;
         private AudioProfile _conversionProfile;
@@ -32,7 +32,7 @@ namespace Zalnetra.Conversion.Audio
         {
             //Referances
             _zalnetraGUI = zalnetraGUI;
-            _zalnetraSettings = zalnetra;
+            _controller = zalnetra;
             _queueItem = queueItem;
 
             encodingCanceled = false;
@@ -98,22 +98,22 @@ namespace Zalnetra.Conversion.Audio
         //***********************************     SESSION PASS STARTUP
         public void StartNextEncode()
         {
-            _zalnetraSettings.StartNextEncode();
+            _controller.StartNextEncode();
         }
 
         public bool IsQueueEmpty()
         {
-            return _zalnetraSettings.IsEncoderIdle();
+            return _controller.IsEncoderIdle();
         }
 
         public string GetOutputPath()
         {
-            return _zalnetraSettings.GetRingtoneFolder();
+            return _controller.GetRingtoneFolder();
         }
 
         public string GetTempPath()
         {
-            return _zalnetraSettings.GetWorkingFolder();
+            return _controller.GetWorkingFolder();
         }
 
         public AudioProfile GetAudioProfile()
@@ -133,12 +133,12 @@ namespace Zalnetra.Conversion.Audio
 
         public bool IsAutoItunesAddEnabled()
         {
-            return _zalnetraSettings.IsAutoItunesAddEnabled();
+            return _controller.IsAutoItunesAddEnabled();
         }
 
         public double GetFirmwareVersion()
         {
-            return _zalnetraSettings.GetFirmwareVersion();
+            return _controller.GetFirmwareVersion();
         }
         //***********************************     STATE CHANGE
         public int ChangeState(int pass)

@@ -8,13 +8,13 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
     class SoxEncoderFlow : Zalnetra.Conversion.EncoderFlowBase {
         private const string NAME = "Generic - Sox";
 
-        private AudioEncodingSession zalnetraGUI;
-        private AudioConversionFlow executables;
+        private AudioEncodingSession session;
+        private AudioConversionFlow conversionFlow;
 
         #region Construction
         public SoxEncoderFlow(AudioEncodingSession session) {
-            this.zalnetraGUI = session;
-            this.executables = new AudioConversionFlow(session);
+            this.session = session;
+            this.conversionFlow = new AudioConversionFlow(session);
         }
         #endregion
         #region Methods
@@ -31,11 +31,11 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
             this.doParseConsoleOutput(state, filename, line);
         }
         public override void CanceledEncoding() {
-            this.executables.DeleteOutputFile();
+            this.conversionFlow.DeleteOutputFile();
         }
         public override void FinishedEncoding() {
-            this.executables.CleanUp();
-            this.zalnetraGUI.LoadPreviewSound(this.executables.GetOutputPath());
+            this.conversionFlow.CleanUp();
+            this.session.LoadPreviewSound(this.conversionFlow.GetOutputPath());
         }
         #endregion
         #region States
@@ -45,7 +45,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
                 case 1: //Sox
                     // The tool path is GetStartupPath plus a fixed relative folder, so sox.exe
                     // must sit under Tools\Sox there.
-                    exe = this.zalnetraGUI.GetStartupPath() + @"\Tools\Sox\sox.exe";
+                    exe = this.session.GetStartupPath() + @"\Tools\Sox\sox.exe";
                     break;
             }
             return exe;
@@ -76,7 +76,7 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
         private string mapArguments(int state) {
             switch(state) {
                 case 1: //Sox
-                    return this.executables.BuildEditArguments();
+                    return this.conversionFlow.BuildEditArguments();
                 default:
                     return "";
             }
@@ -94,11 +94,11 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
             #endregion
             switch(state) {
                 case 1:
-                    this.executables.HandleIgnoredLine(console);
+                    this.conversionFlow.HandleIgnoredLine(console);
                     break;
             }
             // Runs for every line, including lines whose state the switch ignores.
-            this.executables.ReportElapsedTime();
+            this.conversionFlow.ReportElapsedTime();
         }
         #endregion
     }

@@ -9,13 +9,13 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
     class SoxFfmpegEncoderFlow : Zalnetra.Conversion.EncoderFlowBase {
         private const string NAME = "Generic - Sox FFmpeg";
 
-        private AudioEncodingSession zalnetraGUI;
-        private AudioConversionFlow executables;
+        private AudioEncodingSession session;
+        private AudioConversionFlow conversionFlow;
 
         #region Construction
         public SoxFfmpegEncoderFlow(AudioEncodingSession session) {
-            this.zalnetraGUI = session;
-            this.executables = new AudioConversionFlow(session);
+            this.session = session;
+            this.conversionFlow = new AudioConversionFlow(session);
         }
         #endregion
         #region Methods
@@ -32,25 +32,25 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
             this.doParseConsoleOutput(state, filename, line);
         }
         public override void CanceledEncoding() {
-            this.executables.DeleteOutputFile();
+            this.conversionFlow.DeleteOutputFile();
         }
         public override void FinishedEncoding() {
-            string tempPath = zalnetraGUI.GetTempPath();
+            string tempPath = session.GetTempPath();
 
             // Both deletes share one try, so if the first throws the second is skipped and both
             // files are logged as not deleted.
             try {
-                zalnetraGUI.LogWarning("DELETE: " + tempPath + @"\ConvertedAudio.wav");
-                zalnetraGUI.LogWarning("DELETE: " + tempPath + @"\EditedAudio.wav");
+                session.LogWarning("DELETE: " + tempPath + @"\ConvertedAudio.wav");
+                session.LogWarning("DELETE: " + tempPath + @"\EditedAudio.wav");
                 ShellProcess.ShellRunner.DeleteFile(tempPath + @"\ConvertedAudio.wav");
                 ShellProcess.ShellRunner.DeleteFile(tempPath + @"\EditedAudio.wav");
             }catch(Exception myerror) {
-                zalnetraGUI.LogStatus("Error Code: 000401 - Could not delete the following file: " + tempPath + @"\ConvertedAudio.wav");
-                zalnetraGUI.LogStatus("Error Code: 000401 - Could not delete the following file: " + tempPath + @"\EditedAudio.wav");
-                zalnetraGUI.LogStatus("Exception raised: " + Environment.NewLine + myerror);
+                session.LogStatus("Error Code: 000401 - Could not delete the following file: " + tempPath + @"\ConvertedAudio.wav");
+                session.LogStatus("Error Code: 000401 - Could not delete the following file: " + tempPath + @"\EditedAudio.wav");
+                session.LogStatus("Exception raised: " + Environment.NewLine + myerror);
             }
             // Runs even when a delete failed, because the exception is caught above.
-            this.executables.CleanUp();
+            this.conversionFlow.CleanUp();
         }
         #endregion
         #region States
@@ -58,13 +58,13 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
             string exe = "";
             switch(state) {
                 case 1: //Sox
-                    exe = this.zalnetraGUI.GetStartupPath() + @"\Tools\Sox\sox.exe";
+                    exe = this.session.GetStartupPath() + @"\Tools\Sox\sox.exe";
                     break;
                 case 2:
-                    exe = this.executables.ResolveConverterPath();
+                    exe = this.conversionFlow.ResolveConverterPath();
                     break;
                 case 3:
-                    exe = this.executables.ResolveConverterPath();
+                    exe = this.conversionFlow.ResolveConverterPath();
                     break;
             }
             return exe;
@@ -102,13 +102,13 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
         private string mapArguments(int state) {
             switch(state) {
                 case 1: //Sox
-                    return this.executables.BuildEditArguments();
+                    return this.conversionFlow.BuildEditArguments();
                 // Step 2 passes only the input switch; its console output is read for the
                 // converter version.
                 case 2:
-                    return this.executables.GetInputSwitch();
+                    return this.conversionFlow.GetInputSwitch();
                 case 3:
-                    return this.executables.BuildConversionArguments(NAME, 0);
+                    return this.conversionFlow.BuildConversionArguments(NAME, 0);
                 default:
                     return "";
             }
@@ -125,17 +125,17 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.Generic {
             // or 3.
             switch(state) {
                 case 1:
-                    this.executables.HandleIgnoredLine(console);
+                    this.conversionFlow.HandleIgnoredLine(console);
                     break;
                 case 2:
-                    this.executables.ParseFFmpegVersion(console);
+                    this.conversionFlow.ParseFFmpegVersion(console);
                     break;
                 case 3:
                     //Check for errors
-                    this.executables.ParseProgressOutput(console, 0);
+                    this.conversionFlow.ParseProgressOutput(console, 0);
                     break;
             }
-            this.executables.ReportElapsedTime();
+            this.conversionFlow.ReportElapsedTime();
         }
         #endregion
     }

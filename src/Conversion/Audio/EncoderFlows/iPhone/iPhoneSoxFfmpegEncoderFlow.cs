@@ -10,13 +10,13 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
     class iPhoneSoxFfmpegEncoderFlow : Zalnetra.Conversion.EncoderFlowBase {
         private const string NAME = "iPhone - Sox FFmpeg";
 
-        private AudioEncodingSession zalnetraGUI;
-        private AudioConversionFlow executables;
+        private AudioEncodingSession session;
+        private AudioConversionFlow conversionFlow;
 
         #region Construction
         public iPhoneSoxFfmpegEncoderFlow(AudioEncodingSession session) {
-            this.zalnetraGUI = session;
-            this.executables = new AudioConversionFlow(session);
+            this.session = session;
+            this.conversionFlow = new AudioConversionFlow(session);
         }
         #endregion
         #region Methods
@@ -33,25 +33,25 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
             this.doParseConsoleOutput(state, filename, line);
         }
         public override void CanceledEncoding() {
-            this.executables.DeleteOutputFile();
+            this.conversionFlow.DeleteOutputFile();
         }
         public override void FinishedEncoding() {
-          string tempPath = zalnetraGUI.GetTempPath();
+          string tempPath = session.GetTempPath();
 
           // Both deletes share one try, so if the first throws the second is skipped and both
           // files are logged as not deleted.
           try {
-            zalnetraGUI.LogWarning("DELETE: " + tempPath + @"\ConvertedAudio.wav");
-            zalnetraGUI.LogWarning("DELETE: " + tempPath + @"\EditedAudio.wav");
+            session.LogWarning("DELETE: " + tempPath + @"\ConvertedAudio.wav");
+            session.LogWarning("DELETE: " + tempPath + @"\EditedAudio.wav");
             ShellProcess.ShellRunner.DeleteFile(tempPath + @"\ConvertedAudio.wav");
             ShellProcess.ShellRunner.DeleteFile(tempPath + @"\EditedAudio.wav");
           }catch(Exception myerror) {
-            zalnetraGUI.LogStatus("Error Code: 000401 - Could not delete the following file: " + tempPath + @"\ConvertedAudio.wav");
-            zalnetraGUI.LogStatus("Error Code: 000401 - Could not delete the following file: " + tempPath + @"\EditedAudio.wav");
-            zalnetraGUI.LogStatus("Exception raised: " + Environment.NewLine + myerror);
+            session.LogStatus("Error Code: 000401 - Could not delete the following file: " + tempPath + @"\ConvertedAudio.wav");
+            session.LogStatus("Error Code: 000401 - Could not delete the following file: " + tempPath + @"\EditedAudio.wav");
+            session.LogStatus("Exception raised: " + Environment.NewLine + myerror);
           }
           // Runs even when a delete failed, because the exception is caught above.
-          this.executables.CleanUp();
+          this.conversionFlow.CleanUp();
         }
         #endregion
         #region States
@@ -59,16 +59,16 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
             string exe = "";
             switch(state) {
                 case 1: //Sox
-                    exe = this.zalnetraGUI.GetStartupPath() + @"\Tools\Sox\sox.exe";
+                    exe = this.session.GetStartupPath() + @"\Tools\Sox\sox.exe";
                     break;
                 case 2:
-                    exe = this.executables.ResolveConverterPath();
+                    exe = this.conversionFlow.ResolveConverterPath();
                     break;
                 case 3:
-                    exe = this.executables.ResolveConverterPath();
+                    exe = this.conversionFlow.ResolveConverterPath();
                     break;
                 case 4:
-                    exe = this.zalnetraGUI.GetStartupPath() + @"\Tools\AddToItunes\AddToItunes.exe";
+                    exe = this.session.GetStartupPath() + @"\Tools\AddToItunes\AddToItunes.exe";
                     break;
             }
             return exe;
@@ -101,26 +101,26 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
                 case 3: //M4A
                     // A nonzero error code from the conversion stops the flow before any file
                     // checks.
-                    if(this.executables.GetErrorCode() > 0) {
+                    if(this.conversionFlow.GetErrorCode() > 0) {
                         return 0;
                     }else {
-                        string m4apath = this.executables.GetOutputPath();
+                        string m4apath = this.conversionFlow.GetOutputPath();
                         if(File.Exists(m4apath) == false) {
-                            this.executables.SetErrorCode(100000);
+                            this.conversionFlow.SetErrorCode(100000);
                             return 0;
                         }else {
                             FileInfo fi = new FileInfo(m4apath);
                             // Outputs under 1000 bytes count as failed; a 900-byte file sets
                             // 100001 and stops.
                             if(fi.Length < 1000) {
-                                this.executables.SetErrorCode(100001);
+                                this.conversionFlow.SetErrorCode(100001);
                                 return 0;
                             }
                         }
                         
                         // Step 4 only runs when adding to iTunes is on; otherwise the flow ends after
                         // conversion.
-                        if(this.zalnetraGUI.IsAutoItunesAddEnabled()) {
+                        if(this.session.IsAutoItunesAddEnabled()) {
                             return 4;
                         }else {
                             return 0;
@@ -129,15 +129,15 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
                 case 4:
                     // The output is checked again after AddToItunes; this step ends the flow
                     // either way, setting 300000 or 300001 on failure.
-                    if(this.zalnetraGUI.IsAutoItunesAddEnabled()) {
+                    if(this.session.IsAutoItunesAddEnabled()) {
                         //Let's see if everything went properly
-                        if(!File.Exists(this.executables.GetOutputPath())) {
-                            this.executables.SetErrorCode(300000);
+                        if(!File.Exists(this.conversionFlow.GetOutputPath())) {
+                            this.conversionFlow.SetErrorCode(300000);
                             return 0;
                         }
-                        FileInfo fi = new FileInfo(this.executables.GetOutputPath());
+                        FileInfo fi = new FileInfo(this.conversionFlow.GetOutputPath());
                         if(fi.Length < 1000) {
-                            this.executables.SetErrorCode(300001);
+                            this.conversionFlow.SetErrorCode(300001);
                             return 0;
                         }
                     }
@@ -151,13 +151,13 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
         private string mapArguments(int state) {
             switch(state) {
                 case 1: //Sox
-                    return this.executables.BuildEditArguments();
+                    return this.conversionFlow.BuildEditArguments();
                 case 2:
-                    return this.executables.GetInputSwitch();
+                    return this.conversionFlow.GetInputSwitch();
                 case 3:
-                    return this.executables.BuildConversionArguments(NAME, 0);
+                    return this.conversionFlow.BuildConversionArguments(NAME, 0);
                 case 4:
-                    return this.executables.BuildAddArguments();
+                    return this.conversionFlow.BuildAddArguments();
                 default:
                     return "";
             }
@@ -175,20 +175,20 @@ namespace Zalnetra.Conversion.Audio.EncoderFlows.iPhone {
             // AddToItunes.exe lines are routed by tool, not by step.
             switch(state) {
                 case 1:
-                    this.executables.HandleIgnoredLine(console);
+                    this.conversionFlow.HandleIgnoredLine(console);
                     break;
                 case 2:
-                    this.executables.ParseFFmpegVersion(console);
+                    this.conversionFlow.ParseFFmpegVersion(console);
                     break;
                 case 3:
                     //Check for errors
-                    this.executables.ParseProgressOutput(console, 0);
+                    this.conversionFlow.ParseProgressOutput(console, 0);
                     break;
                 case 4:
-                    this.executables.ParseITunesOutput(console);
+                    this.conversionFlow.ParseITunesOutput(console);
                     break;
             }
-            this.executables.ReportElapsedTime();
+            this.conversionFlow.ReportElapsedTime();
         }
         #endregion
     }
