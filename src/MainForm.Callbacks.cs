@@ -123,18 +123,18 @@ namespace Zalnetra {
             ListViewItem iView = new ListViewItem(fileName);
 
             ListViewItem.ListViewSubItem sizeCell = new ListViewItem.ListViewSubItem(iView, size);
-            ListViewItem.ListViewSubItem timeLeftCell = new ListViewItem.ListViewSubItem(iView, downloaded);
+            ListViewItem.ListViewSubItem downloadedCell = new ListViewItem.ListViewSubItem(iView, downloaded);
             ListViewItem.ListViewSubItem statusCell = new ListViewItem.ListViewSubItem(iView, status);
             ListViewItem.ListViewSubItem progressCell = new ListViewItem.ListViewSubItem(iView, progress);
             ListViewItem.ListViewSubItem rateCell = new ListViewItem.ListViewSubItem(iView, rate);
-            ListViewItem.ListViewSubItem errorCell = new ListViewItem.ListViewSubItem(iView, remainingTime);
+            ListViewItem.ListViewSubItem remainingTimeCell = new ListViewItem.ListViewSubItem(iView, remainingTime);
 
             iView.SubItems.Add(sizeCell);
-            iView.SubItems.Add(timeLeftCell);
+            iView.SubItems.Add(downloadedCell);
             iView.SubItems.Add(statusCell);
             iView.SubItems.Add(progressCell);
             iView.SubItems.Add(rateCell);
-            iView.SubItems.Add(errorCell);
+            iView.SubItems.Add(remainingTimeCell);
 
             downloadList.Items.Add(iView);
         }
